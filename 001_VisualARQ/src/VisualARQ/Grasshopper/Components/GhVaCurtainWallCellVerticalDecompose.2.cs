@@ -1,0 +1,30 @@
+using Grasshopper.Kernel;
+using System;
+using System.Drawing;
+using VisualARQ.Grasshopper.Types;
+
+namespace VisualARQ.Grasshopper.Components
+{
+    public class GhVaCurtainWallCellVerticalDecompose : GhVaCurtainWallCellDecompose
+    {
+        /// <summary>
+        /// Persisted GUID for the vertical cell decomposition component.
+        /// </summary>
+        public override Guid ComponentGuid =>
+            new Guid("41E8632F-0C51-44E3-ADD4-F6A3FA66751A");
+
+        #region ATTRIBUTES
+
+        public override GH_Exposure Exposure =>
+            GH_Exposure.quarternary;
+        #endregion
+
+        #region OVERRIDES
+
+        #region ICON
+        protected override Bitmap Icon => Module1.aism("GhVaCurtainWallCellVerticalDecompose");
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Drawing;
+using Grasshopper.Kernel;
+using Quavevia.Grasshopper;
+using VisualARQ.Grasshopper;
+using VisualARQ.Grasshopper.Types;
+
+namespace VisualARQ.Grasshopper.Components
+{
+	/// <summary>
+	/// Takes a curtain wall apart into its path curve and option.
+	/// </summary>
+	public class GhVaCurtainWallComponents : VA_Component
+	{
+		public override System.Guid ComponentGuid => new System.Guid("{0E793C05-9AAD-48A2-960E-CD48EEFC28C7}");
+		public override GH_Exposure Exposure => GH_Exposure.secondary;
+
+		protected override void SolveInstance(IGH_DataAccess DA)
+		{
+			GhVaCurtainWall obj = null;
+			// Outputs are only set when a curtain wall was read; otherwise they stay empty.
+			if (GetDataProduct(DA, 0, ref obj))
+			{
+				// Output 0 takes the curve and output 1 the option, matching the registered
+				// outputs.
+				SetDataCurve(DA, 0, obj.PathCurve());
+				SetDataOption(DA, 1, obj.Option());
+			}
+		}
+
+		protected override Bitmap Icon => Module1.aism("GhVaCurtainWallDecompose");
+	}
+}

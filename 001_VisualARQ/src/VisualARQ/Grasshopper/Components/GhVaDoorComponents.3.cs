@@ -1,0 +1,29 @@
+using System;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Types;
+using Rhino.Geometry;
+using System.Drawing;
+
+using VisualARQ.Grasshopper.Parameters;
+using VisualARQ.Grasshopper.Types;
+
+namespace VisualARQ.Grasshopper.Components
+{
+    /// <summary>
+    /// Component whose behaviour comes entirely from VA_Component.
+    /// </summary>
+    public class GhVaDoorComponents : VA_Component
+    {
+        /// <summary>
+        /// Saved definitions refer to the component by this GUID, so it must stay fixed.
+        /// </summary>
+        public override Guid ComponentGuid => new Guid("{96188623-1ED3-4BF3-AB41-8D9FE5F55E8B}");
+
+        public override GH_Exposure Exposure => GH_Exposure.secondary;
+
+        /// <summary>
+        /// The icon name says "Decompose" while the class says "Components".
+        /// </summary>
+        protected override Bitmap Icon => Module1.aism("GhVaDoorDecompose");
+    }
+}

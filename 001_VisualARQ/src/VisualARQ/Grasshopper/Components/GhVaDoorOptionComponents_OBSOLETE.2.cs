@@ -1,0 +1,29 @@
+using System;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Types;
+using Rhino.Geometry;
+using System.Drawing;
+
+using VisualARQ.Grasshopper.Parameters;
+using VisualARQ.Grasshopper.Types;
+
+namespace VisualARQ.Grasshopper.Components
+{
+    /// <summary>
+    /// Hidden door option decomposer, kept beside the visible one.
+    /// </summary>
+    public class GhVaDoorOptionComponents_OBSOLETE : VA_Component
+    {
+        /// <summary>
+        /// Its own GUID keeps it distinct, so files that already use it still load.
+        /// </summary>
+        public override Guid ComponentGuid => new Guid("{A036844C-0311-4C7A-A63E-ED56501F8161}");
+
+        /// <summary>
+        /// Hidden keeps it off the toolbar, but existing placements still work.
+        /// </summary>
+        public override GH_Exposure Exposure => GH_Exposure.hidden;
+
+        protected override Bitmap Icon => Module1.aism("GhVaDoorOptionDecompose");
+    }
+}

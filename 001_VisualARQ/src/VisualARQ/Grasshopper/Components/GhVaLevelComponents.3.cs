@@ -1,0 +1,25 @@
+using System;
+using System.Drawing;
+using Grasshopper.Kernel;
+using VisualARQ.Grasshopper;
+
+namespace VisualARQ.Grasshopper.Components
+{
+    /// <summary>
+    /// Component whose behaviour comes entirely from VA_Component.
+    /// </summary>
+    public class GhVaLevelComponents : VA_Component
+    {
+        /// <summary>
+        /// Saved definitions refer to the component by this GUID, so it must stay fixed.
+        /// </summary>
+        public override Guid ComponentGuid => new Guid("{76328CA5-BD0F-4542-B3BA-AE361480DF8B}");
+
+        public override GH_Exposure Exposure => GH_Exposure.secondary;
+
+        /// <summary>
+        /// The icon name differs from the class name on purpose, so it cannot be derived from it.
+        /// </summary>
+        protected override Bitmap Icon => Module1.aism("GhVaLevelDecompose");
+    }
+}

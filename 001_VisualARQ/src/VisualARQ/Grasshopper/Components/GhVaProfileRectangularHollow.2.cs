@@ -1,0 +1,22 @@
+using System;
+
+using Grasshopper.Kernel;
+using Rhino.Geometry;
+
+using Quavevia.Grasshopper;
+
+namespace VisualARQ.Grasshopper.Components
+{
+    public class GhVaProfileRectangularHollow : VA_Component
+    {
+        /// <summary>
+        /// This GUID is stored in saved files and must differ from the solid profile's.
+        /// </summary>
+        public override Guid ComponentGuid => new Guid("{51FA4FAA-084B-40A3-B2F0-D0949763E964}");
+        /// <summary>
+        /// Primary exposure puts the hollow profile beside the solid rectangular one.
+        /// </summary>
+        public override GH_Exposure Exposure => GH_Exposure.primary;
+        protected override System.Drawing.Bitmap Icon => Module1.aism("GhVaProfileRectangularHollow");
+    }
+}

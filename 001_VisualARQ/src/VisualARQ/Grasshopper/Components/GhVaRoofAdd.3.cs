@@ -1,0 +1,39 @@
+using System;
+
+using Grasshopper.Kernel;
+using Rhino.Geometry;
+using GalsaVan;
+using VisualARQ.Grasshopper.Parameters;
+using VisualARQ.Grasshopper.Types;
+using Quavevia.Grasshopper;
+
+
+namespace VisualARQ.Grasshopper.Components
+{
+    public partial class GhVaRoofAdd : VA_BakeComponent
+    {
+        /// <summary>
+        /// Saved definitions locate this component by this GUID, so it must stay fixed.
+        /// </summary>
+        public override Guid ComponentGuid
+        {
+            get { return new Guid("{AB5DC6A5-7C55-41FE-98E7-666769798B9F}"); }
+        }
+
+        public override GH_Exposure Exposure { get { return GH_Exposure.quarternary; } }
+
+        /// <summary>
+        /// The static SolveInstance overload in the other part of this partial class does the work.
+        /// Subtract calls that same overload, so any change affects both.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+            SolveInstance(this, DA, BoolOperType.Add);
+        }
+
+        protected override System.Drawing.Bitmap Icon
+        {
+            get { return Resources.GhVaRoofAdd; }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+
+using Grasshopper.Kernel;
+using Rhino.Geometry;
+
+using VisualARQ.Grasshopper.Types;
+using VisualARQ.Grasshopper.Parameters;
+using Quavevia.Grasshopper;
+
+namespace VisualARQ.Grasshopper.Components
+{
+    /// <summary>
+    /// Takes a slab apart into its base surface, base curves and option.
+    /// </summary>
+    public class GhVaSlabComponents : VA_Component
+    {
+
+        /// <summary>
+        /// Saved definitions locate this component by this GUID, so it must stay fixed.
+        /// </summary>
+        public override Guid ComponentGuid
+        {
+            get { return new Guid("{2C194B5C-A459-48CF-8170-C3474E6DD0ED}"); }
+        }
+
+        public override GH_Exposure Exposure
+        {
+            get { return GH_Exposure.secondary; }
+        }
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+            GhVaSlab slab = null;
+            // If no slab arrives on input 0, the method returns and no output is set.
+            if (!GetDataProduct(DA, 0, ref slab)) return;
+
+            // Output indices 0 to 2 must match the order in which the outputs are registered.
+            SetDataSurface(DA, 0, slab.BaseSurface());
+            SetDataCurveList(DA, 1, slab.BaseCurves());
+            SetDataOption(DA, 2, slab.Option());
+        }
+
+        protected override System.Drawing.Bitmap Icon
+        {
+            get { return Resources.GhVaSlabDecompose; }
+        }
+
+    }
+
+}

@@ -1,0 +1,40 @@
+using System;
+
+using Grasshopper.Kernel;
+using Rhino.Geometry;
+using GalsaVan;
+using VisualARQ.Grasshopper.Parameters;
+using VisualARQ.Grasshopper.Types;
+using Quavevia.Grasshopper;
+
+
+namespace VisualARQ.Grasshopper.Components
+{
+    /// <summary>
+    /// Subtracts from a slab by reusing the slab add logic with the Subtract operation.
+    /// </summary>
+    public class GhVaSlabSubtract : VA_BakeComponent
+    {
+        /// <summary>
+        /// Saved definitions locate this component by this GUID, so it must stay fixed.
+        /// </summary>
+        public override Guid ComponentGuid
+        {
+            get { return new Guid("{D540BAC6-E763-481C-889E-815BBAE10EB5}"); }
+        }
+
+        public override GH_Exposure Exposure { get { return GH_Exposure.quarternary; } }        
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+            // The shared static method on GhVaSlabAdd does the work. Only the operation type
+            // differs between add and subtract.
+            GhVaSlabAdd.SolveInstance(this, DA, BoolOperType.Subtract);
+        }
+
+        protected override System.Drawing.Bitmap Icon
+        {
+            get { return Resources.GhVaSlabSubtract; }
+        }
+    }
+}

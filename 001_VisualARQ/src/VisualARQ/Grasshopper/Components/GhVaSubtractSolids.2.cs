@@ -1,0 +1,39 @@
+using Grasshopper.Kernel;
+using System;
+using System.Drawing;
+
+namespace VisualARQ.Grasshopper.Components
+{
+    /// <summary>
+    /// Subtracts solids by reusing the add-solids solver with the difference operation, so both
+    /// components share one input and output layout.
+    /// </summary>
+    public class GhVaSubtractSolids : VA_BakeComponent
+    {
+        public override Guid ComponentGuid => new Guid("4051C30F-731E-417A-A522-A3F8B672719C");
+
+        #region ATTRIBUTES
+
+        public override GH_Exposure Exposure => GH_Exposure.quinary;
+
+        #endregion
+
+        #region OVERRIDES
+
+        #region SOLVE INSTANCE
+
+        /// <summary>
+        /// Only the operation type differs from the add-solids component.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA) => 
+            GhVaAddSolids.SolveInstance(this, DA, GalsaVan.BoolOperType.boDifference);
+
+        #endregion
+
+        #region ICON
+        protected override Bitmap Icon => Module1.aism("GhVaSubtractSolids");
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,22 @@
+namespace VisualARQ.Grasshopper.Components
+{
+    using System;
+    using System.Drawing;
+    using global::Grasshopper.Kernel;
+
+    /// <summary>
+    /// Identity and icon for decomposing a wall component; keep the Guid unchanged for saved files.
+    /// </summary>
+    public class GhVaWallComponentDecompose : VA_Component
+    {
+        public override Guid ComponentGuid
+        {
+            get { return new Guid("{D22E2F4F-7E6D-482F-923A-2727559A6A5E}"); }
+        }
+
+        protected override Bitmap Icon
+        {
+            get { return Module1.GetIcon("GhVaWallComponentDecompose"); }
+        }
+    }
+}

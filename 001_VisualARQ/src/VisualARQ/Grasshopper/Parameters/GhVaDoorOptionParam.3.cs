@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Parameters;
+using Grasshopper.Kernel.Types;
+using System.Drawing;
+using VisualARQ.Grasshopper;
+using Quavevia.Grasshopper;
+
+using VisualARQ.Grasshopper.Components;
+using VisualARQ.Grasshopper.Types;
+
+namespace VisualARQ.Grasshopper.Parameters
+{
+    /// <summary>
+    /// Parameter holding door options; values arrive only through wires or stored data.
+    /// </summary>
+    public class GhVaDoorOptionParam : TB_PersistentParam<GhVaDoorOption>
+    {
+        /// <summary>
+        /// Saved definitions refer to the parameter by this GUID, so it must stay fixed.
+        /// </summary>
+        public override Guid ComponentGuid => new Guid("{0F2773AA-9E5C-4D4B-9B18-528BA0279107}");
+
+        /// <summary>
+        /// Hidden keeps it off the toolbar while still serving as a component input or output.
+        /// </summary>
+        public override GH_Exposure Exposure => GH_Exposure.hidden;
+
+        /// <summary>
+        /// Always cancels, so the "set one" menu item never lets the user pick a value in Rhino.
+        /// </summary>
+        protected override GH_GetterResult Prompt_Singular(ref GhVaDoorOption value)
+        {
+            return GH_GetterResult.cancel;
+        }
+
+        /// <summary>
+        /// Always cancels as well, so setting several values from Rhino is never possible either.
+        /// </summary>
+        protected override GH_GetterResult Prompt_Plural(ref List<GhVaDoorOption> values)
+        {
+            return GH_GetterResult.cancel;
+        }
+
+        protected override Bitmap Icon => Module1.aism("GhVaDoorOptionParam");
+    }
+}

@@ -1,0 +1,35 @@
+using Grasshopper;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Parameters;
+using Grasshopper.Kernel.Special;
+
+using Rhino.DocObjects;
+using Rhino.Geometry;
+
+using TbGh20.Types;
+
+using VisualARQAPI;
+using VisualARQ;
+using VisualARQ.Grasshopper;
+
+namespace VisualARQ.Grasshopper.Types
+{
+  /// <summary>
+  /// Storey level wrapper; all behaviour comes from GhVaSpatial, and the constructors only forward
+  /// to the matching base overloads.
+  /// </summary>
+  public class GhVaLevel : GhVaSpatial
+  {
+    public GhVaLevel(GalsaVanHandle h, string pReferenceName) : base(h, pReferenceName)
+    {
+    }
+
+    public GhVaLevel(GalsaVanObjectId id) : base(id)
+    {
+    }
+
+    public GhVaLevel() : base()
+    {
+    }
+  }
+}

@@ -1,0 +1,43 @@
+using Rhino.Geometry;
+
+using GalsaVan;
+
+using Quavevia.Grasshopper;
+
+namespace VisualARQ.Grasshopper.Types
+{
+    public partial class GhVaUserElementOption : TB_Option
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Rotation and scale are kept as given; nothing here checks for zero or negative scale.
+        /// </summary>
+        public GhVaUserElementOption(GalsaVanObjectId styleId, double rotation, Vector3d scale) : base(styleId)
+        {
+            mRotation = rotation;
+            mScale = scale;
+        }
+
+        /// <summary>
+        /// Identity placement: no rotation and a scale of 1 on every axis.
+        /// </summary>
+        public GhVaUserElementOption()
+        {
+            mRotation = 0.0;
+            mScale = new Vector3d(1.0, 1.0, 1.0);
+        }
+
+        #endregion
+
+        public double rotation()
+        {
+            return mRotation;
+        }
+
+        public Vector3d scale()
+        {
+            return mScale;
+        }
+    }
+}

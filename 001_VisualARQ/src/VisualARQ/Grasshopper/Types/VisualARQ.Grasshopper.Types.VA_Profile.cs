@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+using Grasshopper.Kernel;
+using Rhino;
+using Rhino.DocObjects;
+using Quavevia.Grasshopper.Types;
+
+namespace VisualARQ.Grasshopper.Types
+{
+	/// <summary>
+	/// Profile type that has no document object of its own to load or bake.
+	/// </summary>
+	public class VA_Profile : TB_NamedObject, IGH_BakeAwareData
+	{
+		public enum Family
+		{
+			Neutral,
+			Structural,
+			Openings
+		}
+
+		public VA_Profile(GalsaVanObjectId id)
+			: base(id)
+		{
+		}
+
+		public VA_Profile()
+		{
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool LoadObject([In] RhinoDoc pDoc)
+		{
+			return false;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual bool BakeGeometry([In] RhinoDoc pDocument, [In] ObjectAttributes pAttributes, [In][Out] ref Guid guid)
+		{
+			return false;
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using Rhino.DocObjects;
+using Rhino;
+using Grasshopper.Kernel;
+using System;
+using System.Collections.Generic;
+
+namespace Quavevia.Grasshopper {
+    /// <summary>
+    /// Base for components that bake through their outputs: it owns no geometry and hands baking to
+    /// each output parameter that can bake.
+    /// </summary>
+    public abstract class TB_BakeComponent : TB_Component, IGH_BakeAwareObject {
+        public TB_BakeComponent(string visualName, string nickName, string description, string category, string subCategory)
+            : base(visualName, nickName, description, category, subCategory) {
+        }
+
+        public override void BakeGeometry(RhinoDoc doc, ObjectAttributes attr, List<Guid> obj_ids) {
+            IGH_BakeAwareObject iIGH_BakeAwareObject = null;
+            IGH_PreviewObject iIGH_PreviewObject = null;
+            iIGH_BakeAwareObject = null;
+
+            // Outputs bake in their declared order, and all of them write their new object ids
+            // into the same caller-owned list.
+            foreach (var p in Params.Output) {
+                iIGH_PreviewObject = p as IGH_PreviewObject;
+
+                // Outputs the user hid from the preview are left out of the bake as well.
+                if (iIGH_PreviewObject != null && iIGH_PreviewObject.Hidden) {
+                    continue;
+                }
+
+                iIGH_BakeAwareObject = p as IGH_BakeAwareObject;
+
+                // Outputs that cannot bake are skipped and raise no error.
+                if (iIGH_BakeAwareObject == null) {
+                    continue;
+                }
+
+                iIGH_BakeAwareObject.BakeGeometry(doc, attr, obj_ids);
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+#pragma warning disable 1591
+
+using System.Reflection;
+using System.Resources;
+
+internal class TbGh
+{
+  /// <summary>
+  /// A missing resource is not detected here; lookups of that resource fail later.
+  /// </summary>
+  public static ResourceManager ResourceManager = new ResourceManager("TbGh.resources", Assembly.GetExecutingAssembly());
+}
