@@ -1,48 +1,5 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// AssemblyResolve handler. Any request for the simple name "TbGh18" is answered with this
-    /// assembly, so data and plug-ins built against that name load against the current one. The
-    /// match ignores case and ignores version, culture and public key token. Every other name
-    /// returns null, which leaves the search to other handlers or a load failure.
-    /// </summary>
-    internal unsafe static global::System.Reflection.Assembly ResolveQuaveviaAssembly(object sender, global::System.ResolveEventArgs args)
-    {
-        global::System.Reflection.Assembly resolved = default(global::System.Reflection.Assembly);
-        global::System.Reflection.AssemblyName requestedName = default(global::System.Reflection.AssemblyName);
-        // AssemblyName parses the full display name. Only its simple Name is compared below, so
-        // "TbGh18, Version=…" matches as well.
-        requestedName = new global::System.Reflection.AssemblyName(args.Name);
-        string simpleName = default;
-        simpleName = requestedName.Name;
-        if (string.Compare("TbGh18", simpleName, global::System.StringComparison.OrdinalIgnoreCase) == 0)
-        {
-            resolved = global::System.Reflection.Assembly.GetExecutingAssembly();
-        }
-        else
-        {
-            resolved = null;
-        }
-        return resolved;
-    }
-
-    /// <summary>
-    /// Subscribes the resolver to the current AppDomain. Nothing here unsubscribes or checks for an
-    /// earlier subscription, so each call adds one more handler. The app argument is not read.
-    /// </summary>
-    internal unsafe static void RegisterAssemblyResolver(global::GhRxApp* app)
-    {
-        {
-            global::System.AppDomain domain = default(global::System.AppDomain);
-            domain = global::System.AppDomain.CurrentDomain;
-            global::System.ResolveEventHandler handler = default(global::System.ResolveEventHandler);
-            handler = new global::System.ResolveEventHandler(ResolveQuaveviaAssembly);
-            // This must run before anything asks for the old name. A resolve that fails before the
-            // subscription is not retried by the runtime for that request.
-            domain.AssemblyResolve += handler;
-        }
-        return;
-    }
 
     /// <summary>
     /// Hands the host its working database. The first pointer-sized word of the wrapper is read as

@@ -225,80 +225,6 @@ internal partial class Module1
     {
         hmr((GhRxGeometricGoo*)b);
     }
-    /// <summary>
-    /// Opening passes true as the third argument of the lookup, while closing and the bake handlers
-    /// pass false. When no definition is found, nothing happens.
-    /// </summary>
-    static internal unsafe void HandleDocumentOpened(Grasshopper.Kernel.GH_DocumentServer pSender, GH_Document pDocument)
-    {
-        GhRxImpDefinition* definition = inu(gpService, pDocument, true);
-
-        if (definition != null)
-        {
-            kdq(definition);
-        }
-    }
-    static internal unsafe void HandleDocumentClosed(Grasshopper.Kernel.GH_DocumentServer pSender, GH_Document pDocument)
-    {
-        GhRxImpDefinition* definition = inu(gpService, pDocument, false);
-
-        if (definition != null)
-        {
-            kdr(definition, true);
-        }
-    }
-    /// <summary>
-    /// ActiveCanvas is null until the Grasshopper editor has been loaded, so bake tracking only
-    /// works once it is open.
-    /// </summary>
-    static internal unsafe void OnBeginCommand(object sender, Rhino.Commands.CommandEventArgs e)
-    {
-        string gB = "GrasshopperBake";
-        GhRxImpDefinition* definition;
-        GH_Document activeDocument;
-        // Grasshopper needs to be preloaded to get this code actieved.
-        if (Grasshopper.Instances.ActiveCanvas is null) { return; }
-
-        // The English command name is compared, so the match still holds when the host runs in
-        // another language.
-        if (e.CommandEnglishName == gB)
-        {
-            activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
-            definition = inu(gpService, activeDocument, false);
-
-            if (definition != null)
-            {
-                kdj(definition);
-            }
-        }
-    }
-    /// <summary>
-    /// Pairs with OnBeginCommand, which brackets the same bake command for the same definition.
-    /// </summary>
-    static internal unsafe void OnEndCommand(object sender, Rhino.Commands.CommandEventArgs e)
-    {
-        string gB = "GrasshopperBake";
-
-        GhRxImpDefinition* definition;
-        GH_Document activeDocument;
-
-        // Grasshopper needs to be preloaded to get this code actieved.
-        if (Grasshopper.Instances.ActiveCanvas is null) { return; }
-
-        if (e.CommandEnglishName == gB)
-        {
-            activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
-
-            definition = inu(gpService, activeDocument, false);
-
-            if (definition != null)
-            {
-                // The flag is true for any result other than Success, such as a cancelled or
-                // failed bake.
-                kdk(definition, (e.CommandResult != Rhino.Commands.Result.Success) ? true : false);
-            }
-        }
-    }
     static internal unsafe void ReleaseGhService(GhRxService* b)
     {
         njz((TbRxService*)b);
@@ -366,27 +292,6 @@ internal partial class Module1
         }
 
         return false;
-    }
-    /// <summary>
-    /// Null or empty names are rejected before marshaling. The ribbon is refreshed only after a
-    /// load that succeeded.
-    /// </summary>
-    static internal unsafe Tibo.ErrorStatus LoadGha(GhRxImpService* b, char* pGhaFileName)
-    {
-        bool wasLoaded = true;
-        Grasshopper.Kernel.GH_ComponentServer compSrv = (Grasshopper.Kernel.GH_ComponentServer)Grasshopper.Instances.ComponentServer;
-
-        if ((pGhaFileName == null) || (*pGhaFileName == '\0')) { return Tibo.ErrorStatus.eInvalidInput; }
-
-        string fileName;
-        IntPtr pFileName = new IntPtr(pGhaFileName);
-        fileName = Marshal.PtrToStringUni(pFileName);
-
-        if (ina(fileName) != wasLoaded) { return Tibo.ErrorStatus.eLoadFailed; }
-
-        Grasshopper.Kernel.GH_ComponentServer.UpdateRibbonUI();
-
-        return Tibo.ErrorStatus.eOk;
     }
     /// <summary>
     /// A full collection runs first, and then pending finalizers are drained, so objects released

@@ -474,37 +474,6 @@ namespace Quavevia.Grasshopper
       }
     }
 
-    public unsafe void SetDataBlockList(IGH_DataAccess DA, int pos, IntPtr GalsaVanArray_blockIds)
-    {
-      GalsaVanArray* blockIds_ref = (GalsaVanArray*)GalsaVanArray_blockIds.ToPointer();
-
-      // Reads the native array through its pointer. The handle must point to a live GalsaVanArray for
-      // the duration of the call.
-      if (Module1.GalsaVanArrayLength(blockIds_ref) > 0)
-      {
-        if (Module1.GalsaVanArrayLength(blockIds_ref) == 1)
-        {
-          SetDataBlock(DA, pos, *Module1.GalsaVanArrayAt(blockIds_ref, 0));
-        }
-        else
-        {
-          var blocks_as_ghgoos = new List<TB_Block>();
-
-          for (int i = 0; i < Module1.GalsaVanArrayLength(blockIds_ref); i++)
-          {
-            var block_as_ghgoo = new TB_Block(*Module1.GalsaVanArrayAt(blockIds_ref, i));
-            blocks_as_ghgoos.Add(block_as_ghgoo);
-          }
-
-          DA.SetDataList(pos, blocks_as_ghgoos);
-        }
-      }
-      else
-      {
-        DA.SetData(pos, null);
-      }
-    }
-
     public void SetDataBlockRefList(IGH_DataAccess DA, int pos, List<TB_BlockReference> pBlockList)
     {
       if (pBlockList != null && pBlockList.Count == 1)

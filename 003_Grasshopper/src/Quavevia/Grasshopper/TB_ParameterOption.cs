@@ -14,6 +14,10 @@ namespace Quavevia.Grasshopper
 	/// </summary>
 	public class TB_ParameterOption : TB_Option
 	{
+		protected string mpCategory;
+		protected int mType;
+		protected string mpDescription;
+
 		public TB_ParameterOption(string pCategory, int type, string pDescription)
 		{
 			mpCategory = pCategory;

@@ -14,6 +14,23 @@ namespace Quavevia.Grasshopper {
             : base(visualName, nickName, description, category, subCategory) {
         }
 
+        protected TB_BakeComponent() {
+        }
+
+        /// <summary>
+        /// True when at least one output can bake what it holds.
+        /// </summary>
+        public virtual bool IsBakeCapable {
+            get {
+                foreach (var p in Params.Output) {
+                    if (p is IGH_BakeAwareObject b && b.IsBakeCapable) {
+                        return true;
+                    }
+                }
+                return false;
+            }
+        }
+
         public override void BakeGeometry(RhinoDoc doc, ObjectAttributes attr, List<Guid> obj_ids) {
             IGH_BakeAwareObject iIGH_BakeAwareObject = null;
             IGH_PreviewObject iIGH_PreviewObject = null;

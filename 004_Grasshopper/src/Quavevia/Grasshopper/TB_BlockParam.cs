@@ -25,7 +25,7 @@ namespace Quavevia.Grasshopper {
 
         public override Guid ComponentGuid => new Guid("{43A18A68-9CBD-44BE-ABDB-B4EA887BDBAF}");
 
-        override public Bitmap Icon => ObteRa.ResourceManager.GetObject("BlockParam") as Bitmap;
+        protected override Bitmap Icon => TbGh.ResourceManager.GetObject("BlockParam") as Bitmap;
 
         /// <summary>
         /// With no data, or an empty set, there is nothing to bake.

@@ -23,7 +23,7 @@ namespace Quavevia.Grasshopper {
         private bool mIsHidden;
         public override Guid ComponentGuid => new Guid("{6F6F943B-D975-4C86-8B80-7E1C0891415B}");
 
-        protected override System.Drawing.Bitmap Icon => ObteRa.ResourceManager.GetObject("BlockReferenceParam") as System.Drawing.Bitmap;
+        protected override System.Drawing.Bitmap Icon => TbGh.ResourceManager.GetObject("BlockReferenceParam") as System.Drawing.Bitmap;
 
         /// <summary>
         /// Only a flag is kept here; a component that bakes through its outputs skips this

@@ -12,6 +12,19 @@ namespace Quavevia.Grasshopper
     {
         public override Guid ComponentGuid => new Guid("{21211D2C-087D-4530-83BD-2947D671E877}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+            pManager.AddParameter(new TB_HatchParam(new GH_InstanceDescription("Hatch", "H", "Hatch", "", "")), "Hatch", "H", "Hatch", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+            pManager.AddCurveParameter("Boundaries", "B", "Boundaries", GH_ParamAccess.list);
+            pManager.AddCurveParameter("Holes", "H", "Holes", GH_ParamAccess.list);
+            pManager.AddLineParameter("Wires", "W", "Wires", GH_ParamAccess.list);
+            pManager.AddParameter(new TB_HatchOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
         protected override void SolveInstance(IGH_DataAccess DA)
         {
             TB_Hatch item = null;

@@ -14,6 +14,18 @@ namespace Quavevia.Grasshopper
     public class TB_HatchOptionComponents : TB_Component
     {
         public override Guid ComponentGuid => new Guid("{470A93F2-EE3F-4BF0-B82F-C786AD1A088C}");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+            pManager.AddParameter(new TB_HatchOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+            pManager.AddTextParameter("Pattern", "P", "Pattern", GH_ParamAccess.item);
+            pManager.AddNumberParameter("Angle", "A", "Angle", GH_ParamAccess.item);
+            pManager.AddNumberParameter("Scale", "S", "Scale", GH_ParamAccess.item);
+        }
         protected override void SolveInstance(
             IGH_DataAccess DA   // DataAccess Object for all data accessing 
             )

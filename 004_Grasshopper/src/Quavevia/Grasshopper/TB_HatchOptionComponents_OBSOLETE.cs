@@ -14,6 +14,19 @@ namespace Quavevia.Grasshopper
     public class TB_HatchOptionComponents_OBSOLETE : TB_Component
     {
         public override Guid ComponentGuid => new Guid("{FF27AAC9-1C31-4B41-8747-19EF0913D28B}");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+            pManager.AddParameter(new TB_HatchOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+            pManager.AddTextParameter("Pattern", "P", "Pattern", GH_ParamAccess.item);
+            pManager.AddNumberParameter("Angle", "A", "Angle", GH_ParamAccess.item);
+            pManager.AddNumberParameter("Scale", "S", "Scale", GH_ParamAccess.item);
+            pManager.AddColourParameter("Color", "C", "Color", GH_ParamAccess.item);
+        }
         protected override void SolveInstance(
             IGH_DataAccess DA   // DataAccess Object for all data accessing 
             )

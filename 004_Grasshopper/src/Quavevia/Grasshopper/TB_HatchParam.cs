@@ -25,7 +25,7 @@ namespace Quavevia.Grasshopper {
 
         public override Guid ComponentGuid => new Guid("{E1BC6574-9634-4A7E-81C5-A693ABCB9C16}");
 
-        protected override System.Drawing.Bitmap Icon => ObteRa.ResourceManager.GetObject("HatchParam") as System.Drawing.Bitmap;
+        protected override System.Drawing.Bitmap Icon => TbGh.ResourceManager.GetObject("HatchParam") as System.Drawing.Bitmap;
 
         /// <summary>
         /// Only a flag is kept here; a component that bakes through its outputs skips this

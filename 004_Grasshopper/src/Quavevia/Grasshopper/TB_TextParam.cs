@@ -25,7 +25,7 @@ namespace Quavevia.Grasshopper {
 
         public override Guid ComponentGuid => new Guid("{1ED3DBAF-D615-44ED-AA8E-1F7B54BFFBC6}");
 
-        protected override System.Drawing.Bitmap Icon => ObteRa.ResourceManager.GetObject("TextParam") as System.Drawing.Bitmap;
+        protected override System.Drawing.Bitmap Icon => TbGh.ResourceManager.GetObject("TextParam") as System.Drawing.Bitmap;
 
         /// <summary>
         /// Only a flag is kept here; a component that bakes through its outputs skips this

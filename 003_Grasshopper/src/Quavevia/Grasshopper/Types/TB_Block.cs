@@ -25,6 +25,13 @@ namespace Quavevia.Grasshopper.Types
         { }
 
         /// <summary>
+        /// Constructs an instance of this object.
+        /// </summary>
+        public TB_Block(GalsaVanObjectId id)
+            : base(id)
+        { }
+
+        /// <summary>
         /// Constructs a named object.
         /// </summary>
         public TB_Block()

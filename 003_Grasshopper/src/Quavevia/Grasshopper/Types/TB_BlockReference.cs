@@ -118,6 +118,40 @@ namespace Quavevia.Grasshopper.Types
         }
 
         /// <summary>
+        /// The block this reference places.
+        /// </summary>
+        public TB_Block BlockInstance()
+        {
+            return new TB_Block(Module1.galsavanGetData(ObjectId, "Block", GalsaVanObjectId.Null));
+        }
+
+        public Point3d InsertPoint()
+        {
+            return Module1.galsavanGetData(ObjectId, "InsertPoint", Point3d.Origin);
+        }
+
+        public Vector3d Normal()
+        {
+            return Module1.galsavanGetData(ObjectId, "Normal", Vector3d.ZAxis);
+        }
+
+        /// <summary>
+        /// The rotation about the normal, in radians.
+        /// </summary>
+        public double Rotation()
+        {
+            return Module1.galsavanGetData(ObjectId, "Rotation", 0.0);
+        }
+
+        /// <summary>
+        /// The scale along each of the block's axes.
+        /// </summary>
+        public Vector3d Scale()
+        {
+            return Module1.galsavanGetData(ObjectId, "Scale", new Vector3d(1.0, 1.0, 1.0));
+        }
+
+        /// <summary>
         /// Reference to the TB_BlockReference class descriptor.
         /// </summary>
         unsafe public static TbRxClass* Class = Module1.lcr();

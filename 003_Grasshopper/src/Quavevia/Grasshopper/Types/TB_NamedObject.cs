@@ -23,7 +23,9 @@ namespace Quavevia.Grasshopper.Types
         /// </summary>
         public TB_NamedObject(GalsaVanObjectId id)
             : base(id)
-        { }
+        {
+            mName = Module1.galsavanGetName(id) ?? string.Empty;
+        }
 
         /// <summary>
         /// Constructs an instance of this object.
@@ -66,6 +68,25 @@ namespace Quavevia.Grasshopper.Types
             }
             mName = pReader.GetString("RefName");
             return true;
+        }
+
+        /// <summary>
+        /// A named object is found by its name in the table of its class.
+        /// </summary>
+        protected override unsafe GalsaVanObjectId FindObjectId(Rhino.RhinoDoc pDoc)
+        {
+            return Module1.galsavanFindByName(pDoc, ObjectClass, mName);
+        }
+
+        /// <summary>
+        /// A named object is a table record, not a document object: baking makes sure the target
+        /// document has a record of that name, and adds no object.
+        /// </summary>
+        public virtual bool BakeGeometry(Rhino.RhinoDoc doc, Rhino.DocObjects.ObjectAttributes att, out Guid obj_guid)
+        {
+            obj_guid = Guid.Empty;
+            Module1.galsavanCopyRecord(ObjectId, doc);
+            return false;
         }
 
         /// <summary>

@@ -11,6 +11,9 @@ namespace Quavevia.Grasshopper.Types
 {
 	public class TB_TextOption : TB_Option
 	{
+		protected Font mpFont;
+		protected double mHeight;
+
 		public TB_TextOption(Font pFont, double height)
 		{
 			mpFont = pFont;

@@ -1,0 +1,51 @@
+using System;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Types;
+
+namespace Quavevia.Grasshopper
+{
+    /// <summary>
+    /// Base of the toolkit's parameters that keep data set on them (option, style, block and
+    /// hatch parameters). Without a description the parameter is named after its class.
+    /// </summary>
+    public abstract class TB_PersistentParam<T> : GH_PersistentParam<T> where T : class, IGH_Goo
+    {
+        protected TB_PersistentParam()
+            : base(new GH_InstanceDescription())
+        {
+            Name = NickName = Description = GetType().Name;
+        }
+
+        protected TB_PersistentParam(GH_InstanceDescription desc, bool nTagIsComponent)
+            : base(desc, nTagIsComponent)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Base of the parameters whose data is geometry that may reference objects of the document:
+    /// referenced items are loaded from the document once the data is collected.
+    /// </summary>
+    public abstract class TB_PersistentGeometryParam<T> : TB_PersistentParam<T> where T : class, IGH_GeometricGoo
+    {
+        protected TB_PersistentGeometryParam()
+        {
+        }
+
+        protected TB_PersistentGeometryParam(GH_InstanceDescription desc, bool nTagIsComponent)
+            : base(desc, nTagIsComponent)
+        {
+        }
+
+        protected override void OnVolatileDataCollected()
+        {
+            foreach (var item in m_data.AllData(true))
+            {
+                if (item.IsReferencedGeometry && !item.IsGeometryLoaded && !item.LoadGeometry())
+                {
+                    AddRuntimeMessage(GH_RuntimeMessageLevel.Warning, $"Referenced object {item.ReferenceID} could not be loaded");
+                }
+            }
+        }
+    }
+}
