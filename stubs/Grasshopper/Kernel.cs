@@ -512,6 +512,8 @@ namespace Grasshopper.Kernel
         }
         public virtual void DrawViewportWires(IGH_PreviewArgs args) { foreach (var p in Params.Output.OfType<IGH_PreviewObject>()) p.DrawViewportWires(args); }
         public virtual void DrawViewportMeshes(IGH_PreviewArgs args) { foreach (var p in Params.Output.OfType<IGH_PreviewObject>()) p.DrawViewportMeshes(args); }
+        public override void AppendAdditionalMenuItems(ToolStripDropDown menu) => AppendAdditionalComponentMenuItems(menu);
+        public virtual void AppendAdditionalComponentMenuItems(ToolStripDropDown menu) { }
         protected abstract void RegisterInputParams(GH_InputParamManager pManager);
         protected abstract void RegisterOutputParams(GH_OutputParamManager pManager);
         protected abstract void SolveInstance(IGH_DataAccess DA);

@@ -52,6 +52,20 @@ namespace Quavevia.Grasshopper
     }
 
     /// <summary>
+    /// Offers each named value; the one the input holds is checked.
+    /// </summary>
+    public override void AppendAdditionalMenuItems(ToolStripDropDown menu)
+    {
+      base.AppendAdditionalMenuItems(menu);
+      foreach (NamedValue nv in namedValues)
+      {
+        ToolStripMenuItem item = Menu_AppendItem(menu, nv.Name, Menu_EnumNamedValueClicked, true,
+          PersistentData.AllData(true).Any(v => v.Value == nv.Value));
+        item.Tag = nv;
+      }
+    }
+
+    /// <summary>
     /// The value is stored both here (with its icon) and in the base class, so the two lists must
     /// be kept in step.
     /// </summary>

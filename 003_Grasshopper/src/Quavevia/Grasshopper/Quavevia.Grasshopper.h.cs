@@ -19,34 +19,28 @@ namespace Quavevia.Grasshopper
         /// This is -1 until RegisterInputParams has run, and after that it is the index of the
         /// first advanced input.
         /// </summary>
-        protected int mBasicInputParamsCount;
+        protected int mBasicInputParamsCount = -1;
         /// <summary>
         /// This is null until inputs are registered. The list keeps the advanced inputs while they
         /// are off the component, so their wiring and stored values survive a hide.
         /// </summary>
-        protected List <IGH_Param> mAdvancedInputParams;
+        protected List <IGH_Param> mAdvancedInputParams = null;
         /// <summary>
         /// This starts false, so advanced inputs are hidden by default.
         /// </summary>
-        protected bool mAdvancedInputParamsVisible;
+        protected bool mAdvancedInputParamsVisible = false;
         #endregion //end of members
 
         #region constructors
         protected TB_Component( string name, string nickname, string description, string category, string subCategory ):
 			base( name, nickname, description, category, subCategory )
         {
-            //members
-            mBasicInputParamsCount = -1;
-            mAdvancedInputParams = null;
-            mAdvancedInputParamsVisible = false;
+            //members are set by their initializers: the base constructor has already registered the inputs
         }
         protected TB_Component():
             base()
         {
-            //members
-            mBasicInputParamsCount = -1;
-            mAdvancedInputParams = null;
-            mAdvancedInputParamsVisible = false;
+            //members are set by their initializers: the base constructor has already registered the inputs
         }
         #endregion //end of constructors
 
@@ -654,6 +648,18 @@ namespace Quavevia.Grasshopper
         }
         #endregion
         #endregion
+
+        /// <summary>
+        /// A component with advanced inputs offers to show or hide them.
+        /// </summary>
+        public override void AppendAdditionalComponentMenuItems(System.Windows.Forms.ToolStripDropDown menu)
+        {
+            base.AppendAdditionalComponentMenuItems(menu);
+            if (mAdvancedInputParams != null && mAdvancedInputParams.Count > 0)
+            {
+                Menu_AppendItem(menu, "Advanced inputs", Menu_ClickShowAdvancedInputParams, true, mAdvancedInputParamsVisible);
+            }
+        }
 
         #region support functions
         virtual protected void RegisterInputParamsBasic(GH_InputParamManager pManager)
