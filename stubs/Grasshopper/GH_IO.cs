@@ -136,3 +136,11 @@ namespace GH_IO.Serialization
         public bool TryGetString(string item_name, ref string value) => TryGet(item_name, ref value);
     }
 }
+
+namespace GH_IO.Types
+{
+    public struct GH_Point3D
+    {
+        public double x, y, z;
+    }
+}

@@ -3,8 +3,11 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Collections.Generic;
+using System.Linq;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
+using Grasshopper.Kernel.Types;
 
 namespace Grasshopper
 {
@@ -100,7 +103,15 @@ namespace Grasshopper.GUI.Canvas.Interaction
 
 namespace Grasshopper.GUI.Base
 {
-    public abstract class GH_TextBoxInputBase { }
+    public abstract class GH_TextBoxInputBase
+    {
+        protected GH_TextBoxInputBase() { }
+        public Rectangle Bounds { get; set; }
+        public Font Font { get; set; }
+        protected abstract void HandleTextInputAccepted(string text);
+        /// <summary>No text box is shown here: the content is taken as typed.</summary>
+        public void ShowTextInputBox(GH_Canvas canvas, string content, bool selectContent, bool limitToBoundary, System.Drawing.Drawing2D.Matrix transform) => HandleTextInputAccepted(content);
+    }
 }
 
 namespace Grasshopper.GUI.Gradient
@@ -110,5 +121,44 @@ namespace Grasshopper.GUI.Gradient
 
 namespace Grasshopper.Kernel.Special
 {
-    public class GH_Group { }
+    public class GH_ValueListItem
+    {
+        public GH_ValueListItem(string name, string expression) { Name = name; Expression = expression; }
+        public string Name { get; set; }
+        public string Expression { get; set; }
+        public bool Selected { get; set; }
+        /// <summary>The item's value: its expression read as a number, a boolean or else as text.</summary>
+        public IGH_Goo Value
+        {
+            get
+            {
+                if (int.TryParse(Expression, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out var i)) return new GH_Integer(i);
+                if (double.TryParse(Expression, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var d)) return new GH_Number(d);
+                if (bool.TryParse(Expression, out var b)) return new GH_Boolean(b);
+                return new GH_String(Expression.Trim('"'));
+            }
+        }
+    }
+
+    /// <summary>A list of named values of which the selected ones are the output.</summary>
+    public class GH_ValueList : GH_PersistentParam<IGH_Goo>
+    {
+        public GH_ValueList() : base("Value List", "List", "Provides a list of preset values to choose from", "Params", "Input") { }
+        public override Guid ComponentGuid => new Guid("00027467-0d24-4fa7-b178-8dc0ac5f42ec");
+        public List<GH_ValueListItem> ListItems { get; } = new List<GH_ValueListItem>();
+        public List<GH_ValueListItem> SelectedItems => ListItems.Where(i => i.Selected).ToList();
+        public void SelectItem(int index)
+        {
+            for (int i = 0; i < ListItems.Count; i++) ListItems[i].Selected = i == index;
+            ExpireSolution(true);
+        }
+        protected override void CollectVolatileData_Custom()
+        {
+            var selected = SelectedItems;
+            if (selected.Count == 0 && ListItems.Count > 0) selected = new List<GH_ValueListItem> { ListItems[0] };
+            foreach (var item in selected) m_data.Append(item.Value);
+        }
+        protected override GH_GetterResult Prompt_Singular(ref IGH_Goo value) => GH_GetterResult.cancel;
+        protected override GH_GetterResult Prompt_Plural(ref List<IGH_Goo> values) => GH_GetterResult.cancel;
+    }
 }

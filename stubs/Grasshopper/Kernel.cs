@@ -187,7 +187,9 @@ namespace Grasshopper.Kernel
         public virtual bool Obsolete => false;
         protected virtual Bitmap Icon => null;
         public Bitmap Icon_24x24 => Icon;
-        public IGH_Attributes Attributes { get; set; }
+        protected IGH_Attributes m_attributes;
+        public IGH_Attributes Attributes { get => m_attributes; set => m_attributes = value; }
+        public virtual void DocumentContextChanged(GH_Document document, GH_DocumentContext context) { }
         /// <summary>The component that owns this object (for a component's parameter), else null.</summary>
         internal IGH_DocumentObject Owner;
         public virtual void CreateAttributes() { }
@@ -427,6 +429,9 @@ namespace Grasshopper.Kernel
         protected GH_PersistentParam(string name, string nickname, string description, string category, string subcategory)
             : base(name, nickname, description, category, subcategory, GH_ParamAccess.item) { }
         public GH_Structure<T> PersistentData => mPersistent;
+        protected abstract GH_GetterResult Prompt_Singular(ref T value);
+        protected abstract GH_GetterResult Prompt_Plural(ref List<T> values);
+        protected virtual void Menu_AppendPromptMore(ToolStripDropDown menu) { }
         public void SetPersistentData(params T[] values)
         {
             mPersistent.Clear();

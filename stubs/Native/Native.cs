@@ -43,6 +43,7 @@ public struct GalsaVanObjectId : IEquatable<GalsaVanObjectId>
     public GalsaVanObjectId(long handle) { Handle = handle; }
     public static GalsaVanObjectId Null => new GalsaVanObjectId(0);
     public bool IsNull => Handle == 0;
+    public void Clear() { Handle = 0; }
     public bool Equals(GalsaVanObjectId other) => Handle == other.Handle;
     public override bool Equals(object obj) => obj is GalsaVanObjectId o && Equals(o);
     public override int GetHashCode() => Handle.GetHashCode();
@@ -68,6 +69,29 @@ namespace Native
             ["GalsaVanHatchPattern"] = "GalsaVanNamedObject",
             ["GalsaVanLinetypeTableRecord"] = "GalsaVanNamedObject",
             ["TbParameter"] = "GalsaVanNamedObject",
+            ["VaDbStyleTable"] = "GalsaVanNamedObject",
+            ["VaDbStyle"] = "GalsaVanNamedObject",
+            ["VaDbComponent"] = "GalsaVanObject",
+            ["VaDbProduct"] = "GalsaVanEntity",
+            ["VaDbHost"] = "VaDbProduct",
+            ["VaDbWall"] = "VaDbHost",
+            ["VaDbCurtainWall"] = "VaDbHost",
+            ["VaDbSlab"] = "VaDbHost",
+            ["VaDbRoof"] = "VaDbHost",
+            ["VaDbOpening"] = "VaDbProduct",
+            ["VaDbDoor"] = "VaDbOpening",
+            ["VaDbWindow"] = "VaDbOpening",
+            ["VaDbBeam"] = "VaDbProduct",
+            ["VaDbColumn"] = "VaDbProduct",
+            ["VaDbFurniture"] = "VaDbProduct",
+            ["VaDbRailing"] = "VaDbProduct",
+            ["VaDbStair"] = "VaDbProduct",
+            ["VaDbSpace"] = "VaDbProduct",
+            ["VaDbSection"] = "VaDbProduct",
+            ["VaDbSectionView"] = "VaDbProduct",
+            ["VaDbPlanView"] = "VaDbProduct",
+            ["VaDbUserElement"] = "VaDbProduct",
+            ["VaDbUserAnnotation"] = "VaDbProduct",
             ["TbVtLength"] = "TbVtFloat64",
             ["TbVtArea"] = "TbVtFloat64",
             ["TbVtVolume"] = "TbVtFloat64",

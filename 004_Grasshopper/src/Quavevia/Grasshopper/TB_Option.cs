@@ -27,9 +27,18 @@ namespace Quavevia.Grasshopper
         /// <summary>
         /// The class descriptor of the style this option refers to, or null when it takes none.
         /// </summary>
-        public abstract unsafe TbRxClass* StyleClass();
+        public virtual unsafe TbRxClass* StyleClass()
+        {
+            return null;
+        }
 
-        public abstract IGH_Goo Duplicate();
+        /// <summary>
+        /// An option holds values only, so a copy of them is a duplicate.
+        /// </summary>
+        public virtual IGH_Goo Duplicate()
+        {
+            return (IGH_Goo)MemberwiseClone();
+        }
 
         public virtual bool IsValid => true;
         public virtual string IsValidWhyNot => "";

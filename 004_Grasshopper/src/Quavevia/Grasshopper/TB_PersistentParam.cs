@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 
@@ -19,6 +20,19 @@ namespace Quavevia.Grasshopper
         protected TB_PersistentParam(GH_InstanceDescription desc, bool nTagIsComponent)
             : base(desc, nTagIsComponent)
         {
+        }
+
+        /// <summary>
+        /// Data of these types is made by components, not picked: the prompts cancel.
+        /// </summary>
+        protected override GH_GetterResult Prompt_Singular(ref T value)
+        {
+            return GH_GetterResult.cancel;
+        }
+
+        protected override GH_GetterResult Prompt_Plural(ref List<T> values)
+        {
+            return GH_GetterResult.cancel;
         }
     }
 

@@ -7,7 +7,6 @@ using Quavevia.Grasshopper;
 using VisualARQ.Grasshopper.Parameters;
 using VisualARQ.Grasshopper.Types;
 using GH_IO.Types;
-using TbGh19;
 
 
 namespace VisualARQ.Grasshopper.Components
@@ -34,6 +33,26 @@ namespace VisualARQ.Grasshopper.Components
         subCategory
       )
     {
+    }
+
+    protected VA_BakeComponent()
+    {
+    }
+
+    /// <summary>
+    /// True when at least one output can bake what it holds.
+    /// </summary>
+    public virtual bool IsBakeCapable
+    {
+      get
+      {
+        foreach (IGH_Param output in this.Params.Output)
+        {
+          if (output is IGH_BakeAwareObject bakeAware && bakeAware.IsBakeCapable)
+            return true;
+        }
+        return false;
+      }
     }
 
 

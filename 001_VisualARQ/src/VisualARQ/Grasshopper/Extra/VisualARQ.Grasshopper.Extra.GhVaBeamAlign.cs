@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{AF7446EE-A6B1-4A88-95C0-02CD0162068D}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaBeamAlign");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaBeamAlign");
 	}
 }

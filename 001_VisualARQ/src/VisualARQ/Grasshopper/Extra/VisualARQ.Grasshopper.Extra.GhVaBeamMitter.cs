@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{CAE71F5B-6669-46CD-96AD-740C004327BE}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaBeamMitter");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaBeamMitter");
 	}
 }

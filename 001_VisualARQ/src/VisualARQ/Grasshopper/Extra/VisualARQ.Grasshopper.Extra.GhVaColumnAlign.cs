@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{FFD7ECDF-CC5B-4029-9FDE-A8C9AC71BCDD}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaColumnAlign");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaColumnAlign");
 	}
 }

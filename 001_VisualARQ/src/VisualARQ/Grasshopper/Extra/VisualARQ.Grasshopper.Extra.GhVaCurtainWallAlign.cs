@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{FE094A7F-5E66-4454-827F-B49C174FE97B}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
 	}
 }

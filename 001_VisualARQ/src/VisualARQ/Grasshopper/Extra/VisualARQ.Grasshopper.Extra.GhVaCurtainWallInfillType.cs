@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{34B10BEB-6948-498E-A530-EB24BCE12C87}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallInfillType");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallInfillType");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{6583A250-3B6C-4EBF-9997-756D8596D850}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{B4FDB07B-DACA-4B78-A1B0-13517E62D6A4}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallPanel");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallPanel");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{65A4F18B-65AD-4303-986A-5041078C1D5C}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallStyleAlignType");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallStyleAlignType");
 	}
 }

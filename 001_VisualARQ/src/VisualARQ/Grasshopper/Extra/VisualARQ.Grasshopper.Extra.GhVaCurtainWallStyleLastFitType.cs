@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{F0DB5087-7E16-43E6-83C1-0F9817640C4A}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallStyleLastFitType");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallStyleLastFitType");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{6575DA8B-AC4C-4CC5-9668-918BA1A26F13}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallSupportType");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallSupportType");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{BD4FA1BA-8722-449C-9E53-D8D89882A569}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaDoorType");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaDoorType");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{947DF84D-1B26-4CBC-B24B-81F54E949EBB}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignHor");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignHor");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{D3DD7E92-DC77-4DAE-AF82-30AFAF5963E8}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignInsert");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignInsert");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{20421AE7-33D2-454A-892F-5BABDD14FDDB}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignVer");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignVer");
 	}
 }

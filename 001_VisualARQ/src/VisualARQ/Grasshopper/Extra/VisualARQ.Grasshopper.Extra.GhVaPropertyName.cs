@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{D62D050A-1DA1-4B6B-9129-3A02F795684C}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaPropertyName");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaPropertyName");
 	}
 }

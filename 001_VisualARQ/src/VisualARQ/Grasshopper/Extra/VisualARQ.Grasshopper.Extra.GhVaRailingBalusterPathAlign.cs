@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{E3491A53-253D-496F-923E-DD29DF77344C}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingBalusterPathAlign");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingBalusterPathAlign");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{5EA1E310-7F27-4454-8949-001E5C518BA3}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
 	}
 }

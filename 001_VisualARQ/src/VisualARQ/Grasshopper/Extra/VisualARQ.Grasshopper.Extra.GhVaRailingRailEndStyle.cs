@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{7D3FD248-2B53-4B70-B921-F013C2C3EF05}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingRailEndStyle");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingRailEndStyle");
 	}
 }

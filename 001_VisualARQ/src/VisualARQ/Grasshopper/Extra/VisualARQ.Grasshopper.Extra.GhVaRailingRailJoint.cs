@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{554FA117-7EBC-407C-9ED9-C867246FE9CB}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingRailJoint");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingRailJoint");
 	}
 }

@@ -11,6 +11,6 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{E730B955-01E7-4420-91F6-E4D956D0BCD1}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingRailOrientation");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaRailingRailOrientation");
 	}
 }

@@ -1,7 +1,6 @@
 using System.Drawing;
 using Grasshopper.Kernel;
 using Quavevia.Grasshopper;
-using TB_IO;
 using VisualARQ.Grasshopper.Types;
 
 namespace VisualARQ.Grasshopper.Parameters

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using Grasshopper.Kernel;
 using Quavevia.Grasshopper;
-using TB_IO;
 using VisualARQ.Grasshopper.Types;
 
 namespace VisualARQ.Grasshopper.Parameters

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using Quavevia.Grasshopper;
-using VisualARQ.Grasshopper.Attributes;
 namespace VisualARQ.Grasshopper.Parameters
 {
 	public class GhVaPlanViewOptionParam : TB_PersistentParam<Types.GhVaPlanViewOption>

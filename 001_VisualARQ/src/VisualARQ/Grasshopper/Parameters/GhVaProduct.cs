@@ -8,7 +8,6 @@ using Rhino.DocObjects;
 using Quavevia.Grasshopper;
 using VisualARQ.Grasshopper.Types;
 using GH_IO.Types;
-using TbGh19;
 
 
 namespace VisualARQ.Grasshopper.Parameters

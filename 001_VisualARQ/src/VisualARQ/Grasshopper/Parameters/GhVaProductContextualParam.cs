@@ -27,6 +27,6 @@ namespace VisualARQ.Grasshopper.Parameters
         /// Made from the plain product icon, so the contextual version matches the product
         /// parameter.
         /// </summary>
-        public override System.Drawing.Bitmap Icon { get { return TB_ContextualParam<Types.GhVaProduct>.ContextualiseIcon(Properties.Resources.GhVaProductParam); } }
+        protected override System.Drawing.Bitmap Icon { get { return TB_ContextualParam<Types.GhVaProduct>.ContextualiseIcon(Properties.Resources.GhVaProductParam); } }
     }
 }

@@ -7,7 +7,6 @@ using Rhino.DocObjects;
 using Quavevia.Grasshopper;
 using VisualARQ.Grasshopper.Types;
 using GH_IO.Types;
-using TbGh19;
 
 
 namespace VisualARQ.Grasshopper.Parameters
@@ -48,7 +47,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     #region Handlers
 
-    public override void OnVolatileDataCollected()
+    protected override void OnVolatileDataCollected()
     {
       // Only locally stored data is resolved; wired inputs are left to their sources.
       if (this.SourceCount == 0)

@@ -8,7 +8,6 @@ namespace VisualARQ.Grasshopper.Parameters
     using global::Grasshopper.GUI.Canvas;
     using global::Grasshopper.Kernel;
     using Rhino.UI;
-    using VisualARQ.Grasshopper.Kernel.Attributes;
     using GH_IO.Serialization;
     using Quavevia;
 

@@ -15,6 +15,6 @@ namespace VisualARQ.Grasshopper.Parameters
 		/// </summary>
 		public override Guid ComponentGuid => new Guid("{8B747FFE-8D6D-4B26-BA83-7BC1686F0043}");
 
-		public override Bitmap Icon => Module1.GetBitmapResource("GhVaProfileParam");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaProfileParam");
 	}
 }

@@ -5,8 +5,6 @@ using Grasshopper.Kernel.Special;
 using Rhino;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using TbGh20.Types;
-using VisualARQAPI;
 using VisualARQ;
 using VisualARQ.Grasshopper;
 
@@ -29,6 +27,17 @@ namespace VisualARQ.Grasshopper.Types
 
     public GhVaBuilding() : base()
     {
+    }
+
+    /// <summary>
+    /// A building is not a document object: baking makes sure the document has a building of this
+    /// name, and adds no object.
+    /// </summary>
+    public bool BakeGeometry(RhinoDoc doc, ObjectAttributes att, out System.Guid obj_guid)
+    {
+      obj_guid = System.Guid.Empty;
+      Module1.galsavanCopyRecord(ObjectId, doc);
+      return false;
     }
   }
 }

@@ -1,7 +1,6 @@
 using System;
 
 using Quavevia;
-using Quavevia.Dbg;
 using Quavevia.Grasshopper;
 using Quavevia.Grasshopper.Types;
 using Grasshopper.Kernel;

@@ -1,7 +1,5 @@
 using static GH_IO.GH_IO_Environment;
-using static VisualARQ.Grasshopper.VaGlobals;
-using static VisualARQ.Grasshopper.VaInterop;
-using static VisualARQ.Grasshopper.VaUnsafeNativeMethods;
+using static Module1;
 
 using GH_IO.Serialization;
 using static System.Runtime.InteropServices.Marshal;

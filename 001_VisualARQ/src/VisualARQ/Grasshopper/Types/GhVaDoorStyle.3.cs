@@ -1,6 +1,5 @@
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
-using TB_IO;
 using VisualARQ.Grasshopper.Types;
 
 namespace VisualARQ.Grasshopper.Types

@@ -1,5 +1,4 @@
 using Quavevia.Grasshopper;
-using TbGh19;
 
 
 namespace VisualARQ.Grasshopper.Types

@@ -1,6 +1,5 @@
 using System;
 using Quavevia;
-using Quavevia.Dbg;
 using Grasshopper.Kernel.Types;
 
 using Grasshopper.Kernel;

@@ -6,9 +6,7 @@ using Grasshopper.Kernel.Special;
 using Rhino.DocObjects;
 using Rhino.Geometry;
 
-using TbGh20.Types;
 
-using VisualARQAPI;
 using VisualARQ;
 using VisualARQ.Grasshopper;
 

@@ -1,5 +1,5 @@
 		using System;
-using static VisualARQ.Grasshopper.VaUnsafeNativeMethods;
+using static Module1;
 
 namespace VisualARQ.Grasshopper.Types
 {
@@ -12,6 +12,8 @@ namespace VisualARQ.Grasshopper.Types
 		/// Binds the native plan view class once, before the type is first used.
 		/// </summary>
 		static unsafe GhVaPlanView() { Class = GetPlanViewClass(); }
+		public static new unsafe TbRxClass* Class;
+		public override unsafe TbRxClass* ObjectClass => Class;
 
 		public GhVaPlanView(GalsaVanObjectId id) : base(id) { }
 

@@ -1,7 +1,7 @@
 using System;
 
 using Quavevia.Grasshopper;
-using static VisualARQ.Grasshopper.VaUnsafeNativeMethods;
+using static Module1;
 
 namespace VisualARQ.Grasshopper.Types
 {

@@ -1,7 +1,6 @@
 using System;
 
 using Quavevia;
-using Quavevia.Dbg;
 using Tibi = Quavevia.Grasshopper.Types;
 using Grasshopper.Kernel.Types;
 using Grasshopper.Kernel;

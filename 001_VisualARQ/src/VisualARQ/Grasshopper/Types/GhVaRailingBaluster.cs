@@ -1,5 +1,4 @@
 using Quavevia;
-using Quavevia.Dbg;
 using Quavevia.Grasshopper.Types;
 
 using Grasshopper.Kernel.Types;

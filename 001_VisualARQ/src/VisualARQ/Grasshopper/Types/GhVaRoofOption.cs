@@ -6,7 +6,6 @@ using Grasshopper.Kernel;
 
 using Quavevia.Grasshopper;
 
-using VisualARQ.Grasshopper.Commands;
 using VisualARQ.Grasshopper.Parameters;
 
 namespace VisualARQ.Grasshopper.Types

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Quavevia;
-using Quavevia.Dbg;
 using Quavevia.Grasshopper;
 using Quavevia.Grasshopper.Types;
 using Grasshopper.Kernel;

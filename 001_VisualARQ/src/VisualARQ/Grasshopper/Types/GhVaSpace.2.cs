@@ -1,5 +1,5 @@
 using System;
-using static VisualARQ.Grasshopper.VaUnsafeNativeMethods;
+using static Module1;
 using static System.Runtime.InteropServices.Marshal;
 
 namespace VisualARQ.Grasshopper.Types
@@ -13,6 +13,8 @@ namespace VisualARQ.Grasshopper.Types
 		/// Binds the native space class once, before the type is first used.
 		/// </summary>
 		static unsafe GhVaSpace() { Class = GetSpaceClass(); }
+		public static new unsafe TbRxClass* Class;
+		public override unsafe TbRxClass* ObjectClass => Class;
 
 		public GhVaSpace(GalsaVanObjectId id) : base(id) { }
 

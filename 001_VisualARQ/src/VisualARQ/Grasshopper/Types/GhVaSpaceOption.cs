@@ -1,6 +1,6 @@
 using System;
 using Quavevia.Grasshopper;
-using static VisualARQ.Grasshopper.VaUnsafeNativeMethods;
+using static Module1;
 
 namespace VisualARQ.Grasshopper.Types
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 using Quavevia;
-using Quavevia.Dbg;
 using Quavevia.Grasshopper.Types;
 
 using Grasshopper.Kernel.Types;

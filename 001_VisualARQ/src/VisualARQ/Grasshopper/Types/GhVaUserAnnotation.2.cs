@@ -1,7 +1,7 @@
 using System;
 
 using Quavevia.Grasshopper;
-using static VisualARQ.Grasshopper.VaUnsafeNativeMethods;
+using static Module1;
 
 namespace VisualARQ.Grasshopper.Types
 {
@@ -38,6 +38,8 @@ namespace VisualARQ.Grasshopper.Types
     /// annotation class.
     /// </summary>
     static unsafe GhVaUserAnnotation() { Class = GetUserAnnotationClass(); }
+    public static new unsafe TbRxClass* Class;
+    public override unsafe TbRxClass* ObjectClass => Class;
     public GhVaUserAnnotation(GalsaVanObjectId id) : base(id) { }
     public GhVaUserAnnotation(Guid guid) : base(guid) { }
     public GhVaUserAnnotation() : base() { }

@@ -15,6 +15,8 @@ namespace VisualARQ.Grasshopper.Types
         {
             Class = Module1.alcg();
         }
+        public static new unsafe TbRxClass* Class;
+        public override unsafe TbRxClass* ObjectClass => Class;
 
         public override GhVaStyle Instantiate(GalsaVanObjectId id)
         {

@@ -32,6 +32,31 @@ namespace VisualARQ.Grasshopper.Types
 			}
 		}
 
+		/// <summary>
+		/// Refers to a spatial object by its database handle and name.
+		/// </summary>
+		public GhVaSpatial(GalsaVanHandle h, string pReferenceName)
+			: base(h.Value)
+		{
+			mpReferenceName = pReferenceName;
+		}
+
+		/// <summary>
+		/// The name of the object: the one it is referred to by, else the one the engine keeps.
+		/// </summary>
+		public string name()
+		{
+			return mpReferenceName ?? Module1.galsavanGetName(ObjectId);
+		}
+
+		/// <summary>
+		/// A spatial object is found by its name among the objects of its class.
+		/// </summary>
+		protected override unsafe GalsaVanObjectId FindObjectId(Rhino.RhinoDoc pDoc)
+		{
+			return Module1.galsavanFindByName(pDoc, ObjectClass, mpReferenceName);
+		}
+
 		public GhVaSpatial()
 		{
 			bool flag = false;

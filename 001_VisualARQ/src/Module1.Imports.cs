@@ -1,0 +1,5 @@
+using Native;
+
+internal partial class Module1
+{
+}

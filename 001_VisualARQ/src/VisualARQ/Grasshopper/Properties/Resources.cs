@@ -1,0 +1,50 @@
+using System.Drawing;
+
+namespace VisualARQ.Grasshopper.Properties
+{
+    /// <summary>
+    /// The plug-in's icons by name, each served by ResourceClass.
+    /// </summary>
+    internal static class Resources
+    {
+        static Bitmap Get(string name) => ResourceClass.getResource().GetObject(name) as Bitmap;
+
+        internal static Bitmap GhVaBeamOptionParam => Get(nameof(GhVaBeamOptionParam));
+        internal static Bitmap GhVaBeamParam => Get(nameof(GhVaBeamParam));
+        internal static Bitmap GhVaCoatingParam => Get(nameof(GhVaCoatingParam));
+        internal static Bitmap GhVaComponentParam => Get(nameof(GhVaComponentParam));
+        internal static Bitmap GhVaCurtainWallCellParam => Get(nameof(GhVaCurtainWallCellParam));
+        internal static Bitmap GhVaCurtainWallFrameParam => Get(nameof(GhVaCurtainWallFrameParam));
+        internal static Bitmap GhVaCurtainWallMullionParam => Get(nameof(GhVaCurtainWallMullionParam));
+        internal static Bitmap GhVaCurtainWallParam => Get(nameof(GhVaCurtainWallParam));
+        internal static Bitmap GhVaCurtainWallStyleParam => Get(nameof(GhVaCurtainWallStyleParam));
+        internal static Bitmap GhVaCurtainWallSupportParam => Get(nameof(GhVaCurtainWallSupportParam));
+        internal static Bitmap GhVaDoorFrameParam => Get(nameof(GhVaDoorFrameParam));
+        internal static Bitmap GhVaDoorLeafGlassParam => Get(nameof(GhVaDoorLeafGlassParam));
+        internal static Bitmap GhVaDoorLeafParam => Get(nameof(GhVaDoorLeafParam));
+        internal static Bitmap GhVaDoorStopParam => Get(nameof(GhVaDoorStopParam));
+        internal static Bitmap GhVaOpeningFrameParam => Get(nameof(GhVaOpeningFrameParam));
+        internal static Bitmap GhVaProductParam => Get(nameof(GhVaProductParam));
+        internal static Bitmap GhVaRailingBalusterParam => Get(nameof(GhVaRailingBalusterParam));
+        internal static Bitmap GhVaRailingOptionParam => Get(nameof(GhVaRailingOptionParam));
+        internal static Bitmap GhVaRailingParam => Get(nameof(GhVaRailingParam));
+        internal static Bitmap GhVaRailingPostParam => Get(nameof(GhVaRailingPostParam));
+        internal static Bitmap GhVaRailingRailParam => Get(nameof(GhVaRailingRailParam));
+        internal static Bitmap GhVaRailingStyleParam => Get(nameof(GhVaRailingStyleParam));
+        internal static Bitmap GhVaRoofOptionParam => Get(nameof(GhVaRoofOptionParam));
+        internal static Bitmap GhVaRoofParam => Get(nameof(GhVaRoofParam));
+        internal static Bitmap GhVaRoofStyleParam => Get(nameof(GhVaRoofStyleParam));
+        internal static Bitmap GhVaSillParam => Get(nameof(GhVaSillParam));
+        internal static Bitmap GhVaSlabLayerParam => Get(nameof(GhVaSlabLayerParam));
+        internal static Bitmap GhVaSlabOptionParam => Get(nameof(GhVaSlabOptionParam));
+        internal static Bitmap GhVaSlabParam => Get(nameof(GhVaSlabParam));
+        internal static Bitmap GhVaSlabStyleParam => Get(nameof(GhVaSlabStyleParam));
+        internal static Bitmap GhVaStairParam => Get(nameof(GhVaStairParam));
+        internal static Bitmap GhVaStairSlabParam => Get(nameof(GhVaStairSlabParam));
+        internal static Bitmap GhVaWallComponentParam => Get(nameof(GhVaWallComponentParam));
+        internal static Bitmap GhVaWindowFrameParam => Get(nameof(GhVaWindowFrameParam));
+        internal static Bitmap GhVaWindowLeafGlassParam => Get(nameof(GhVaWindowLeafGlassParam));
+        internal static Bitmap GhVaWindowLeafParam => Get(nameof(GhVaWindowLeafParam));
+        internal static Bitmap GhVaWindowStopParam => Get(nameof(GhVaWindowStopParam));
+    }
+}
