@@ -607,25 +607,6 @@ internal partial class Module1
 		return null;
 	}
 
-	/// <summary>
-	/// Accepts either a Bitmap or an Icon under the given id, converting an icon to a bitmap. A
-	/// missing id or any other resource type returns null, so callers must handle null.
-	/// </summary>
-	internal static Bitmap GetBitmapResource(string id)
-	{
-		object @object = ResourceClass.getResource().GetObject(id);
-		Bitmap bitmap = @object as Bitmap;
-		if (bitmap != null)
-		{
-			return bitmap;
-		}
-		Icon icon = @object as Icon;
-		if (icon != null)
-		{
-			return icon.ToBitmap();
-		}
-		return null;
-	}
 
 	internal static unsafe char* GetDefaultStringSlot20(clt* e)
 	{

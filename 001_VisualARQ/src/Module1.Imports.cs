@@ -1,5 +1,80 @@
+// The plug-in's native imports that no file of the first commit holds: each hands on to the
+// stand-in engine in stubs/Native.
 using Native;
 
 internal partial class Module1
 {
+    internal static unsafe TbRxClass* GetBeamClass() => TbRx.Desc("VaDbBeam");
+    internal static unsafe TbRxClass* GetColumnClass() => TbRx.Desc("VaDbColumn");
+    internal static unsafe TbRxClass* GetCurtainWallClass() => TbRx.Desc("VaDbCurtainWall");
+    internal static unsafe TbRxClass* GetCurtainWallCellClass() => TbRx.Desc("VaDbCurtainWallCell");
+    internal static unsafe TbRxClass* GetCurtainWallFrameClass() => TbRx.Desc("VaDbCurtainWallFrame");
+    internal static unsafe TbRxClass* GetCurtainWallMullionClass() => TbRx.Desc("VaDbCurtainWallMullion");
+    internal static unsafe TbRxClass* GetCurtainWallSupportClass() => TbRx.Desc("VaDbCurtainWallSupport");
+    internal static unsafe TbRxClass* GetDoorClass() => TbRx.Desc("VaDbDoor");
+    internal static unsafe TbRxClass* GetFurnitureClass() => TbRx.Desc("VaDbFurniture");
+    internal static unsafe TbRxClass* GetOpeningClass() => TbRx.Desc("VaDbOpening");
+    internal static unsafe TbRxClass* GetPlanViewClass() => TbRx.Desc("VaDbPlanView");
+    internal static unsafe TbRxClass* GetProductClass() => TbRx.Desc("VaDbProduct");
+    internal static unsafe TbRxClass* GetRailingBalusterClass() => TbRx.Desc("VaDbRailingBaluster");
+    internal static unsafe TbRxClass* GetRailingClass() => TbRx.Desc("VaDbRailing");
+    internal static unsafe TbRxClass* GetRailingPostClass() => TbRx.Desc("VaDbRailingPost");
+    internal static unsafe TbRxClass* GetSectionClass() => TbRx.Desc("VaDbSection");
+    internal static unsafe TbRxClass* GetSectionViewClass() => TbRx.Desc("VaDbSectionView");
+    internal static unsafe TbRxClass* GetSlabClass() => TbRx.Desc("VaDbSlab");
+    internal static unsafe TbRxClass* GetSpaceClass() => TbRx.Desc("VaDbSpace");
+    internal static unsafe TbRxClass* GetStairClass() => TbRx.Desc("VaDbStair");
+    internal static unsafe TbRxClass* GetStyleClass() => TbRx.Desc("VaDbStyle");
+    internal static unsafe TbRxClass* GetUserAnnotationClass() => TbRx.Desc("VaDbUserAnnotation");
+    internal static unsafe TbRxClass* GetUserElementClass() => TbRx.Desc("VaDbUserElement");
+    internal static unsafe TbRxClass* GetWallClass() => TbRx.Desc("VaDbWall");
+    internal static unsafe TbRxClass* GetWindowClass() => TbRx.Desc("VaDbWindow");
+    internal static unsafe TbRxClass* GetWallComponentClass() => TbRx.Desc("VaDbWallComponent");
+    internal static unsafe TbRxClass* GetCoatingClass() => TbRx.Desc("VaDbCoating");
+    internal static unsafe TbRxClass* GetDoorFrameClass() => TbRx.Desc("VaDbDoorFrame");
+    internal static unsafe TbRxClass* GetDoorLeafClass() => TbRx.Desc("VaDbDoorLeaf");
+    internal static unsafe TbRxClass* GetDoorLeafGlassClass() => TbRx.Desc("VaDbDoorLeafGlass");
+    internal static unsafe TbRxClass* GetDoorStopClass() => TbRx.Desc("VaDbDoorStop");
+    internal static unsafe TbRxClass* GetWindowFrameClass() => TbRx.Desc("VaDbWindowFrame");
+    internal static unsafe TbRxClass* GetWindowLeafClass() => TbRx.Desc("VaDbWindowLeaf");
+    internal static unsafe TbRxClass* GetWindowLeafGlassClass() => TbRx.Desc("VaDbWindowLeafGlass");
+    internal static unsafe TbRxClass* GetWindowStopClass() => TbRx.Desc("VaDbWindowStop");
+    internal static unsafe TbRxClass* GetSillClass() => TbRx.Desc("VaDbSill");
+    internal static unsafe TbRxClass* GetOpeningFrameClass() => TbRx.Desc("VaDbOpeningFrame");
+    internal static unsafe TbRxClass* GetSlabLayerClass() => TbRx.Desc("VaDbSlabLayer");
+    internal static unsafe TbRxClass* GetStairSlabClass() => TbRx.Desc("VaDbStairSlab");
+    internal static unsafe TbRxClass* GetRailingRailClass() => TbRx.Desc("VaDbRailingRail");
+    internal static unsafe TbRxClass* GetRoofEntityClass() => TbRx.Desc("VaDbRoof");
+    internal static unsafe TbRxClass* alcg() => TbRx.Desc("VaDbUserAnnotationStyle");
+    internal static unsafe void vadbGetBeamStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Beam", create);
+    internal static unsafe void vadbGetColumnStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Column", create);
+    internal static unsafe void vadbGetCurtainWallStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "CurtainWall", create);
+    internal static unsafe void vadbGetDoorStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Door", create);
+    internal static unsafe void vadbGetFurnitureStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Furniture", create);
+    internal static unsafe void vadbGetOpeningStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Opening", create);
+    internal static unsafe void vadbGetPlanViewStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "PlanView", create);
+    internal static unsafe void vadbGetRailingStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Railing", create);
+    internal static unsafe void vadbGetRoofStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Roof", create);
+    internal static unsafe void vadbGetSectionStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Section", create);
+    internal static unsafe void vadbGetSectionViewStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "SectionView", create);
+    internal static unsafe void vadbGetSlabStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Slab", create);
+    internal static unsafe void vadbGetSpaceStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Space", create);
+    internal static unsafe void vadbGetStairStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Stair", create);
+    internal static unsafe void vadbGetUserAnnotationStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "UserAnnotation", create);
+    internal static unsafe void vadbGetUserElementStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "UserElement", create);
+    internal static unsafe void vadbGetWallStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Wall", create);
+    internal static unsafe void vadbGetWindowStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Window", create);
+    internal static unsafe GalsaVanDatabase* galsavanDatabase(Rhino.RhinoDoc doc) => Databases.Of(doc);
+    internal static GalsaVanObjectId vadbFindStyle(GalsaVanObjectId table, string name) => StyleTables.Find(table, name)?.Id ?? GalsaVanObjectId.Null;
+    internal static string galsavanGetName(GalsaVanObjectId id) => GalsaVanDb.Open(id)?.Name;
+    internal static unsafe GalsaVanObjectId galsavanFindByName(Rhino.RhinoDoc doc, TbRxClass* cls, string name) => GalsaVanDb.FindByName(doc, cls, name)?.Id ?? GalsaVanObjectId.Null;
+    internal static void galsavanCopyRecord(GalsaVanObjectId id, Rhino.RhinoDoc doc) => GalsaVanDb.CopyRecord(id, doc);
+    internal static unsafe int GetObjectIdCount(ObjectIdArray* array) => ObjectIdArrays.Count(array);
+    internal static string vaErrorMessage(Tibo.ErrorStatus status) => Errors.Message(status);
+    internal static unsafe void aspo(GalsaVan.UnitsValue* unitsValue) { }
+    internal static unsafe TbRxClass* galsavanClassOf(GalsaVanObjectId id) => GalsaVanDb.Open(id)?.ClassPtr;
+    internal static unsafe bool IsKindOf(TbRxClass* pClass, TbRxClass* pOther) => TbRx.IsKindOf(pClass, pOther);
+    internal static unsafe bool galsavanIsKindOf(GalsaVanObjectId id, string className) => TbRx.IsKindOf(galsavanClassOf(id), TbRx.Desc(className));
+    internal static unsafe GalsaVanObjectId galsavanFindByReference(Rhino.RhinoDoc doc, System.Guid rhinoId) => GalsaVanDb.FindByReference(doc, TbRx.Desc("GalsaVanObject"), rhinoId)?.Id ?? GalsaVanObjectId.Null;
+    internal static unsafe GalsaVanObjectId[] vadbGetComponents(VaDbComponent* owner) => GalsaVanDb.Open(new GalsaVanObjectId((long)owner))?.Get("Components", new GalsaVanObjectId[0]);
 }

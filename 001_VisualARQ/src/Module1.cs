@@ -240,15 +240,6 @@ internal partial class Module1
 		return result;
 	}
 
-	/// <summary>
-	/// Element address = base + index * 8, since each id takes eight bytes; e.g. index 3 lies 24
-	/// bytes past the base. No bounds check is done, so index must be within the array.
-	/// </summary>
-	internal unsafe static GalsaVanObjectId* GetObjectIdAt(ObjectIdArray* array, int index)
-	{
-		GalsaVanObjectId* result = (GalsaVanObjectId*)(*(long*)array + index * 8L);
-		return result;
-	}
 
 	/// <summary>
 	/// Matching delete for placement new; it must do nothing because placement new allocated no

@@ -40,6 +40,7 @@ namespace Grasshopper.Kernel.Data
         public bool IsEmpty => DataCount == 0;
         public IList<GH_Path> Paths => mPaths;
         public List<T> get_Branch(int index) => mBranches[index];
+        public IList<List<T>> Branches => mBranches;
         IList IGH_Structure.get_Branch(int index) => mBranches[index];
         public List<T> EnsurePath(GH_Path path)
         {

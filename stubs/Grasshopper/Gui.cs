@@ -16,11 +16,14 @@ namespace Grasshopper
         public delegate void CanvasCreatedEventHandler(GH_Canvas canvas);
         public static event CanvasCreatedEventHandler CanvasCreated;
         public static GH_Canvas ActiveCanvas { get; private set; }
+        public static GUI.GH_DocumentEditor DocumentEditor { get; private set; }
+        public static bool IsDocumentEditor => DocumentEditor != null;
         public static GH_ComponentServer ComponentServer { get; } = new GH_ComponentServer();
         public static GH_DocumentServer DocumentServer { get; } = new GH_DocumentServer();
         /// <summary>Makes the canvas that shows a document, as the host does when its editor opens.</summary>
         public static GH_Canvas CreateCanvas(GH_Document document)
         {
+            if (DocumentEditor == null) DocumentEditor = new GUI.GH_DocumentEditor();
             ActiveCanvas = new GH_Canvas { Document = document };
             CanvasCreated?.Invoke(ActiveCanvas);
             return ActiveCanvas;
@@ -58,6 +61,7 @@ namespace Grasshopper.Kernel
         protected virtual void Layout() { }
         protected virtual void Render(GH_Canvas canvas, Graphics graphics, GH_CanvasChannel channel) { }
         public virtual void SetupTooltip(PointF canvasPoint, GUI.GH_TooltipDisplayEventArgs e) { }
+        public virtual GH_ObjectResponse RespondToMouseDoubleClick(GH_Canvas sender, GUI.GH_CanvasMouseEvent e) => GH_ObjectResponse.Ignore;
     }
 }
 
@@ -71,6 +75,17 @@ namespace Grasshopper.Kernel.Attributes
 
 namespace Grasshopper.GUI
 {
+    /// <summary>The editor window: only its main menu, never shown.</summary>
+    public class GH_DocumentEditor : System.Windows.Forms.Form
+    {
+        public GH_DocumentEditor()
+        {
+            MainMenuStrip = new System.Windows.Forms.MenuStrip();
+            foreach (var name in new[] { "mnuFile", "mnuEdit", "mnuView", "mnuHelp" })
+                MainMenuStrip.Items.Add(new System.Windows.Forms.ToolStripMenuItem(name.Substring(3)) { Name = name });
+        }
+    }
+
     public class GH_TooltipDisplayEventArgs : EventArgs
     {
         public string Title { get; set; }
@@ -79,8 +94,17 @@ namespace Grasshopper.GUI
         public Bitmap Icon { get; set; }
     }
 
+    public class GH_CanvasMouseEvent : EventArgs
+    {
+        public GH_CanvasMouseEvent(PointF canvasLocation) { CanvasLocation = canvasLocation; }
+        public PointF CanvasLocation { get; }
+    }
+
     public static class GH_GraphicsUtil
     {
+        public static void EtchFadingHorizontal(Graphics G, int x0, int x1, int y, int a0, int a1) { }
+        public static Color FadeColour(double fade0, double fade1, float zoom, Color colour) => colour;
+        public static void RenderCenteredIcon(Graphics G, RectangleF bounds, Image icon) { }
         /// <summary>Joins the two points; the arc's bulge is not drawn by this stand-in.</summary>
         public static void AppendArc(PointF a, PointF b, SizeF arc, GraphicsPath path) => path.AddLine(a, b);
     }
@@ -89,10 +113,50 @@ namespace Grasshopper.GUI
 namespace Grasshopper.GUI.Canvas
 {
     public enum GH_CanvasChannel { First, Groups, Wires, Objects, Overlay, Last }
+    public enum GH_ObjectResponse { Ignore, Capture, Release, Handled }
+    public enum GH_Palette { Normal, Hidden, Locked, Warning, Error, White, Black }
 
     public class GH_Canvas
     {
         public GH_Document Document { get; set; }
+        public GH_Viewport Viewport { get; } = new GH_Viewport();
+    }
+
+    public class GH_Viewport
+    {
+        public enum GH_DisplayMatrix { CanvasToControl, ControlToCanvas }
+        public float Zoom { get; set; } = 1f;
+        public System.Drawing.Drawing2D.Matrix XFormMatrix(GH_DisplayMatrix matrix) => new System.Drawing.Drawing2D.Matrix();
+    }
+
+    public class GH_PaletteStyle
+    {
+        public Color Text { get; set; } = Color.Black;
+    }
+
+    public static class GH_CapsuleRenderEngine
+    {
+        public static GH_PaletteStyle GetImpliedStyle(GH_Palette palette, bool selected, bool locked, bool warning) => new GH_PaletteStyle();
+    }
+
+    /// <summary>The box an object is drawn in; nothing is drawn by this stand-in.</summary>
+    public class GH_Capsule : IDisposable
+    {
+        public static GH_Capsule CreateCapsule(RectangleF box, GH_Palette palette) => new GH_Capsule { Palette = palette };
+        public GH_Palette Palette { get; set; }
+        public void AddOutputGrip(PointF p) { }
+        public void SetJaggedEdges(bool left, bool right) { }
+        public void Render(Graphics G, bool selected, bool locked, bool hidden) { }
+        public void Dispose() { }
+    }
+
+    public static class GH_TextRenderingConstants
+    {
+        public static StringFormat CenterCenter => new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+        public static StringFormat NearCenter => new StringFormat { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center };
+        public static StringFormat FarCenter => new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center };
+        public static System.Drawing.Text.TextRenderingHint GH_CrispText => System.Drawing.Text.TextRenderingHint.SystemDefault;
+        public static System.Drawing.Text.TextRenderingHint GH_SmoothText => System.Drawing.Text.TextRenderingHint.AntiAlias;
     }
 }
 

@@ -781,6 +781,8 @@ namespace Grasshopper.Kernel
     {
         public static Font Standard => new Font(FontFamily.GenericSansSerif, 8f);
         public static Font StandardAdjusted => Standard;
+        public static Font StandardItalic => new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Italic);
+        public static Font Console => new Font(FontFamily.GenericMonospace, 8f);
         public static int StringWidth(string text, Font font) => (int)Math.Ceiling((text ?? "").Length * font.Size * 0.6);
     }
 }

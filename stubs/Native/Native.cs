@@ -92,6 +92,45 @@ namespace Native
             ["VaDbPlanView"] = "VaDbProduct",
             ["VaDbUserElement"] = "VaDbProduct",
             ["VaDbUserAnnotation"] = "VaDbProduct",
+            ["VaDbWallComponent"] = "VaDbComponent",
+            ["VaDbCoating"] = "VaDbComponent",
+            ["VaDbDoorFrame"] = "VaDbComponent",
+            ["VaDbDoorLeaf"] = "VaDbComponent",
+            ["VaDbDoorLeafGlass"] = "VaDbComponent",
+            ["VaDbDoorStop"] = "VaDbComponent",
+            ["VaDbWindowFrame"] = "VaDbComponent",
+            ["VaDbWindowLeaf"] = "VaDbComponent",
+            ["VaDbWindowLeafGlass"] = "VaDbComponent",
+            ["VaDbWindowStop"] = "VaDbComponent",
+            ["VaDbSill"] = "VaDbComponent",
+            ["VaDbOpeningFrame"] = "VaDbComponent",
+            ["VaDbSlabLayer"] = "VaDbComponent",
+            ["VaDbStairSlab"] = "VaDbComponent",
+            ["VaDbRailingRail"] = "VaDbComponent",
+            ["VaDbRailingPost"] = "VaDbComponent",
+            ["VaDbRailingBaluster"] = "VaDbComponent",
+            ["VaDbCurtainWallCell"] = "VaDbComponent",
+            ["VaDbCurtainWallFrame"] = "VaDbComponent",
+            ["VaDbCurtainWallMullion"] = "VaDbComponent",
+            ["VaDbCurtainWallSupport"] = "VaDbComponent",
+            ["VaDbBeamStyle"] = "VaDbStyle",
+            ["VaDbColumnStyle"] = "VaDbStyle",
+            ["VaDbCurtainWallStyle"] = "VaDbStyle",
+            ["VaDbDoorStyle"] = "VaDbStyle",
+            ["VaDbFurnitureStyle"] = "VaDbStyle",
+            ["VaDbOpeningStyle"] = "VaDbStyle",
+            ["VaDbPlanViewStyle"] = "VaDbStyle",
+            ["VaDbRailingStyle"] = "VaDbStyle",
+            ["VaDbRoofStyle"] = "VaDbStyle",
+            ["VaDbSectionStyle"] = "VaDbStyle",
+            ["VaDbSectionViewStyle"] = "VaDbStyle",
+            ["VaDbSlabStyle"] = "VaDbStyle",
+            ["VaDbSpaceStyle"] = "VaDbStyle",
+            ["VaDbStairStyle"] = "VaDbStyle",
+            ["VaDbUserAnnotationStyle"] = "VaDbStyle",
+            ["VaDbUserElementStyle"] = "VaDbStyle",
+            ["VaDbWallStyle"] = "VaDbStyle",
+            ["VaDbWindowStyle"] = "VaDbStyle",
             ["TbVtLength"] = "TbVtFloat64",
             ["TbVtArea"] = "TbVtFloat64",
             ["TbVtVolume"] = "TbVtFloat64",
@@ -273,6 +312,21 @@ namespace Native
     {
         public static int Length(GalsaVanArray* array) => (int)*(long*)array;
         public static GalsaVanObjectId* At(GalsaVanArray* array, int index) => (GalsaVanObjectId*)((long*)array + 1 + index);
+    }
+}
+
+namespace Native
+{
+    /// <summary>A native list of object ids: the address of its ids, then their count.</summary>
+    public static unsafe class ObjectIdArrays
+    {
+        public static int Count(ObjectIdArray* array) => array == null ? 0 : (int)((long*)array)[1];
+    }
+
+    /// <summary>The text the engine gives for an error status.</summary>
+    public static class Errors
+    {
+        public static string Message(Tibo.ErrorStatus status) => $"Error: {status}";
     }
 }
 

@@ -27,6 +27,8 @@ namespace Rhino
     public class DocumentOpenEventArgs : DocumentEventArgs
     {
         public DocumentOpenEventArgs(RhinoDoc doc) : base(doc) { }
+        public bool Merge { get; set; }
+        public bool Reference { get; set; }
     }
 
     /// <summary>A document: an object table and a layer table. ActiveDoc is created on first use.</summary>
@@ -51,9 +53,14 @@ namespace Rhino
         public string Name { get; set; } = "Untitled";
         public ObjectAttributes CreateDefaultAttributes() => new ObjectAttributes { LayerIndex = Layers.CurrentLayerIndex };
         public static event EventHandler<DocumentOpenEventArgs> EndOpenDocument;
-        public static event EventHandler<DocumentEventArgs> CloseDocument;
-        internal static void RaiseOpened(RhinoDoc doc) => EndOpenDocument?.Invoke(null, new DocumentOpenEventArgs(doc));
-        internal static void RaiseClosed(RhinoDoc doc) => CloseDocument?.Invoke(null, new DocumentEventArgs(doc));
+        public static event EventHandler<RhinoObjectEventArgs> AddRhinoObject;
+        public static event EventHandler<RhinoObjectEventArgs> DeleteRhinoObject;
+        public static event EventHandler<RhinoObjectEventArgs> UndeleteRhinoObject;
+        public static event EventHandler<RhinoModifyObjectAttributesEventArgs> ModifyObjectAttributes;
+        public static event EventHandler<LayerTableEventArgs> LayerTableEvent;
+        internal static void RaiseAdded(RhinoObject o) => AddRhinoObject?.Invoke(o.Document, new RhinoObjectEventArgs(o));
+        internal static void RaiseDeleted(RhinoObject o) => DeleteRhinoObject?.Invoke(o.Document, new RhinoObjectEventArgs(o));
+        internal static void RaiseLayer(LayerTableEventArgs e) => LayerTableEvent?.Invoke(null, e);
     }
 }
 
@@ -70,6 +77,7 @@ namespace Rhino.DocObjects
 
     public class ObjectAttributes
     {
+        public Guid ObjectId { get; internal set; }
         public string Name { get; set; }
         public int LayerIndex { get; set; }
         public Color ObjectColor { get; set; } = Color.Black;
@@ -96,6 +104,7 @@ namespace Rhino.DocObjects
         {
             Document = doc; Geometry = geometry; Attributes = attributes ?? new ObjectAttributes(); RuntimeSerialNumber = serial;
             Id = Guid.NewGuid();
+            Attributes.ObjectId = Id;
         }
         public RhinoDoc Document { get; }
         public GeometryBase Geometry { get; internal set; }
@@ -119,6 +128,8 @@ namespace Rhino.DocObjects
     {
         public RhinoObject RhinoObject { get; set; }
         public RhinoDoc Document { get; set; }
+        public ObjectAttributes NewAttributes { get; set; }
+        public ObjectAttributes OldAttributes { get; set; }
     }
 
     public class ObjRef
@@ -138,6 +149,8 @@ namespace Rhino.DocObjects.Tables
     {
         public LayerTableEventType EventType { get; set; }
         public int LayerIndex { get; set; }
+        public Layer NewState { get; set; }
+        public Layer OldState { get; set; }
     }
 
     /// <summary>The document's objects, in the order they were added.</summary>
@@ -148,14 +161,12 @@ namespace Rhino.DocObjects.Tables
         uint mSerial = 1;
         internal ObjectTable(RhinoDoc doc) { mDoc = doc; }
         public int Count => mObjects.Count;
-        public static event EventHandler<RhinoObjectEventArgs> AddRhinoObject;
-        public static event EventHandler<RhinoObjectEventArgs> DeleteRhinoObject;
         public Guid Add(GeometryBase geometry, ObjectAttributes attributes)
         {
             if (geometry == null) return Guid.Empty;
             var obj = new RhinoObject(mDoc, geometry, attributes?.Duplicate(), mSerial++);
             mObjects.Add(obj);
-            AddRhinoObject?.Invoke(this, new RhinoObjectEventArgs(obj));
+            RhinoDoc.RaiseAdded(obj);
             return obj.Id;
         }
         public Guid Add(GeometryBase geometry) => Add(geometry, null);
@@ -170,7 +181,7 @@ namespace Rhino.DocObjects.Tables
             var o = Find(id);
             if (o == null) return false;
             mObjects.Remove(o);
-            DeleteRhinoObject?.Invoke(this, new RhinoObjectEventArgs(o));
+            RhinoDoc.RaiseDeleted(o);
             return true;
         }
         public bool Delete(RhinoObject obj, bool quiet) => obj != null && Delete(obj.Id, quiet);
@@ -193,13 +204,12 @@ namespace Rhino.DocObjects.Tables
         public int Count => mLayers.Count;
         public int CurrentLayerIndex { get; set; }
         public Layer this[int index] => mLayers[index];
-        public static event EventHandler<LayerTableEventArgs> LayerTableEvent;
         public int Add(Layer layer)
         {
             layer.Index = mLayers.Count;
             if (layer.Id == Guid.Empty) layer.Id = Guid.NewGuid();
             mLayers.Add(layer);
-            LayerTableEvent?.Invoke(this, new LayerTableEventArgs { EventType = LayerTableEventType.Added, LayerIndex = layer.Index });
+            RhinoDoc.RaiseLayer(new LayerTableEventArgs { EventType = LayerTableEventType.Added, LayerIndex = layer.Index, NewState = layer });
             return layer.Index;
         }
         public int Add(string name, Color color) => Add(new Layer { Name = name, Color = color });
@@ -247,8 +257,8 @@ namespace Rhino.Commands
 
     public class UndoRedoEventArgs : EventArgs
     {
-        public bool IsBeginUndo { get; set; }
-        public bool IsEndUndo { get; set; }
+        public bool IsEndRecording { get; set; }
+        public bool IsEndRedo { get; set; }
     }
 
     /// <summary>Only the command events: the runner raises them around a bake.</summary>
@@ -258,7 +268,11 @@ namespace Rhino.Commands
         public static event EventHandler<CommandEventArgs> EndCommand;
         public static event EventHandler<UndoRedoEventArgs> UndoRedo;
         public static void RaiseBegin(string englishName) => BeginCommand?.Invoke(null, new CommandEventArgs(englishName, Result.Success));
-        public static void RaiseEnd(string englishName, Result result) => EndCommand?.Invoke(null, new CommandEventArgs(englishName, result));
+        public static void RaiseEnd(string englishName, Result result)
+        {
+            EndCommand?.Invoke(null, new CommandEventArgs(englishName, result));
+            UndoRedo?.Invoke(null, new UndoRedoEventArgs { IsEndRecording = true });
+        }
     }
 }
 

@@ -24,6 +24,11 @@ namespace Quavevia.Grasshopper
             DeleteInput = false;
         }
 
+        protected TB_ContextualEntityParam()
+        {
+            DeleteInput = false;
+        }
+
         public override bool Write(GH_IO.Serialization.GH_IWriter writer)
         {
             // Written before the base data and read back in the same order below, so the key stays

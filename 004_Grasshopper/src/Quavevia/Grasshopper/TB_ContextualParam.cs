@@ -17,6 +17,15 @@ namespace Quavevia.Grasshopper
         {
         }
 
+        /// <summary>
+        /// Without a description the parameter is named after its class.
+        /// </summary>
+        protected TB_ContextualParam()
+            : base(new GH_InstanceDescription(), GH_ParamAccess.list)
+        {
+            Name = NickName = Description = GetType().Name;
+        }
+
         public int AtLeast { get; set; } = 1;
         public int AtMost { get; set; } = int.MaxValue;
         public string ImpliedPrompt => Description;

@@ -22,6 +22,11 @@ namespace Quavevia.Grasshopper
             mStyleId = styleId;
         }
 
+        protected TB_Option(TB_Option other)
+        {
+            mStyleId = other.mStyleId;
+        }
+
         public GalsaVanObjectId styleId() { return mStyleId; }
 
         /// <summary>

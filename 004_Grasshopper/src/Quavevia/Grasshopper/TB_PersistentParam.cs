@@ -23,6 +23,13 @@ namespace Quavevia.Grasshopper
         }
 
         /// <summary>
+        /// Releases what the parameter holds; subclasses that hold more call it last.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+        }
+
+        /// <summary>
         /// Data of these types is made by components, not picked: the prompts cancel.
         /// </summary>
         protected override GH_GetterResult Prompt_Singular(ref T value)

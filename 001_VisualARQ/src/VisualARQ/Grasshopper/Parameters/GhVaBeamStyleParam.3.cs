@@ -13,6 +13,6 @@ namespace VisualARQ.Grasshopper.Parameters
 		public override System.Guid ComponentGuid => new System.Guid("{759456C9-0393-4BBC-A88F-DB65EF24DE05}");
 		public override GH_Exposure Exposure => GH_Exposure.secondary;
 
-		protected override Bitmap Icon => Module1.aism("GhVaBeamStyleParam");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaBeamStyleParam");
 	}
 }

@@ -13,6 +13,6 @@ namespace VisualARQ.Grasshopper.Parameters
 		public override System.Guid ComponentGuid => new System.Guid("{AFAB6AD8-4243-4E41-BF60-29FDEF420CD2}");
 		public override GH_Exposure Exposure => GH_Exposure.secondary;
 
-		protected override Bitmap Icon => Module1.aism("GhVaColumnStyleParam");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaColumnStyleParam");
 	}
 }

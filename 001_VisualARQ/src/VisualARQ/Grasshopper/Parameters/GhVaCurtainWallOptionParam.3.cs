@@ -27,6 +27,6 @@ namespace VisualARQ.Grasshopper.Parameters
 		protected override GH_GetterResult Prompt_Plural(ref List<GhVaCurtainWallOption> values)
 			=> GH_GetterResult.cancel;
 		
-		protected override Bitmap Icon => Module1.aism("GhVaCurtainWallOptionParam");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallOptionParam");
 	}
 }

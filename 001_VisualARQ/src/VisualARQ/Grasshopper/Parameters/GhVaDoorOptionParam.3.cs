@@ -43,6 +43,6 @@ namespace VisualARQ.Grasshopper.Parameters
             return GH_GetterResult.cancel;
         }
 
-        protected override Bitmap Icon => Module1.aism("GhVaDoorOptionParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaDoorOptionParam");
     }
 }

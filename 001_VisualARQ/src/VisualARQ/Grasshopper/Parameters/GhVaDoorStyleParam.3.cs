@@ -13,6 +13,6 @@ namespace VisualARQ.Grasshopper.Parameters
 		public override System.Guid ComponentGuid => new System.Guid("{F4EDD109-C809-4AFC-A6FB-239A4668C9F2}");
 		public override GH_Exposure Exposure => GH_Exposure.secondary;
 
-		protected override Bitmap Icon => Module1.aism("GhVaDoorStyleParam");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaDoorStyleParam");
 	}
 }

@@ -40,7 +40,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
         #region ICON
 
-        protected override Bitmap Icon => Module1.aism("GhVaFurnitureOptionParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaFurnitureOptionParam");
 
         #endregion
 

@@ -15,7 +15,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("4005D149-5355-46A3-9CB3-1792E2346309");
 
-        protected override Bitmap Icon => Module1.aism("GhVaFurnitureParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaFurnitureParam");
 
         public override GH_Exposure Exposure => GH_Exposure.primary;
     }

@@ -17,6 +17,6 @@ namespace VisualARQ.Grasshopper.Parameters
 		/// <summary>
 		/// The string passed to aism selects this parameter's toolbar icon.
 		/// </summary>
-		protected override Bitmap Icon => Module1.aism("GhVaFurnitureStyleParam");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaFurnitureStyleParam");
 	}
 }

@@ -24,6 +24,6 @@ namespace VisualARQ.Grasshopper.Parameters
 		/// <summary>
 		/// Reuses the wall parameter icon.
 		/// </summary>
-		protected override Bitmap Icon => Module1.aism("GhVaWallParam");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaWallParam");
 	}
 }

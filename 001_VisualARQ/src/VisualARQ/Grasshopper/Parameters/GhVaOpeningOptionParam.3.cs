@@ -44,6 +44,6 @@ namespace VisualARQ.Grasshopper.Parameters
             return GH_GetterResult.cancel;
         }
 
-        protected override Bitmap Icon => Module1.aism("GhVaOpeningOptionParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningOptionParam");
     }
 }

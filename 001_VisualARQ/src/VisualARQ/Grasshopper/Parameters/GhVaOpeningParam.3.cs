@@ -22,6 +22,6 @@ namespace VisualARQ.Grasshopper.Parameters
 
         public override GH_Exposure Exposure => GH_Exposure.primary;
 
-        protected override Bitmap Icon => Module1.aism("GhVaOpeningParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningParam");
     }
 }

@@ -25,6 +25,6 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override GH_Exposure Exposure => GH_Exposure.secondary;
 
-        protected override Bitmap Icon => Module1.aism("GhVaOpeningStyleParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningStyleParam");
     }
 }

@@ -206,7 +206,7 @@ namespace VisualARQ.Grasshopper.Parameters
 		{
 			get
 			{
-				return Module1.aism("GhVaPipeline");
+				return Module1.GetBitmapResource("GhVaPipeline");
 			}
 		}
 		

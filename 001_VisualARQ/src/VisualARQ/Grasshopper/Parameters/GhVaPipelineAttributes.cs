@@ -21,32 +21,14 @@ namespace VisualARQ.Grasshopper.Parameters
   {
     #region Icons
 
-    /// <summary>
-    /// Must equal the number of entries loaded into both bitmap tables; the layout and the render
-    /// loop index 0 to NumIcons - 1.
-    /// </summary>
-    static public int NumIcons =17;
 
-    static Bitmap[] m_pBitmap_20x20 = null;
-    static Bitmap[] m_pBitmapGray_20x20 = null;
 
     #endregion Icons
 
     #region Layout
 
-    /// <summary>
-    /// Width of the tag column holding "Layer:", "Name:" and "Type:"; the filter text fields and
-    /// the type icons start to its right.
-    /// </summary>
-    static public int TagWidth = 50;
 
-    int m_IconsPerRow;
-    int m_IconRows;
 
-    RectangleF m_titleRegion;
-    RectangleF m_layerRegion;
-    RectangleF m_nameRegion;
-    RectangleF m_typeRegion;
 
     #endregion Layout
 
@@ -362,7 +344,6 @@ namespace VisualARQ.Grasshopper.Parameters
     /// </summary>
     private class LayerInputBox : GH_TextBoxInputBase
     {
-      GhVaPipelineAttributes m_pAtt;
 
       #region Constructors
 
@@ -408,7 +389,6 @@ namespace VisualARQ.Grasshopper.Parameters
     /// </summary>
     private class NameInputBox : GH_TextBoxInputBase
     {
-      GhVaPipelineAttributes m_pAtt;
 
       #region Constructors
 

@@ -58,7 +58,7 @@ namespace VisualARQ.Grasshopper.Parameters
 		{
 			get
 			{
-				return Module1.aism("GhVaPlanViewOptionParam");
+				return Module1.GetBitmapResource("GhVaPlanViewOptionParam");
 			}
 		}
 	}

@@ -43,7 +43,7 @@ namespace VisualARQ.Grasshopper.Parameters
 		{
 			get
 			{
-				return Module1.aism("GhVaPlanViewParam");
+				return Module1.GetBitmapResource("GhVaPlanViewParam");
 			}
 		}
 	}

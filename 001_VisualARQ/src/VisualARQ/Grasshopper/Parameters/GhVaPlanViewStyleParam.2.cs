@@ -16,7 +16,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("D01AE38C-5350-4BB3-B288-E91240FA37A6");
 
-        protected override Bitmap Icon => Module1.aism("GhVaPlanViewStyleParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaPlanViewStyleParam");
 
         public override GH_Exposure Exposure => GH_Exposure.secondary;      
     }

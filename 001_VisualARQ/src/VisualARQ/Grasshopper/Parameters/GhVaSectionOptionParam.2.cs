@@ -43,7 +43,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
         #region ICON
 
-        protected override Bitmap Icon => Module1.aism("GhVaSectionOptionParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionOptionParam");
 
         #endregion
 

@@ -15,7 +15,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("07D3B1D2-B853-4A68-8F44-A6322DF4A594");
 
-        protected override Bitmap Icon => Module1.aism("GhVaSectionParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionParam");
 
         public override GH_Exposure Exposure => GH_Exposure.primary;
     }

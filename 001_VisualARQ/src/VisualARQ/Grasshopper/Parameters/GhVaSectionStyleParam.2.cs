@@ -15,7 +15,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("0B2CF059-D26D-45A4-A9D1-9199484D2A98");
 
-        protected override Bitmap Icon => Module1.aism("GhVaSectionStyleParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionStyleParam");
 
         public override GH_Exposure Exposure => GH_Exposure.secondary;
     }

@@ -41,7 +41,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
         #region ICON
 
-        protected override Bitmap Icon => Module1.aism("GhVaSectionViewOptionParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionViewOptionParam");
 
         #endregion
 

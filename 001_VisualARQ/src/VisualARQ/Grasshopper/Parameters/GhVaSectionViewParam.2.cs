@@ -15,7 +15,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("AA4245DD-EA57-424A-86E0-37ACBA641944");
 
-        protected override Bitmap Icon => Module1.aism("GhVaSectionViewParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionViewParam");
 
         public override GH_Exposure Exposure => GH_Exposure.primary;
     }

@@ -15,7 +15,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("93C4DE63-3CB0-403C-AA16-809A6C2445CE");
 
-        protected override Bitmap Icon => Module1.aism("GhVaSectionViewStyleParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionViewStyleParam");
 
         public override GH_Exposure Exposure => GH_Exposure.secondary;
     }

@@ -40,7 +40,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceOptionParam"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceOptionParam"); }
     }
   }
 
@@ -61,7 +61,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceParam"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceParam"); }
     }
   }
 
@@ -79,7 +79,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceStyleParam"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceStyleParam"); }
     }
   }
 }

@@ -42,7 +42,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaStairOptionParam"); }
+      get { return Module1.GetBitmapResource("GhVaStairOptionParam"); }
     }
   }
 
@@ -63,7 +63,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaStairStyleParam"); }
+      get { return Module1.GetBitmapResource("GhVaStairStyleParam"); }
     }
   }
 }

@@ -28,6 +28,16 @@ namespace VisualARQ.Grasshopper.Parameters
     {
     }
 
+    protected GhVaStyleParam()
+      : base()
+    {
+    }
+
+    /// <summary>
+    /// The kind of style a part asks for, set by the component that shows this parameter.
+    /// </summary>
+    protected int type;
+
     #endregion
 
 

@@ -40,7 +40,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
         #region ICON
 
-        protected override Bitmap Icon => Module1.aism("GhVaUserAnnotationOptionParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaUserAnnotationOptionParam");
 
         #endregion
 

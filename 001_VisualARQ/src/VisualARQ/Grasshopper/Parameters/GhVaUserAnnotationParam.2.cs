@@ -15,7 +15,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("F8CB3952-E7A0-4DC3-8839-05618DA0904D");
 
-        protected override Bitmap Icon => Module1.aism("GhVaUserAnnotationParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaUserAnnotationParam");
 
         public override GH_Exposure Exposure => GH_Exposure.primary;
     }

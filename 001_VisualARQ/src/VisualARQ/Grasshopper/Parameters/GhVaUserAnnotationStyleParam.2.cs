@@ -15,7 +15,7 @@ namespace VisualARQ.Grasshopper.Parameters
         /// </summary>
         public override Guid ComponentGuid => new Guid("30420E63-1DD5-46BA-912B-F77F03D5D2AB");
 
-        protected override Bitmap Icon => Module1.aism("GhVaUserAnnotationStyleParam");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaUserAnnotationStyleParam");
 
         public override GH_Exposure Exposure => GH_Exposure.secondary;
     }

@@ -39,7 +39,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaUserElementOptionParam"); }
+      get { return Module1.GetBitmapResource("GhVaUserElementOptionParam"); }
     }
   }
 
@@ -60,7 +60,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaUserElementParam"); }
+      get { return Module1.GetBitmapResource("GhVaUserElementParam"); }
     }
   }
 
@@ -81,7 +81,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaUserElementStyleParam"); }
+      get { return Module1.GetBitmapResource("GhVaUserElementStyleParam"); }
     }
   }
 }

@@ -25,7 +25,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
         protected override Bitmap Icon
         {
-            get { return Module1.GetIcon("GhVaWallParam"); }
+            get { return Module1.GetBitmapResource("GhVaWallParam"); }
         }
     }
 }

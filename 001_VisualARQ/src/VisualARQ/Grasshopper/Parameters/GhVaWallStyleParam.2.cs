@@ -28,7 +28,7 @@ namespace VisualARQ.Grasshopper.Parameters
 
         protected override Bitmap Icon
         {
-            get { return Module1.GetIcon("GhVaWallStyleParam"); }
+            get { return Module1.GetBitmapResource("GhVaWallStyleParam"); }
         }
     }
 }

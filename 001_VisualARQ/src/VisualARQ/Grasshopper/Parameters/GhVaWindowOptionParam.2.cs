@@ -39,6 +39,6 @@ namespace VisualARQ.Grasshopper.Parameters
             return GH_GetterResult.cancel;
         }
 
-        protected override System.Drawing.Bitmap Icon => Module1.aism("GhVaWindowOptionParam");
+        protected override System.Drawing.Bitmap Icon => Module1.GetBitmapResource("GhVaWindowOptionParam");
     }
 }

@@ -17,6 +17,6 @@ namespace VisualARQ.Grasshopper.Parameters
         /// Primary exposure shows the window parameter in the first ribbon group.
         /// </summary>
         public override GH_Exposure Exposure => GH_Exposure.primary;
-        protected override System.Drawing.Bitmap Icon => Module1.aism("GhVaWindowParam");
+        protected override System.Drawing.Bitmap Icon => Module1.GetBitmapResource("GhVaWindowParam");
     }
 }

@@ -16,6 +16,6 @@ namespace VisualARQ.Grasshopper.Parameters
         /// Secondary exposure puts this parameter in the second ribbon group.
         /// </summary>
         public override GH_Exposure Exposure => GH_Exposure.secondary;
-        protected override System.Drawing.Bitmap Icon => Module1.aism("GhVaWindowStyleParam");
+        protected override System.Drawing.Bitmap Icon => Module1.GetBitmapResource("GhVaWindowStyleParam");
     }
 }

@@ -5,7 +5,7 @@ namespace VisualARQ.Grasshopper.Properties
     /// <summary>
     /// The plug-in's icons by name, each served by ResourceClass.
     /// </summary>
-    internal static class Resources
+    internal class Resources
     {
         static Bitmap Get(string name) => ResourceClass.getResource().GetObject(name) as Bitmap;
 
@@ -46,5 +46,15 @@ namespace VisualARQ.Grasshopper.Properties
         internal static Bitmap GhVaWindowLeafGlassParam => Get(nameof(GhVaWindowLeafGlassParam));
         internal static Bitmap GhVaWindowLeafParam => Get(nameof(GhVaWindowLeafParam));
         internal static Bitmap GhVaWindowStopParam => Get(nameof(GhVaWindowStopParam));
+    }
+}
+
+namespace VisualARQ.Grasshopper
+{
+    /// <summary>
+    /// The same icons for the files that name them without the Properties namespace.
+    /// </summary>
+    internal class Resources : Properties.Resources
+    {
     }
 }

@@ -11,6 +11,19 @@ namespace VisualARQ.Grasshopper.Types
     protected GhVaComponent(GalsaVanObjectId id) : base(id) { }
     protected GhVaComponent(GalsaVanHandle h) : base(h.Value) { }
     protected GhVaComponent() : base() { }
+
+    /// <summary>
+    /// Wrappers of the parts a native owner (a style) is made of, in its order.
+    /// </summary>
+    public static unsafe Tibo.ErrorStatus GetComponents(VaDbComponent* pOwner, System.Collections.Generic.List<GhVaComponent> components)
+    {
+      GalsaVanObjectId[] ids = Module1.vadbGetComponents(pOwner);
+      if (ids == null)
+        return Tibo.ErrorStatus.eNullObjectId;
+      foreach (GalsaVanObjectId id in ids)
+        components.Add(Module1.WrapNativeObject(id, typeof(GhVaComponent)) as GhVaComponent);
+      return Tibo.ErrorStatus.OK;
+    }
   }
 
   /// <summary>
