@@ -198,16 +198,6 @@ namespace VisualARQ.Grasshopper.Types {
   }
 
   public partial class GhVaBeamOption : TB_Option {
-    /// <summary>
-    /// The target is first set to Null and then overwritten with the stored profile id; the same
-    /// pointer comes back so calls can be chained.
-    /// </summary>
-    public unsafe GalsaVanObjectId* profileId(GalsaVanObjectId* e) {
-      *e = GalsaVanObjectId.Null;
-      *e = mProfileId;
-      return e;
-    }
-
     public VaDbBeam.ProfileAlignment alignment() => mAlignment;
 
     public double rotation() => mRotation;
@@ -232,12 +222,6 @@ namespace VisualARQ.Grasshopper.Types {
   }
 
   public partial class GhVaColumnOption : TB_Option {
-    public unsafe GalsaVanObjectId* profileId(GalsaVanObjectId* e) {
-      *e = GalsaVanObjectId.Null;
-      *e = mProfileId;
-      return e;
-    }
-
     public VaDbColumn.Alignment alignment() => mAlignment;
 
     public double rotation() => mRotation;
@@ -260,12 +244,6 @@ namespace VisualARQ.Grasshopper.Types {
   }
 
   public partial class GhVaOpeningOption : TB_Option {
-    public unsafe GalsaVanObjectId* profileId(GalsaVanObjectId* e) {
-      *e = GalsaVanObjectId.Null;
-      *e = mProfileId;
-      return e;
-    }
-
     public VaDbOpening.VerticalAlignment verticalAlignment() => mVerticalAlignment;
     public VaDbOpening.HorizontalAlignment horizontalAlignment() => mHorizontalAlignment;
     public VaDbOpening.Alignment insertAlignment() => mInsertAlignment;

@@ -13,6 +13,16 @@ namespace VisualARQ.Grasshopper.Types
 {
   public partial class GhVaBeamOption : TB_Option
   {
+    /// <summary>
+    /// The target is first set to Null and then overwritten with the stored profile id; the same
+    /// pointer comes back so calls can be chained.
+    /// </summary>
+    public unsafe GalsaVanObjectId* profileId(GalsaVanObjectId* e) {
+      *e = GalsaVanObjectId.Null;
+      *e = mProfileId;
+      return e;
+    }
+
     public VaDbBeam.ProfileAlignment alignment()
     {
       return mAlignment;

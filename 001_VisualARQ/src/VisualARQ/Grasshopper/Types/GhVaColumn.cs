@@ -13,6 +13,12 @@ namespace VisualARQ.Grasshopper.Types
 {
   public partial class GhVaColumnOption : TB_Option
   {
+    public unsafe GalsaVanObjectId* profileId(GalsaVanObjectId* e) {
+      *e = GalsaVanObjectId.Null;
+      *e = mProfileId;
+      return e;
+    }
+
     public VaDbColumn.Alignment alignment()
     {
       return mAlignment;

@@ -13,6 +13,12 @@ namespace VisualARQ.Grasshopper.Types
 {
   public partial class GhVaOpeningOption : TB_Option
   {    
+    public unsafe GalsaVanObjectId* profileId(GalsaVanObjectId* e) {
+      *e = GalsaVanObjectId.Null;
+      *e = mProfileId;
+      return e;
+    }
+
     /// <summary>
     /// Shared settings for doors and windows: vertical and horizontal alignment, insertion
     /// alignment with its offset, and elevation.

@@ -3,6 +3,7 @@ namespace VisualARQ.Grasshopper.Types
   // The values each option holds, set by its constructors and read by its getters.
   public partial class GhVaBeamOption
   {
+    protected GalsaVanObjectId mProfileId;
     protected VaDbBeam.ProfileAlignment mAlignment;
     protected double mRotation;
     protected int mStartMitter;
@@ -12,6 +13,7 @@ namespace VisualARQ.Grasshopper.Types
 
   public partial class GhVaColumnOption
   {
+    protected GalsaVanObjectId mProfileId;
     protected VaDbColumn.Alignment mAlignment;
     protected double mHeight;
     protected VaDbColumn.InsertMark mInsertionMark;
