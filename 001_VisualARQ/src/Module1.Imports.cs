@@ -77,4 +77,11 @@ internal partial class Module1
     internal static unsafe bool galsavanIsKindOf(GalsaVanObjectId id, string className) => TbRx.IsKindOf(galsavanClassOf(id), TbRx.Desc(className));
     internal static unsafe GalsaVanObjectId galsavanFindByReference(Rhino.RhinoDoc doc, System.Guid rhinoId) => GalsaVanDb.FindByReference(doc, TbRx.Desc("GalsaVanObject"), rhinoId)?.Id ?? GalsaVanObjectId.Null;
     internal static unsafe GalsaVanObjectId[] vadbGetComponents(VaDbComponent* owner) => GalsaVanDb.Open(new GalsaVanObjectId((long)owner))?.Get("Components", new GalsaVanObjectId[0]);
+    internal static T galsavanGetData<T>(GalsaVanObjectId id, string key, T fallback) { DbObject o = GalsaVanDb.Open(id); return o == null ? fallback : o.Get(key, fallback); }
+    internal static string[] vadbProfileDimensions(string kind) => Profiles.Kinds[kind];
+    internal static GalsaVanObjectId vadbCreateProfile(Rhino.RhinoDoc doc, string kind, double[] dimensions, Rhino.Geometry.Curve custom) => Profiles.Create(doc, kind, dimensions, custom)?.Id ?? GalsaVanObjectId.Null;
+    internal static GalsaVanObjectId vadbCreateBeam(Rhino.RhinoDoc doc, Rhino.Geometry.Curve path, GalsaVanObjectId style, GalsaVanObjectId profile, int alignment, double rotation, int startMitter, int endMitter, bool mirrored) => Beams.Create(doc, path, style, profile, alignment, rotation, startMitter, endMitter, mirrored)?.Id ?? GalsaVanObjectId.Null;
+    internal static System.Collections.Generic.List<Rhino.Geometry.Plane> vadbBeamPlanes(GalsaVanObjectId beam) { DbObject o = GalsaVanDb.Open(beam); return o == null ? null : Beams.ProfilePlanes(o.Get<Rhino.Geometry.Curve>("Path"), o.Get("Rotation", 0.0)); }
+    internal static unsafe GalsaVanObjectId vadbCreateStyle(Rhino.RhinoDoc doc, string family, string name) => StyleTables.Create(Databases.Of(doc), family, name)?.Id ?? GalsaVanObjectId.Null;
+    internal static void galsavanSetData(GalsaVanObjectId id, string key, object value) { DbObject o = GalsaVanDb.Open(id); if (o != null) o.Data[key] = value; }
 }

@@ -26,6 +26,9 @@ namespace GhRun
         public static Host Load(IEnumerable<string> files)
         {
             var host = new Host();
+            // The host's own parameters, as its toolbar offers them.
+            host.ObjectTypes.AddRange(typeof(GH_Document).Assembly.GetTypes().Where(t => t.IsPublic && !t.IsAbstract
+                && typeof(IGH_Param).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null));
             foreach (var file in files) host.LoadPlugin(file);
             return host;
         }

@@ -43,6 +43,19 @@ namespace Native
             if (table != null) *id = table.Id;
         }
 
+        /// <summary>A style of a family in a database; one of that name is replaced. Null without a name.</summary>
+        public static DbObject Create(GalsaVanDatabase* db, string family, string name)
+        {
+            if (string.IsNullOrEmpty(name)) return null;
+            GalsaVanObjectId table;
+            GetTableId(&table, db, family, true);
+            var old = Find(table, name);
+            if (old != null) GalsaVanDb.Erase(old.Id);
+            var style = GalsaVanDb.Create(TbRx.Desc("VaDb" + family + "Style"), Databases.DocumentOf(db), name);
+            style.Data["Table"] = table;
+            return style;
+        }
+
         /// <summary>The style of a name in a table, or null.</summary>
         public static DbObject Find(GalsaVanObjectId table, string name)
         {

@@ -376,6 +376,44 @@ namespace Rhino.Geometry
         public override string ToString() => $"Brep({mFaces.Count} faces{(mSolid ? ", solid" : "")})";
     }
 
+    /// <summary>A planar closed curve extruded along its plane's normal.</summary>
+    public class Extrusion : GeometryBase
+    {
+        Point3d[] mOutline;
+        Vector3d mPath;
+        bool mCapped;
+        public static Extrusion Create(Curve planarCurve, double height, bool cap)
+        {
+            if (planarCurve == null || !planarCurve.IsClosed || !planarCurve.IsPlanar()) return null;
+            var pts = planarCurve.Points;
+            var n = Vector3d.Zero;
+            for (int i = 0; i + 1 < pts.Length; i++) n = n + Vector3d.CrossProduct(pts[i] - Point3d.Origin, pts[i + 1] - Point3d.Origin);
+            if (!n.Unitize()) return null;
+            return new Extrusion { mOutline = pts.Take(pts.Length - 1).ToArray(), mPath = n * height, mCapped = cap };
+        }
+        public Brep ToBrep()
+        {
+            var b = new Brep();
+            int k = mOutline.Length;
+            for (int i = 0; i < k; i++)
+            {
+                var a = mOutline[i];
+                var c = mOutline[(i + 1) % k];
+                b.AddFace(new[] { a, c, c + mPath, a + mPath });
+            }
+            if (mCapped)
+            {
+                b.AddFace(mOutline.Reverse());
+                b.AddFace(mOutline.Select(p => p + mPath));
+                double area = new BrepFace(b, mOutline).Area;
+                b.SetSolid(true, area * mPath.Length);
+            }
+            return b;
+        }
+        public override BoundingBox GetBoundingBox(bool accurate) => new BoundingBox(mOutline.Concat(mOutline.Select(p => p + mPath)));
+        public override bool Transform(Transform xform) { mOutline = mOutline.Select(p => xform * p).ToArray(); return true; }
+    }
+
     public class Surface : GeometryBase
     {
         internal List<Point3d> Outline = new List<Point3d>();

@@ -1,8 +1,8 @@
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Drawing;
 using Grasshopper.Kernel;
 using Quavevia.Grasshopper;
-using TB_IO;
 using VisualARQ.Grasshopper.Types;
 
 namespace VisualARQ.Grasshopper.Components
@@ -13,6 +13,17 @@ namespace VisualARQ.Grasshopper.Components
 	public class GhVaBeamComponents : VA_Component
 	{
 		public override System.Guid ComponentGuid => new System.Guid("{124AA343-6BA9-40E4-8E57-01BD56763BE0}");
+
+		protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+		{
+		  pManager.AddParameter(new GhVaBeamParam(), "Beam", "B", "Beam", GH_ParamAccess.item);
+		}
+
+		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+		{
+		  pManager.AddCurveParameter("Path", "P", "Path", GH_ParamAccess.item);
+		  pManager.AddParameter(new GhVaBeamOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+		}
 		public override GH_Exposure Exposure => GH_Exposure.secondary;
 
 		protected override void SolveInstance(IGH_DataAccess DA)
@@ -28,6 +39,6 @@ namespace VisualARQ.Grasshopper.Components
 			}
 		}
 
-		protected override Bitmap Icon => Module1.aism("GhVaBeamDecompose");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaBeamDecompose");
 	}
 }

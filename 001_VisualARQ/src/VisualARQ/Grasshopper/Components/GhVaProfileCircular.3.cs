@@ -19,11 +19,26 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{A499FB94-A7C6-406C-8F4D-1456AB23038F}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          RegisterInputProfileDimensions(pManager, "Circular");
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          RegisterOutputProfileParam(pManager);
+        }
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          SolveProfile(DA, "Circular");
+        }
+
         /// <summary>
         /// Primary puts it in the first toolbar group.
         /// </summary>
         public override GH_Exposure Exposure => GH_Exposure.primary;
 
-        protected override Bitmap Icon => Module1.aism("GhVaProfileCircular");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaProfileCircular");
     }
 }

@@ -20,6 +20,21 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{873EDBB0-7797-4518-963A-C8F77E011E4C}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      RegisterInputProfileDimensions(pManager, "IShape");
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      RegisterOutputProfileParam(pManager);
+    }
+
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      SolveProfile(DA, "IShape");
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.secondary; }
@@ -28,7 +43,7 @@ namespace VisualARQ.Grasshopper.Components
     protected override System.Drawing.Bitmap Icon
     {
       // The icon key repeats the class spelling, so renaming one means renaming the other too.
-      get { return Module1.aism("GhVaIShapheProfile"); }
+      get { return Module1.GetBitmapResource("GhVaIShapheProfile"); }
     }
   }
 
@@ -42,6 +57,21 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{2D0A0A71-4590-4282-950A-2A7B728A0386}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      RegisterInputProfileDimensions(pManager, "LShape");
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      RegisterOutputProfileParam(pManager);
+    }
+
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      SolveProfile(DA, "LShape");
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.secondary; }
@@ -49,7 +79,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaLShapheProfile"); }
+      get { return Module1.GetBitmapResource("GhVaLShapheProfile"); }
     }
   }
 
@@ -63,6 +93,21 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{C7B4FCA0-910C-4DE2-B31D-20B791E73B3B}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      RegisterInputProfileDimensions(pManager, "TShape");
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      RegisterOutputProfileParam(pManager);
+    }
+
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      SolveProfile(DA, "TShape");
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.secondary; }
@@ -70,7 +115,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaTShapheProfile"); }
+      get { return Module1.GetBitmapResource("GhVaTShapheProfile"); }
     }
   }
 
@@ -84,6 +129,21 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{52580D8F-DC9B-4B4F-AC91-14D2274FEE56}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      RegisterInputProfileDimensions(pManager, "UShape");
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      RegisterOutputProfileParam(pManager);
+    }
+
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      SolveProfile(DA, "UShape");
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.secondary; }
@@ -91,7 +151,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaUShapheProfile"); }
+      get { return Module1.GetBitmapResource("GhVaUShapheProfile"); }
     }
   }
 }

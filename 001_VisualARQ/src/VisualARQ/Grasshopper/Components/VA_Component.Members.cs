@@ -24,6 +24,65 @@ namespace VisualARQ.Grasshopper.Components
     }
 
     /// <summary>
+    /// Reads a product of the given type; one that is not in the engine's database is refused
+    /// with an error.
+    /// </summary>
+    public bool GetDataProduct<T>(IGH_DataAccess DA, int pos, ref T pProduct) where T : GhVaProduct
+    {
+      T product = null;
+      if (!GetData(DA, pos, ref product))
+        return false;
+      if (!product.IsObjectLoaded)
+      {
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, $"Input {Params.Input[pos].NickName} holds no loaded object");
+        return false;
+      }
+      pProduct = product;
+      return true;
+    }
+
+    /// <summary>
+    /// The inputs of a profile of a kind: one number for each of its dimensions.
+    /// </summary>
+    protected void RegisterInputProfileDimensions(GH_InputParamManager pManager, string kind)
+    {
+      foreach (string dimension in Module1.vadbProfileDimensions(kind))
+        pManager.AddNumberParameter(dimension, dimension.Substring(0, 1), dimension, GH_ParamAccess.item);
+    }
+
+    protected void RegisterOutputProfileParam(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new Parameters.VA_ProfileParam(), "Profile", "P", "Profile", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// Makes a profile of a kind from the dimensions read at the first inputs (or, for a custom
+    /// profile, from the closed curve at input 0) and sets it at output 0.
+    /// </summary>
+    protected unsafe void SolveProfile(IGH_DataAccess DA, string kind)
+    {
+      string[] names = Module1.vadbProfileDimensions(kind);
+      double[] dimensions = new double[names.Length];
+      Rhino.Geometry.Curve custom = null;
+      for (int i = 0; i < names.Length; i++)
+      {
+        double value = 0.0;
+        if (!GetDataNumberNonNegative(DA, i, &value))
+          return;
+        dimensions[i] = value;
+      }
+      if (names.Length == 0 && !DA.GetData(0, ref custom))
+        return;
+      GalsaVanObjectId id = Module1.vadbCreateProfile(Rhino.RhinoDoc.ActiveDoc, kind, dimensions, custom);
+      if (id.IsNull)
+      {
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The dimensions do not make a profile");
+        return;
+      }
+      SetDataProfile(DA, 0, id);
+    }
+
+    /// <summary>
     /// Reports an error status of the engine on the component.
     /// </summary>
     public void AddVisualARQError(Tibo.ErrorStatus status)

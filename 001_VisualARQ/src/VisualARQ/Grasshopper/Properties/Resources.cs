@@ -11,6 +11,7 @@ namespace VisualARQ.Grasshopper.Properties
 
         internal static Bitmap GhVaBeamOptionParam => Get(nameof(GhVaBeamOptionParam));
         internal static Bitmap GhVaBeamParam => Get(nameof(GhVaBeamParam));
+        internal static Bitmap GhVaBeamPlanes => Get(nameof(GhVaBeamPlanes));
         internal static Bitmap GhVaCoatingParam => Get(nameof(GhVaCoatingParam));
         internal static Bitmap GhVaComponentParam => Get(nameof(GhVaComponentParam));
         internal static Bitmap GhVaCurtainWallCellParam => Get(nameof(GhVaCurtainWallCellParam));

@@ -3,6 +3,20 @@ namespace VisualARQ.Grasshopper.Types
   // The values each option holds, set by its constructors and read by its getters.
   public partial class GhVaBeamOption
   {
+    public GhVaBeamOption(GalsaVanObjectId styleId, GalsaVanObjectId profileId, VaDbBeam.ProfileAlignment alignment, double rotation, int startMitter, int endMitter, bool mirrored) : base(styleId)
+    {
+      mProfileId = profileId;
+      mAlignment = alignment;
+      mRotation = rotation;
+      mStartMitter = startMitter;
+      mEndMitter = endMitter;
+      mMirrored = mirrored;
+    }
+
+    public GhVaBeamOption()
+    {
+    }
+
     protected GalsaVanObjectId mProfileId;
     protected VaDbBeam.ProfileAlignment mAlignment;
     protected double mRotation;

@@ -28,6 +28,26 @@ namespace VisualARQ.Grasshopper.Types
 		{
 		}
 
+		/// <summary>
+		/// The kind of profile, the dimensions it was made from (in the order its create component
+		/// takes them) and its outline in its own plane.
+		/// </summary>
+		public string Kind()
+		{
+			return Module1.galsavanGetData(ObjectId, "Kind", "");
+		}
+
+		public double[] Dimensions()
+		{
+			return Module1.galsavanGetData(ObjectId, "Dimensions", new double[0]);
+		}
+
+		public Rhino.Geometry.Curve Outline()
+		{
+			Rhino.Geometry.Point3d[] outline = Module1.galsavanGetData<Rhino.Geometry.Point3d[]>(ObjectId, "Outline", null);
+			return outline == null ? null : new Rhino.Geometry.PolylineCurve(outline);
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool LoadObject([In] RhinoDoc pDoc)
 		{

@@ -1,0 +1,170 @@
+// Stand-in for the native engine: profiles (outlines made from their dimensions, or a closed curve)
+// and beams (a profile swept along a path: one extruded solid per path segment).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Rhino;
+using Rhino.Geometry;
+
+namespace Native
+{
+    public static unsafe class Profiles
+    {
+        /// <summary>Each kind of profile with the dimensions it is made from, in order.</summary>
+        public static readonly Dictionary<string, string[]> Kinds = new Dictionary<string, string[]>
+        {
+            ["Rectangular"] = new[] { "Width", "Height" },
+            ["RectangularHollow"] = new[] { "Width", "Height", "Thickness" },
+            ["Circular"] = new[] { "Radius" },
+            ["CircularHollow"] = new[] { "Radius", "Thickness" },
+            ["90Arc"] = new[] { "Width", "Height" },
+            ["Gothic"] = new[] { "Width", "Height" },
+            ["Romanic"] = new[] { "Width", "Height" },
+            ["Custom"] = new string[0],
+            ["IShape"] = new[] { "Width", "Height", "WebThickness", "FlangeThickness" },
+            ["LShape"] = new[] { "Width", "Height", "WebThickness", "FlangeThickness" },
+            ["TShape"] = new[] { "Width", "Height", "WebThickness", "FlangeThickness" },
+            ["UShape"] = new[] { "Width", "Height", "WebThickness", "FlangeThickness" },
+        };
+
+        /// <summary>A profile of a kind; null when a dimension is not positive or a custom outline is not closed and planar.</summary>
+        public static DbObject Create(RhinoDoc doc, string kind, double[] dimensions, Curve custom)
+        {
+            Point3d[] outline;
+            if (kind == "Custom")
+            {
+                if (custom == null || !custom.IsClosed || !custom.IsPlanar()) return null;
+                var c = custom.GetBoundingBox(true).Center;
+                outline = custom.Points.Select(p => new Point3d(p.X - c.X, p.Y - c.Y, 0)).ToArray();
+            }
+            else
+            {
+                if (dimensions.Length != Kinds[kind].Length || dimensions.Any(d => !(d > 0))) return null;
+                outline = Outline(kind, dimensions);
+                if (outline == null) return null;
+            }
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbProfile" + kind), doc);
+            o.Data["Kind"] = kind;
+            o.Data["Dimensions"] = dimensions;
+            o.Data["Outline"] = outline;
+            o.Geometry = new GeometryBase[] { new PolylineCurve(outline) };
+            return o;
+        }
+
+        static Point3d P(double x, double y) => new Point3d(x, y, 0);
+
+        /// <summary>The outline in its own XY plane, centred on the origin, closed.</summary>
+        static Point3d[] Outline(string kind, double[] d)
+        {
+            double w = d[0], h = d.Length > 1 ? d[1] : d[0];
+            var pts = new List<Point3d>();
+            switch (kind)
+            {
+                case "Rectangular":
+                case "RectangularHollow":
+                    pts.AddRange(new[] { P(-w / 2, -h / 2), P(w / 2, -h / 2), P(w / 2, h / 2), P(-w / 2, h / 2) });
+                    if (kind == "RectangularHollow" && 2 * d[2] >= Math.Min(w, h)) return null;
+                    break;
+                case "Circular":
+                case "CircularHollow":
+                    if (kind == "CircularHollow" && d[1] >= d[0]) return null;
+                    for (int i = 0; i < 32; i++) pts.Add(P(w * Math.Cos(2 * Math.PI * i / 32), w * Math.Sin(2 * Math.PI * i / 32)));
+                    break;
+                case "90Arc":
+                case "Gothic":
+                case "Romanic":
+                {
+                    // A rectangle below and an arch on top: a quarter circle each side (90Arc), two
+                    // arcs meeting in a point (Gothic) or a half circle (Romanic).
+                    double rise = kind == "Romanic" ? w / 2 : kind == "90Arc" ? w * (Math.Sqrt(0.5) - 0.5) : w * Math.Sqrt(0.75);
+                    if (rise >= h) return null;
+                    pts.Add(P(-w / 2, -h / 2));
+                    pts.Add(P(w / 2, -h / 2));
+                    double spring = h / 2 - rise;
+                    for (int i = 0; i <= 16; i++)
+                    {
+                        double t = (double)i / 16;
+                        double x = w / 2 - w * t;
+                        double y;
+                        if (kind == "Gothic") y = spring + Math.Sqrt(Math.Max(0, w * w - Math.Pow(Math.Abs(x) + w / 2, 2)));
+                        else if (kind == "Romanic") y = spring + Math.Sqrt(Math.Max(0, w * w / 4 - x * x));
+                        else y = spring - w / 2 + Math.Sqrt(Math.Max(0, w * w / 2 - x * x));
+                        pts.Add(P(x, Math.Min(h / 2, y)));
+                    }
+                    break;
+                }
+                case "IShape":
+                case "LShape":
+                case "TShape":
+                case "UShape":
+                {
+                    double tw = d[2], tf = d[3];
+                    if (tw >= w || 2 * tf >= h) return null;
+                    double x0 = -w / 2, x1 = w / 2, y0 = -h / 2, y1 = h / 2, a = -tw / 2, b = tw / 2;
+                    if (kind == "IShape") pts.AddRange(new[] { P(x0, y0), P(x1, y0), P(x1, y0 + tf), P(b, y0 + tf), P(b, y1 - tf), P(x1, y1 - tf), P(x1, y1), P(x0, y1), P(x0, y1 - tf), P(a, y1 - tf), P(a, y0 + tf), P(x0, y0 + tf) });
+                    if (kind == "TShape") pts.AddRange(new[] { P(a, y0), P(b, y0), P(b, y1 - tf), P(x1, y1 - tf), P(x1, y1), P(x0, y1), P(x0, y1 - tf), P(a, y1 - tf) });
+                    if (kind == "LShape") pts.AddRange(new[] { P(x0, y0), P(x1, y0), P(x1, y0 + tf), P(x0 + tw, y0 + tf), P(x0 + tw, y1), P(x0, y1) });
+                    if (kind == "UShape") pts.AddRange(new[] { P(x0, y0), P(x1, y0), P(x1, y1), P(x1 - tw, y1), P(x1 - tw, y0 + tf), P(x0 + tw, y0 + tf), P(x0 + tw, y1), P(x0, y1) });
+                    break;
+                }
+                default:
+                    return null;
+            }
+            pts.Add(pts[0]);
+            return pts.ToArray();
+        }
+    }
+
+    public static unsafe class Beams
+    {
+        /// <summary>
+        /// A beam along a path: the profile is set square to each segment, turned by the rotation,
+        /// mirrored across its vertical axis when asked, and extruded along the segment.
+        /// </summary>
+        public static DbObject Create(RhinoDoc doc, Curve path, GalsaVanObjectId style, GalsaVanObjectId profile, int alignment, double rotation, int startMitter, int endMitter, bool mirrored)
+        {
+            var p = GalsaVanDb.Open(profile);
+            var outline = p?.Get<Point3d[]>("Outline");
+            if (path == null || outline == null || path.Points.Length < 2) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbBeam"), doc);
+            o.Data["Path"] = path.DuplicateCurve();
+            o.Data["Style"] = style;
+            o.Data["Profile"] = profile;
+            o.Data["Alignment"] = alignment;
+            o.Data["Rotation"] = rotation;
+            o.Data["StartMitter"] = startMitter;
+            o.Data["EndMitter"] = endMitter;
+            o.Data["Mirrored"] = mirrored;
+            var solids = new List<GeometryBase>();
+            foreach (var plane in ProfilePlanes(path, rotation).Take(path.Points.Length - 1).Select((pl, i) => (pl, i)))
+            {
+                var pts = path.Points;
+                var placed = outline.Select(q => plane.pl.PointAt(mirrored ? -q.X : q.X, q.Y)).ToList();
+                if (mirrored) placed.Reverse();
+                var brep = Extrusion.Create(new PolylineCurve(placed), pts[plane.i].DistanceTo(pts[plane.i + 1]), true)?.ToBrep();
+                if (brep != null) solids.Add(brep);
+            }
+            o.Geometry = solids.ToArray();
+            return o;
+        }
+
+        /// <summary>The profile's plane at each vertex of the path: its normal along the path, its Y axis up where it can be, turned by the rotation.</summary>
+        public static List<Plane> ProfilePlanes(Curve path, double rotation)
+        {
+            var pts = path.Points;
+            var planes = new List<Plane>();
+            for (int i = 0; i < pts.Length; i++)
+            {
+                var dir = i + 1 < pts.Length ? pts[i + 1] - pts[i] : pts[i] - pts[i - 1];
+                dir.Unitize();
+                var up = Math.Abs(dir.Z) > 0.999999 ? Vector3d.YAxis : Vector3d.ZAxis;
+                var x = Vector3d.CrossProduct(up, dir);
+                x.Unitize();
+                var y = Vector3d.CrossProduct(dir, x);
+                double c = Math.Cos(rotation), s = Math.Sin(rotation);
+                planes.Add(new Plane(pts[i], x * c + y * s, y * c - x * s));
+            }
+            return planes;
+        }
+    }
+}
