@@ -84,4 +84,8 @@ internal partial class Module1
     internal static System.Collections.Generic.List<Rhino.Geometry.Plane> vadbBeamPlanes(GalsaVanObjectId beam) { DbObject o = GalsaVanDb.Open(beam); return o == null ? null : Beams.ProfilePlanes(o.Get<Rhino.Geometry.Curve>("Path"), o.Get("Rotation", 0.0)); }
     internal static unsafe GalsaVanObjectId vadbCreateStyle(Rhino.RhinoDoc doc, string family, string name) => StyleTables.Create(Databases.Of(doc), family, name)?.Id ?? GalsaVanObjectId.Null;
     internal static void galsavanSetData(GalsaVanObjectId id, string key, object value) { DbObject o = GalsaVanDb.Open(id); if (o != null) o.Data[key] = value; }
+    internal static GalsaVanObjectId vadbCreatePlaced(Rhino.RhinoDoc doc, string family, Rhino.Geometry.Plane plane, GalsaVanObjectId style, double rotation, Rhino.Geometry.Vector3d scale) => Placed.Create(doc, family, plane, style, rotation, scale)?.Id ?? GalsaVanObjectId.Null;
+    internal static GalsaVanObjectId vadbCreateColumn(Rhino.RhinoDoc doc, Rhino.Geometry.Plane plane, GalsaVanObjectId style, GalsaVanObjectId profile, int alignment, double rotation, double height, bool mirrored, int insertionMark) => Placed.CreateColumn(doc, plane, style, profile, alignment, rotation, height, mirrored, insertionMark)?.Id ?? GalsaVanObjectId.Null;
+    internal static void galsavanSetGeometry(GalsaVanObjectId id, Rhino.Geometry.GeometryBase[] geometry) { DbObject o = GalsaVanDb.Open(id); if (o != null) o.Geometry = geometry; }
+    internal static Rhino.Geometry.GeometryBase[] galsavanGetGeometry(GalsaVanObjectId id) => GalsaVanDb.Open(id)?.Geometry ?? new Rhino.Geometry.GeometryBase[0];
 }

@@ -604,6 +604,7 @@ namespace Grasshopper.Kernel
             public int AddBrepParameter(string name, string nickname, string description, GH_ParamAccess access) => Add(new Parameters.Param_Brep(), name, nickname, description, access);
             public int AddSurfaceParameter(string name, string nickname, string description, GH_ParamAccess access) => Add(new Parameters.Param_Surface(), name, nickname, description, access);
             public int AddColourParameter(string name, string nickname, string description, GH_ParamAccess access) => Add(new Parameters.Param_Colour(), name, nickname, description, access);
+            public int AddGeometryParameter(string name, string nickname, string description, GH_ParamAccess access) => Add(new Parameters.Param_Geometry(), name, nickname, description, access);
             public int AddGenericParameter(string name, string nickname, string description, GH_ParamAccess access) => Add(new Parameters.Param_GenericObject(), name, nickname, description, access);
         }
 

@@ -58,6 +58,15 @@ namespace Grasshopper.Kernel.Parameters
         public override Guid ComponentGuid => new Guid("8ec86459-bf01-4409-baee-174d0d2b13d0");
     }
 
+    public class Param_Geometry : GH_PersistentParam<IGH_GeometricGoo>
+    {
+        protected override GH_GetterResult Prompt_Singular(ref IGH_GeometricGoo value) => GH_GetterResult.cancel;
+        protected override GH_GetterResult Prompt_Plural(ref List<IGH_GeometricGoo> values) => GH_GetterResult.cancel;
+        public Param_Geometry() : base("Geometry", "Geo", "Contains a collection of generic geometry", "Params", "Geometry") { }
+        public override Guid ComponentGuid => new Guid("ac2bc2cb-70fb-4dd5-9c78-7e1ea97fe278");
+        protected override IGH_GeometricGoo InstantiateT() => null;
+    }
+
     public class Param_Point : GH_PersistentParam<GH_Point>
     {
         protected override GH_GetterResult Prompt_Singular(ref GH_Point value) => GH_GetterResult.cancel;

@@ -326,6 +326,24 @@ namespace Grasshopper.Kernel.Types
         }
     }
 
+    public class GH_Arc : GH_GeometricGoo<Arc>
+    {
+        public GH_Arc() { }
+        public GH_Arc(Arc arc) : base(arc) { }
+        public override string TypeName => "Arc";
+        public override IGH_Goo Duplicate() => new GH_Arc(Value);
+        protected override GeometryBase AsGeometry() => new ArcCurve(Value);
+    }
+
+    public class GH_Rectangle : GH_GeometricGoo<Rectangle3d>
+    {
+        public GH_Rectangle() { }
+        public GH_Rectangle(Rectangle3d rectangle) : base(rectangle) { }
+        public override string TypeName => "Rectangle";
+        public override IGH_Goo Duplicate() => new GH_Rectangle(Value);
+        protected override GeometryBase AsGeometry() => Value.ToNurbsCurve();
+    }
+
     public class GH_Box : GH_GeometricGoo<Box>
     {
         public GH_Box() { }

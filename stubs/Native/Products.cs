@@ -168,3 +168,63 @@ namespace Native
         }
     }
 }
+
+namespace Native
+{
+    /// <summary>
+    /// Products placed on a plane: a column (its profile extruded up the plane's normal) and the
+    /// products that show their style's geometry (furniture, user elements and annotations).
+    /// </summary>
+    public static unsafe class Placed
+    {
+        /// <summary>The placement on a plane: scaled along its axes, then turned about its normal.</summary>
+        public static Transform Placement(Plane plane, double rotation, Vector3d scale)
+        {
+            double c = Math.Cos(rotation), s = Math.Sin(rotation);
+            var x = (plane.XAxis * c + plane.YAxis * s) * scale.X;
+            var y = (plane.YAxis * c - plane.XAxis * s) * scale.Y;
+            var z = plane.ZAxis * scale.Z;
+            var o = plane.Origin;
+            return new Transform { M00 = x.X, M01 = y.X, M02 = z.X, M03 = o.X, M10 = x.Y, M11 = y.Y, M12 = z.Y, M13 = o.Y, M20 = x.Z, M21 = y.Z, M22 = z.Z, M23 = o.Z, M33 = 1 };
+        }
+
+        static DbObject Create(RhinoDoc doc, string family, Plane plane, GalsaVanObjectId style, double rotation)
+        {
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDb" + family), doc);
+            o.Data["Plane"] = plane;
+            o.Data["Style"] = style;
+            o.Data["Rotation"] = rotation;
+            return o;
+        }
+
+        /// <summary>A product showing its style's geometry; null when the style holds none.</summary>
+        public static DbObject Create(RhinoDoc doc, string family, Plane plane, GalsaVanObjectId style, double rotation, Vector3d scale)
+        {
+            var s = GalsaVanDb.Open(style);
+            if (s == null || s.Geometry.Length == 0) return null;
+            var o = Create(doc, family, plane, style, rotation);
+            o.Data["Scale"] = scale;
+            var xform = Placement(plane, rotation, scale);
+            o.Geometry = s.Geometry.Select(g => { var d = g.Duplicate(); d.Transform(xform); return d; }).ToArray();
+            return o;
+        }
+
+        /// <summary>A column: its profile on the plane, turned and mirrored, extruded up by its height.</summary>
+        public static DbObject CreateColumn(RhinoDoc doc, Plane plane, GalsaVanObjectId style, GalsaVanObjectId profile, int alignment, double rotation, double height, bool mirrored, int insertionMark)
+        {
+            var outline = GalsaVanDb.Open(profile)?.Get<Point3d[]>("Outline");
+            if (outline == null || !(height > 0)) return null;
+            var o = Create(doc, "Column", plane, style, rotation);
+            o.Data["Profile"] = profile;
+            o.Data["Alignment"] = alignment;
+            o.Data["Height"] = height;
+            o.Data["Mirrored"] = mirrored;
+            o.Data["InsertionMark"] = insertionMark;
+            var xform = Placement(plane, rotation, new Vector3d(mirrored ? -1 : 1, 1, 1));
+            var placed = outline.Select(p => xform * p).ToList();
+            if (mirrored) placed.Reverse();
+            o.Geometry = new GeometryBase[] { Extrusion.Create(new PolylineCurve(placed), height, true).ToBrep() };
+            return o;
+        }
+    }
+}

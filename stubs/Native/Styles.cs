@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Rhino;
+using Rhino.Geometry;
 
 namespace Native
 {

@@ -19,6 +19,17 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{A226B4CB-5205-4186-B431-2859B651DC37}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaColumnParam(), "Column", "P", "Column", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddPlaneParameter("Plane", "Pl", "Plane", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaColumnOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
         public override GH_Exposure Exposure => GH_Exposure.secondary;
 
         protected override void SolveInstance(IGH_DataAccess DA)
@@ -34,6 +45,6 @@ namespace VisualARQ.Grasshopper.Components
             }
         }
 
-        protected override Bitmap Icon => Module1.aism("GhVaColumnDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaColumnDecompose");
     }
 }

@@ -1,3 +1,4 @@
+using VisualARQ.Grasshopper.Parameters;
 using Grasshopper.Kernel;
 using Rhino.Geometry;
 using System;
@@ -11,6 +12,17 @@ namespace VisualARQ.Grasshopper.Components
     public class GhVaFurnitureComponents : VA_Component
     {
         public override Guid ComponentGuid => new Guid("651472F5-4607-43BE-ADCE-A653C6E2315A");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaFurnitureParam(), "Furniture", "P", "Furniture", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddPlaneParameter("Plane", "Pl", "Plane", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaFurnitureOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
         #region ATTRIBUTES
 
         public override GH_Exposure Exposure =>
@@ -39,7 +51,7 @@ namespace VisualARQ.Grasshopper.Components
 
         #endregion
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaFurnitureDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaFurnitureDecompose");
         #endregion
 
         #endregion

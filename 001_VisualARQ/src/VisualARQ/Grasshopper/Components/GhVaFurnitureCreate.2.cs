@@ -18,6 +18,35 @@ namespace VisualARQ.Grasshopper.Components
         /// Stable GUID for saved definitions.
         /// </summary>
         public override Guid ComponentGuid => new Guid("97004B04-8B55-43B7-81EE-008C5C15CEBA");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddPlaneParameter("Plane", "Pl", "Plane", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaFurnitureOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaFurnitureParam(), "Furniture", "P", "Furniture", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// A product placed on the plane as the option says, showing its style's geometry.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          Rhino.Geometry.Plane plane = Rhino.Geometry.Plane.WorldXY;
+          GhVaFurnitureOption option = null;
+          if (!DA.GetData(0, ref plane) || !GetDataOption(DA, 1, ref option))
+            return;
+          GalsaVanObjectId id = Module1.vadbCreatePlaced(Rhino.RhinoDoc.ActiveDoc, "Furniture", plane, option.styleId(), option.rotation(), option.scale());
+          if (id.IsNull)
+          {
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The option's style holds no geometry");
+            return;
+          }
+          SetDataProduct(DA, 0, id);
+        }
         #region ATTRIBUTES
 
         public override GH_Exposure Exposure =>
@@ -27,7 +56,7 @@ namespace VisualARQ.Grasshopper.Components
         #region OVERRIDES
 
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaFurnitureCreate");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaFurnitureCreate");
         #endregion
 
         #endregion

@@ -1,3 +1,4 @@
+using VisualARQ.Grasshopper.Parameters;
 using Grasshopper.Kernel;
 using Rhino.Geometry;
 using System;
@@ -11,6 +12,17 @@ namespace VisualARQ.Grasshopper.Components
     public class GhVaUserAnnotationComponents : VA_Component
     {
         public override Guid ComponentGuid => new Guid("75618DCD-421C-432C-AFCE-2FFFE0E37DD0");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaUserAnnotationParam(), "UserAnnotation", "P", "UserAnnotation", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddPlaneParameter("Plane", "Pl", "Plane", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaUserAnnotationOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
         #region ATTRIBUTES
 
         public override GH_Exposure Exposure =>
@@ -39,7 +51,7 @@ namespace VisualARQ.Grasshopper.Components
 
         #endregion
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaUserAnnotationDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaUserAnnotationDecompose");
         #endregion
 
         #endregion

@@ -1,3 +1,4 @@
+using VisualARQ.Grasshopper.Parameters;
 using System;
 
 using Grasshopper.Kernel;
@@ -20,6 +21,36 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{2E130232-4735-4584-A056-E9BB5163857C}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+      pManager.AddGeometryParameter("Geometry", "G", "Geometry", GH_ParamAccess.list);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaUserAnnotationStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// A style of the name, in the document's style table of its family, with its geometry.
+    /// </summary>
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      string name = null;
+      System.Collections.Generic.List<global::Grasshopper.Kernel.Types.IGH_GeometricGoo> geometry = new System.Collections.Generic.List<global::Grasshopper.Kernel.Types.IGH_GeometricGoo>();
+      if (!DA.GetData(0, ref name) || !DA.GetDataList(1, geometry))
+        return;
+      GalsaVanObjectId id = Module1.vadbCreateStyle(Rhino.RhinoDoc.ActiveDoc, "UserAnnotation", name);
+      if (id.IsNull)
+      {
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A style needs a name");
+        return;
+      }
+      Module1.galsavanSetGeometry(id, geometry.ConvertAll(Module1.GetGeometryFromGoo).ToArray());
+      SetDataStyle(DA, 0, new GhVaUserAnnotationStyle(id));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.tertiary; }
@@ -27,7 +58,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaUserAnnotationStyleCreate"); }
+      get { return Module1.GetBitmapResource("GhVaUserAnnotationStyleCreate"); }
     }
   }
 
@@ -41,6 +72,29 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{1B5B9E78-271C-4223-BA0C-F1EDE2D06F92}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaUserAnnotationStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+      pManager.AddGeometryParameter("Geometry", "G", "Geometry", GH_ParamAccess.list);
+    }
+
+    /// <summary>
+    /// Gives back the name of a style and what it was made from.
+    /// </summary>
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      GhVaUserAnnotationStyle style = null;
+      if (!GetDataStyle(DA, 0, ref style))
+        return;
+      SetDataString(DA, 0, Module1.galsavanGetName(style.ObjectId));
+      DA.SetDataList(1, Module1.galsavanGetGeometry(style.ObjectId));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.quarternary; }
@@ -48,7 +102,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaUserAnnotationStyleDecompose"); }
+      get { return Module1.GetBitmapResource("GhVaUserAnnotationStyleDecompose"); }
     }
   }
 }

@@ -27,6 +27,20 @@ namespace VisualARQ.Grasshopper.Types
 
   public partial class GhVaColumnOption
   {
+    public GhVaColumnOption(GalsaVanObjectId styleId, GalsaVanObjectId profileId, VaDbColumn.Alignment alignment, double rotation, double height, bool mirrored, VaDbColumn.InsertMark insertionMark) : base(styleId)
+    {
+      mProfileId = profileId;
+      mAlignment = alignment;
+      mRotation = rotation;
+      mHeight = height;
+      mMirrored = mirrored;
+      mInsertionMark = insertionMark;
+    }
+
+    public GhVaColumnOption()
+    {
+    }
+
     protected GalsaVanObjectId mProfileId;
     protected VaDbColumn.Alignment mAlignment;
     protected double mHeight;

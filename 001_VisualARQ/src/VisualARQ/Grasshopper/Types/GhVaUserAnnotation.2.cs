@@ -40,6 +40,14 @@ namespace VisualARQ.Grasshopper.Types
     static unsafe GhVaUserAnnotation() { Class = GetUserAnnotationClass(); }
     public static new unsafe TbRxClass* Class;
     public override unsafe TbRxClass* ObjectClass => Class;
+
+    /// <summary>
+    /// The plane the annotation is placed on and the option it was made with, read from the engine.
+    /// </summary>
+    public Rhino.Geometry.Plane Plane() => Module1.galsavanGetData(ObjectId, "Plane", Rhino.Geometry.Plane.WorldXY);
+
+    public GhVaUserAnnotationOption Option() => new GhVaUserAnnotationOption(Module1.galsavanGetData(ObjectId, "Style", GalsaVanObjectId.Null),
+      Module1.galsavanGetData(ObjectId, "Rotation", 0.0), Module1.galsavanGetData(ObjectId, "Scale", new Rhino.Geometry.Vector3d(1, 1, 1)));
     public GhVaUserAnnotation(GalsaVanObjectId id) : base(id) { }
     public GhVaUserAnnotation(Guid guid) : base(guid) { }
     public GhVaUserAnnotation() : base() { }
