@@ -88,4 +88,8 @@ internal partial class Module1
     internal static GalsaVanObjectId vadbCreateColumn(Rhino.RhinoDoc doc, Rhino.Geometry.Plane plane, GalsaVanObjectId style, GalsaVanObjectId profile, int alignment, double rotation, double height, bool mirrored, int insertionMark) => Placed.CreateColumn(doc, plane, style, profile, alignment, rotation, height, mirrored, insertionMark)?.Id ?? GalsaVanObjectId.Null;
     internal static void galsavanSetGeometry(GalsaVanObjectId id, Rhino.Geometry.GeometryBase[] geometry) { DbObject o = GalsaVanDb.Open(id); if (o != null) o.Geometry = geometry; }
     internal static Rhino.Geometry.GeometryBase[] galsavanGetGeometry(GalsaVanObjectId id) => GalsaVanDb.Open(id)?.Geometry ?? new Rhino.Geometry.GeometryBase[0];
+    internal static GalsaVanObjectId vadbCreateWall(Rhino.RhinoDoc doc, Rhino.Geometry.Curve path, GalsaVanObjectId style, int alignment, double offset, double height) => Walls.Create(doc, path, style, alignment, offset, height)?.Id ?? GalsaVanObjectId.Null;
+    internal static GalsaVanObjectId vadbCreateWallLayer(Rhino.RhinoDoc doc, double thickness) => Walls.CreateLayer(doc, thickness)?.Id ?? GalsaVanObjectId.Null;
+    internal static double[] vadbWallLayerThicknesses(GalsaVanObjectId wall) { DbObject o = GalsaVanDb.Open(wall); return o == null ? new double[0] : Walls.LayerThicknesses(o); }
+    internal static GalsaVanObjectId vadbCopyWall(GalsaVanObjectId wall, Rhino.Geometry.Curve path, double[] layerThicknesses) { DbObject o = GalsaVanDb.Open(wall); return o == null ? GalsaVanObjectId.Null : Walls.Copy(o, path, layerThicknesses)?.Id ?? GalsaVanObjectId.Null; }
 }

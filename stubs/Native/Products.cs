@@ -228,3 +228,63 @@ namespace Native
         }
     }
 }
+
+namespace Native
+{
+    /// <summary>
+    /// Walls: a path with a style of layers; each path segment stands as a solid as thick as the
+    /// layers together, set on the path by its alignment and offset, and as high as its height.
+    /// </summary>
+    public static unsafe class Walls
+    {
+        public static DbObject CreateLayer(RhinoDoc doc, double thickness)
+        {
+            if (!(thickness > 0)) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbWallComponent"), doc);
+            o.Data["Thickness"] = thickness;
+            return o;
+        }
+
+        /// <summary>The thickness of each layer of a wall: its own values where set, else its style's.</summary>
+        public static double[] LayerThicknesses(DbObject wall)
+        {
+            var style = GalsaVanDb.Open(wall.Get("Style", GalsaVanObjectId.Null));
+            var layers = style?.Get("Components", new GalsaVanObjectId[0]) ?? new GalsaVanObjectId[0];
+            var own = wall.Get<double[]>("LayerThicknesses");
+            return own ?? layers.Select(l => GalsaVanDb.Open(l)?.Get("Thickness", 0.0) ?? 0.0).ToArray();
+        }
+
+        public static DbObject Create(RhinoDoc doc, Curve path, GalsaVanObjectId style, int alignment, double offset, double height, double[] layerThicknesses = null)
+        {
+            if (path == null || path.Points.Length < 2 || !(height > 0) || GalsaVanDb.Open(style) == null) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbWall"), doc);
+            o.Data["Path"] = path.DuplicateCurve();
+            o.Data["Style"] = style;
+            o.Data["Alignment"] = alignment;
+            o.Data["AlignmentOffset"] = offset;
+            o.Data["Height"] = height;
+            if (layerThicknesses != null) o.Data["LayerThicknesses"] = layerThicknesses;
+            double t = LayerThicknesses(o).Sum();
+            if (!(t > 0)) { GalsaVanDb.Erase(o.Id); return null; }
+            // Alignment 0 centres the wall on its path; 1 and 2 put its left or right face on it.
+            double left = (alignment == 1 ? t : alignment == 2 ? 0 : t / 2) + offset, right = left - t;
+            var pts = path.Points;
+            var solids = new List<GeometryBase>();
+            for (int i = 0; i + 1 < pts.Length; i++)
+            {
+                var dir = pts[i + 1] - pts[i];
+                var side = Vector3d.CrossProduct(Vector3d.ZAxis, dir);
+                if (!side.Unitize()) continue;
+                var outline = new[] { pts[i] + side * right, pts[i + 1] + side * right, pts[i + 1] + side * left, pts[i] + side * left, pts[i] + side * right };
+                solids.Add(Extrusion.Create(new PolylineCurve(outline), height, true).ToBrep());
+            }
+            o.Geometry = solids.ToArray();
+            return o;
+        }
+
+        /// <summary>A copy of a wall with other values: its path, or the thickness of one of its layers.</summary>
+        public static DbObject Copy(DbObject wall, Curve path, double[] layerThicknesses)
+            => Create(wall.Document, path ?? wall.Get<Curve>("Path"), wall.Get("Style", GalsaVanObjectId.Null), wall.Get("Alignment", 0),
+                wall.Get("AlignmentOffset", 0.0), wall.Get("Height", 0.0), layerThicknesses ?? wall.Get<double[]>("LayerThicknesses"));
+    }
+}

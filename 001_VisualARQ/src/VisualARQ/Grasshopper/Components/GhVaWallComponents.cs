@@ -1,10 +1,11 @@
+using VisualARQ.Grasshopper.Parameters;
+using Grasshopper.Kernel;
 namespace VisualARQ.Grasshopper.Components
 {
     using System;
     using System.Drawing;
     using global::Grasshopper.Kernel;
     using Quavevia;
-    using TB_GhTypes;
     using VisualARQ.Grasshopper.Types;
 
     /// <summary>
@@ -15,6 +16,17 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{FD04D737-C58F-4F39-AFF3-07F8789E76AC}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaWallParam(), "Wall", "W", "Wall", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddCurveParameter("Path", "P", "Path", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaWallOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
         }
 
         protected override void SolveInstance(IGH_DataAccess DA)
@@ -32,7 +44,7 @@ namespace VisualARQ.Grasshopper.Components
         {
             // The icon key differs from the class name, so renaming the class does not change the
             // icon.
-            get { return Module1.GetIcon("GhVaWallDecompose"); }
+            get { return Module1.GetBitmapResource("GhVaWallDecompose"); }
         }
     }
 }

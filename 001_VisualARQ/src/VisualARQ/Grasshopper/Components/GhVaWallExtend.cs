@@ -7,8 +7,6 @@ namespace VisualARQ.Grasshopper.Components
     using Rhino;
     using Rhino.Display;
     using Rhino.Geometry;
-    using TB_GhToolkit;
-    using TB_GhTypes;
     using Quavevia;
     using Quavevia.Grasshopper;
     using VisualARQ.Grasshopper.Types;
@@ -24,9 +22,36 @@ namespace VisualARQ.Grasshopper.Components
             get { return new Guid("{85BD148B-822F-4F40-9736-151B7DC51006}"); }
         }
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new VisualARQ.Grasshopper.Parameters.GhVaWallParam(), "Wall", "W", "Wall", GH_ParamAccess.item);
+          pManager.AddNumberParameter("Length", "L", "Length", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new VisualARQ.Grasshopper.Parameters.GhVaWallParam(), "Wall", "W", "Wall", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// The wall with its path lengthened at its end, along its last segment.
+        /// </summary>
+        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaWall wall = null;
+          double length = 0.0;
+          if (!GetDataProduct(DA, 0, ref wall) || !GetDataNumberNonNegative(DA, 1, &length))
+            return;
+          Point3d[] points = wall.PathCurve().Points;
+          Vector3d direction = points[points.Length - 1] - points[points.Length - 2];
+          direction.Unitize();
+          points[points.Length - 1] = points[points.Length - 1] + direction * length;
+          SetDataProduct(DA, 0, Module1.vadbCopyWall(wall.ObjectId, new PolylineCurve(points), null));
+        }
+
         protected override Bitmap Icon
         {
-            get { return Module1.GetIcon("GhVaExtend"); }
+            get { return Module1.GetBitmapResource("GhVaExtend"); }
         }
     }
 }

@@ -4,7 +4,6 @@ namespace VisualARQ.Grasshopper.Components
     using System.Drawing;
     using global::Grasshopper.Kernel;
     using Quavevia;
-    using TB_GhTypes;
     using VisualARQ.Grasshopper.Types;
 
     /// <summary>
@@ -18,9 +17,38 @@ namespace VisualARQ.Grasshopper.Components
             get { return new Guid("{F0DD9F4A-1910-4285-9FDE-5DE790767347}"); }
         }
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new VisualARQ.Grasshopper.Parameters.GhVaWallParam(), "Wall", "W", "Wall", GH_ParamAccess.item);
+          pManager.AddIntegerParameter("Layer", "L", "Layer", GH_ParamAccess.item, 0);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddNumberParameter("Thickness", "T", "Thickness", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// The thickness a layer of the wall has, by its index in the wall's style.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaWall wall = null;
+          int layer = 0;
+          if (!GetDataProduct(DA, 0, ref wall) || !DA.GetData(1, ref layer))
+            return;
+          double[] thicknesses = wall.LayerThicknesses();
+          if (layer < 0 || layer >= thicknesses.Length)
+          {
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, $"The wall has {thicknesses.Length} layers");
+            return;
+          }
+          SetDataNumber(DA, 0, thicknesses[layer]);
+        }
+
         protected override Bitmap Icon
         {
-            get { return Module1.GetIcon("GhVaWallGetLayerProperties"); }
+            get { return Module1.GetBitmapResource("GhVaWallGetLayerProperties"); }
         }
 
     }
