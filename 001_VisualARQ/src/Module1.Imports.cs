@@ -92,4 +92,12 @@ internal partial class Module1
     internal static GalsaVanObjectId vadbCreateWallLayer(Rhino.RhinoDoc doc, double thickness) => Walls.CreateLayer(doc, thickness)?.Id ?? GalsaVanObjectId.Null;
     internal static double[] vadbWallLayerThicknesses(GalsaVanObjectId wall) { DbObject o = GalsaVanDb.Open(wall); return o == null ? new double[0] : Walls.LayerThicknesses(o); }
     internal static GalsaVanObjectId vadbCopyWall(GalsaVanObjectId wall, Rhino.Geometry.Curve path, double[] layerThicknesses) { DbObject o = GalsaVanDb.Open(wall); return o == null ? GalsaVanObjectId.Null : Walls.Copy(o, path, layerThicknesses)?.Id ?? GalsaVanObjectId.Null; }
+    internal static unsafe TbRxClass* GetBuildingClass() => TbRx.Desc("VaDbBuilding");
+    internal static unsafe TbRxClass* GetLevelClass() => TbRx.Desc("VaDbLevel");
+    internal static object vadbPropertyValue(GalsaVanObjectId id, string name) { DbObject o = GalsaVanDb.Open(id); return o == null || name == null ? null : Properties.Value(o, name); }
+    internal static GalsaVanObjectId vadbCreateLevel(Rhino.RhinoDoc doc, string name, double elevation) => Spatial.CreateLevel(doc, name, elevation)?.Id ?? GalsaVanObjectId.Null;
+    internal static GalsaVanObjectId vadbCreateBuilding(Rhino.RhinoDoc doc, string name, GalsaVanObjectId[] levels) => Spatial.CreateBuilding(doc, name, levels)?.Id ?? GalsaVanObjectId.Null;
+    internal static GalsaVanObjectId vadbLevelOf(GalsaVanObjectId product) { DbObject o = GalsaVanDb.Open(product); return o == null ? GalsaVanObjectId.Null : Spatial.LevelOf(o)?.Id ?? GalsaVanObjectId.Null; }
+    internal static GalsaVanObjectId vadbApplySolids(GalsaVanObjectId product, System.Collections.Generic.IEnumerable<Rhino.Geometry.Brep> solids, GalsaVan.BoolOperType operation) { DbObject o = GalsaVanDb.Open(product); return o == null ? GalsaVanObjectId.Null : Solids.Apply(o, solids, operation)?.Id ?? GalsaVanObjectId.Null; }
+    internal static unsafe GalsaVanObjectId vadbCreateCoating(Rhino.RhinoDoc doc, double thickness) { if (!(thickness > 0)) return GalsaVanObjectId.Null; DbObject o = GalsaVanDb.Create(TbRx.Desc("VaDbCoating"), doc); o.Data["Thickness"] = thickness; return o.Id; }
 }

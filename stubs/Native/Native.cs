@@ -70,6 +70,8 @@ namespace Native
             ["GalsaVanLinetypeTableRecord"] = "GalsaVanNamedObject",
             ["TbParameter"] = "GalsaVanNamedObject",
             ["VaDbStyleTable"] = "GalsaVanNamedObject",
+            ["VaDbLevel"] = "GalsaVanNamedObject",
+            ["VaDbBuilding"] = "GalsaVanNamedObject",
             ["VaDbStyle"] = "GalsaVanNamedObject",
             ["VaDbComponent"] = "GalsaVanObject",
             ["VaDbProduct"] = "GalsaVanEntity",

@@ -18,6 +18,29 @@ namespace VisualARQ.Grasshopper.Components
   {
     public override Guid ComponentGuid { get { return new Guid("{B244A724-FB30-49EB-A597-2CA3589E979B}"); } }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaProductParam(), "Product", "P", "Product", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddBrepParameter("Added", "A", "Added", GH_ParamAccess.list);
+      pManager.AddBrepParameter("Subtracted", "S", "Subtracted", GH_ParamAccess.list);
+    }
+
+    /// <summary>
+    /// The solids added to the product and those taken from it.
+    /// </summary>
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      GhVaProduct product = null;
+      if (!GetDataProduct(DA, 0, ref product))
+        return;
+      DA.SetDataList(0, Module1.galsavanGetData(product.ObjectId, "AddedSolids", new Rhino.Geometry.GeometryBase[0]));
+      DA.SetDataList(1, Module1.galsavanGetData(product.ObjectId, "SubtractedSolids", new Rhino.Geometry.GeometryBase[0]));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.quinary; }

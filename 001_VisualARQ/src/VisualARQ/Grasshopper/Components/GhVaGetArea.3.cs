@@ -19,6 +19,16 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{787E6500-5777-4708-8700-47172DAAFCD2}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaProductParam(), "Product", "P", "Product", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddNumberParameter("Area", "A", "Area", GH_ParamAccess.item);
+        }
+
         protected override void SolveInstance(IGH_DataAccess DA)
         {
             GhVaProduct prod = null;
@@ -32,6 +42,6 @@ namespace VisualARQ.Grasshopper.Components
             }
         }
 
-        protected override Bitmap Icon => Module1.aism("GhVaGetArea");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaGetArea");
     }
 }

@@ -1,3 +1,4 @@
+using VisualARQ.Grasshopper.Parameters;
 using System;
 
 using Grasshopper.Kernel;
@@ -5,7 +6,6 @@ using Grasshopper.Kernel.Types;
 
 using Quavevia.Grasshopper;
 using VisualARQ.Grasshopper.Types;
-using VisualARQ.Grasshopper.Utilities;
 using GH_IO.Serialization;
 
 namespace VisualARQ.Grasshopper.Components
@@ -18,6 +18,16 @@ namespace VisualARQ.Grasshopper.Components
     public override Guid ComponentGuid
     {
       get { return new Guid("{070B9A3C-6C4E-4428-A792-666DD2EE38F4}"); }
+    }
+
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaProductParam(), "Product", "P", "Product", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddNumberParameter("Volume", "V", "Volume", GH_ParamAccess.item);
     }
 
     protected override void SolveInstance(IGH_DataAccess DA)
@@ -37,7 +47,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaGetVolume"); }
+      get { return Module1.GetBitmapResource("GhVaGetVolume"); }
     }
   }
 }

@@ -1,3 +1,5 @@
+using VisualARQ.Grasshopper.Types;
+using VisualARQ.Grasshopper.Parameters;
 using Grasshopper.Kernel;
 using System;
 using System.Drawing;
@@ -11,6 +13,17 @@ namespace VisualARQ.Grasshopper.Components
     public class GhVaSubtractSolids : VA_BakeComponent
     {
         public override Guid ComponentGuid => new Guid("4051C30F-731E-417A-A522-A3F8B672719C");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaProductParam(), "Product", "P", "Product", GH_ParamAccess.item);
+          pManager.AddBrepParameter("Solids", "S", "Solids", GH_ParamAccess.list);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaProductParam(), "Product", "P", "Product", GH_ParamAccess.item);
+        }
 
         #region ATTRIBUTES
 
@@ -31,7 +44,7 @@ namespace VisualARQ.Grasshopper.Components
         #endregion
 
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaSubtractSolids");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSubtractSolids");
         #endregion
 
         #endregion

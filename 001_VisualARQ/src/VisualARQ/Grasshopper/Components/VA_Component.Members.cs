@@ -83,6 +83,16 @@ namespace VisualARQ.Grasshopper.Components
     }
 
     /// <summary>
+    /// The value of a property of a product, computed by the engine (volume, area, length, height,
+    /// thickness, name); the property is named by text or by its index. Null for one the product has not.
+    /// </summary>
+    public global::Grasshopper.Kernel.Types.IGH_Goo GetPropertyValue(GhVaProduct pProduct, global::Grasshopper.Kernel.Types.IGH_Goo pProperty)
+    {
+      object value = Module1.vadbPropertyValue(pProduct.ObjectId, GetPropertyName(pProperty));
+      return value == null ? null : global::Grasshopper.Kernel.GH_Convert.ToGoo(value);
+    }
+
+    /// <summary>
     /// Reports an error status of the engine on the component.
     /// </summary>
     public void AddVisualARQError(Tibo.ErrorStatus status)

@@ -9,6 +9,7 @@ namespace VisualARQ.Grasshopper.Properties
     {
         static Bitmap Get(string name) => ResourceClass.getResource().GetObject(name) as Bitmap;
 
+        internal static Bitmap GhVaAddSolids => Get(nameof(GhVaAddSolids));
         internal static Bitmap GhVaBeamOptionParam => Get(nameof(GhVaBeamOptionParam));
         internal static Bitmap GhVaBeamParam => Get(nameof(GhVaBeamParam));
         internal static Bitmap GhVaBeamPlanes => Get(nameof(GhVaBeamPlanes));
@@ -24,6 +25,10 @@ namespace VisualARQ.Grasshopper.Properties
         internal static Bitmap GhVaDoorLeafGlassParam => Get(nameof(GhVaDoorLeafGlassParam));
         internal static Bitmap GhVaDoorLeafParam => Get(nameof(GhVaDoorLeafParam));
         internal static Bitmap GhVaDoorStopParam => Get(nameof(GhVaDoorStopParam));
+        internal static Bitmap GhVaExtractSolids => Get(nameof(GhVaExtractSolids));
+        internal static Bitmap GhVaGetThickness => Get(nameof(GhVaGetThickness));
+        internal static Bitmap GhVaIsKindOf => Get(nameof(GhVaIsKindOf));
+        internal static Bitmap GhVaLevelGet => Get(nameof(GhVaLevelGet));
         internal static Bitmap GhVaOpeningFrameParam => Get(nameof(GhVaOpeningFrameParam));
         internal static Bitmap GhVaProductParam => Get(nameof(GhVaProductParam));
         internal static Bitmap GhVaRailingBalusterParam => Get(nameof(GhVaRailingBalusterParam));

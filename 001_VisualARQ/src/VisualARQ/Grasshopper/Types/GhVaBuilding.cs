@@ -17,6 +17,9 @@ namespace VisualARQ.Grasshopper.Types
   /// </summary>
   public class GhVaBuilding : GhVaSpatial, IGH_BakeAwareData
   {
+    public static new unsafe TbRxClass* Class = Module1.GetBuildingClass();
+    public override unsafe TbRxClass* ObjectClass => Class;
+
     public GhVaBuilding(GalsaVanHandle h, string pReferenceName) : base(h, pReferenceName)
     {
     }
@@ -27,6 +30,14 @@ namespace VisualARQ.Grasshopper.Types
 
     public GhVaBuilding() : base()
     {
+    }
+
+    /// <summary>
+    /// The levels of the building, read from the engine.
+    /// </summary>
+    public GalsaVanObjectId[] Levels()
+    {
+      return Module1.galsavanGetData(ObjectId, "Levels", new GalsaVanObjectId[0]);
     }
 
     /// <summary>

@@ -44,6 +44,11 @@ namespace VisualARQ.Grasshopper.Types
   /// </summary>
   public partial class GhVaCoating : GhVaComponent
   {
+    public double Thickness()
+    {
+      return Module1.galsavanGetData(ObjectId, "Thickness", 0.0);
+    }
+
     public GhVaCoating(GalsaVanObjectId id) : base(id) { }
     public GhVaCoating(GalsaVanHandle h) : base(h) { }
     public GhVaCoating() : base() { }

@@ -18,6 +18,9 @@ namespace VisualARQ.Grasshopper.Types
   /// </summary>
   public class GhVaLevel : GhVaSpatial
   {
+    public static new unsafe TbRxClass* Class = Module1.GetLevelClass();
+    public override unsafe TbRxClass* ObjectClass => Class;
+
     public GhVaLevel(GalsaVanHandle h, string pReferenceName) : base(h, pReferenceName)
     {
     }
@@ -28,6 +31,14 @@ namespace VisualARQ.Grasshopper.Types
 
     public GhVaLevel() : base()
     {
+    }
+
+    /// <summary>
+    /// The height of the level, read from the engine.
+    /// </summary>
+    public double Elevation()
+    {
+      return Module1.galsavanGetData(ObjectId, "Elevation", 0.0);
     }
   }
 }
