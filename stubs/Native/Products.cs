@@ -288,3 +288,90 @@ namespace Native
                 wall.Get("AlignmentOffset", 0.0), wall.Get("Height", 0.0), layerThicknesses ?? wall.Get<double[]>("LayerThicknesses"));
     }
 }
+
+namespace Native
+{
+    /// <summary>
+    /// Slabs (a closed outline, holes inside it, stood up or down by the layers' thickness) and roofs
+    /// (surfaces, or an outline raised to its top height, thickened by the style's layers).
+    /// </summary>
+    public static unsafe class Slabs
+    {
+        public static DbObject CreateLayer(RhinoDoc doc, double thickness)
+        {
+            if (!(thickness > 0)) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbSlabLayer"), doc);
+            o.Data["Thickness"] = thickness;
+            return o;
+        }
+
+        /// <summary>The thickness of each layer: the option's list where given, else the style's layers'.</summary>
+        public static double[] Thicknesses(GalsaVanObjectId style, IList<double> own)
+        {
+            if (own != null && own.Count > 0) return own.ToArray();
+            var s = GalsaVanDb.Open(style);
+            return (s?.Get("Components", new GalsaVanObjectId[0]) ?? new GalsaVanObjectId[0]).Select(l => GalsaVanDb.Open(l)?.Get("Thickness", 0.0) ?? 0.0).ToArray();
+        }
+
+        static Brep Stand(Curve outline, double z0, double thickness)
+        {
+            var pts = outline.Points.Select(p => new Point3d(p.X, p.Y, z0)).ToList();
+            // Counter-clockwise seen from above, so the solid grows up.
+            double turn = 0;
+            for (int i = 0; i + 1 < pts.Count; i++) turn += pts[i].X * pts[i + 1].Y - pts[i + 1].X * pts[i].Y;
+            if (turn < 0) pts.Reverse();
+            return Extrusion.Create(new PolylineCurve(pts), thickness, true)?.ToBrep();
+        }
+
+        public static DbObject CreateSlab(RhinoDoc doc, IList<Curve> boundaries, GalsaVanObjectId style, int alignment, IList<double> thicknesses, int edgeCut)
+        {
+            if (boundaries.Count == 0 || boundaries.Any(c => c == null || !c.IsClosed || !c.IsPlanar())) return null;
+            double t = Thicknesses(style, thicknesses).Sum();
+            if (!(t > 0)) return null;
+            Hatching.SortLoops(boundaries, out var outer, out var holes);
+            // Alignment 0 puts the slab's bottom on its outline, 1 its middle, any other its top.
+            double z0 = boundaries[0].PointAtStart.Z - (alignment == 0 ? 0 : alignment == 1 ? t / 2 : t);
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbSlab"), doc);
+            o.Data["Boundaries"] = boundaries.Select(c => c.DuplicateCurve()).ToArray();
+            o.Data["Style"] = style;
+            o.Data["Alignment"] = alignment;
+            o.Data["Thickness"] = (thicknesses ?? new double[0]).ToArray();
+            o.Data["EdgeCut"] = edgeCut;
+            o.Geometry = outer.Select(c => (GeometryBase)Stand(c, z0, t)).ToArray();
+            o.Data["SubtractedSolids"] = holes.Select(c => (GeometryBase)Stand(c, z0, t)).ToArray();
+            return o;
+        }
+
+        public static DbObject CreateRoof(RhinoDoc doc, IList<Brep> surfaces, Curve curve, GalsaVanObjectId style, int type, int edgeCut, double slope, Vector3d direction, double topHeight)
+        {
+            double t = Thicknesses(style, null).Sum();
+            if (!(t > 0)) return null;
+            var bases = new List<Brep>();
+            foreach (var s in surfaces) if (s != null && s.Faces.Count == 1) bases.Add(s.DuplicateBrep());
+            if (bases.Count == 0)
+            {
+                if (curve == null || !curve.IsClosed || !curve.IsPlanar()) return null;
+                var lifted = curve.DuplicateCurve();
+                lifted.Transform(Transform.Translation(new Vector3d(0, 0, topHeight)));
+                bases.AddRange(Brep.CreatePlanarBreps(lifted, 0.001));
+            }
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbRoof"), doc);
+            o.Data["Surfaces"] = bases.ToArray();
+            o.Data["Curve"] = curve?.DuplicateCurve();
+            o.Data["Style"] = style;
+            o.Data["Type"] = type;
+            o.Data["EdgeCut"] = edgeCut;
+            o.Data["Slope"] = slope;
+            o.Data["Direction"] = direction;
+            o.Data["TopHeight"] = topHeight;
+            o.Data["Thickness"] = t;
+            var solids = new List<GeometryBase>();
+            foreach (var b in bases)
+            {
+                solids.Add(Extrusion.Create(b.Faces[0].OuterLoop.To3dCurve(), t, true).ToBrep());
+            }
+            o.Geometry = solids.ToArray();
+            return o;
+        }
+    }
+}

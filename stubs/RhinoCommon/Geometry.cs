@@ -441,6 +441,14 @@ namespace Rhino.Geometry
             }
         }
         public Brep DuplicateFace(bool duplicateMeshes) { var b = new Brep(); b.AddFace(Outline); return b; }
+        public BrepLoop OuterLoop => new BrepLoop(Outline.Concat(new[] { Outline[0] }));
+    }
+
+    public class BrepLoop
+    {
+        readonly Point3d[] mPoints;
+        internal BrepLoop(IEnumerable<Point3d> points) { mPoints = points.ToArray(); }
+        public Curve To3dCurve() => new PolylineCurve(mPoints);
     }
 
     public class Mesh : GeometryBase

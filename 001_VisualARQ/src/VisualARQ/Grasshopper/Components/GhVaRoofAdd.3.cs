@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 
 using Grasshopper.Kernel;
@@ -18,6 +19,25 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{AB5DC6A5-7C55-41FE-98E7-666769798B9F}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRoofParam(), "Roof", "P", "Roof", GH_ParamAccess.item);
+          pManager.AddBrepParameter("Solids", "S", "Solids", GH_ParamAccess.list);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRoofParam(), "Roof", "P", "Roof", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// Shared with the subtract component: the solids added to or taken from the product.
+        /// </summary>
+        public static void SolveInstance(VA_BakeComponent component, IGH_DataAccess DA, GalsaVan.BoolOperType operation)
+        {
+          GhVaAddSolids.SolveInstance(component, DA, operation);
         }
 
         public override GH_Exposure Exposure { get { return GH_Exposure.quarternary; } }

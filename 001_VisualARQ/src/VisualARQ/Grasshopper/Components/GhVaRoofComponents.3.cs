@@ -22,6 +22,18 @@ namespace VisualARQ.Grasshopper.Components
             get { return new Guid("{668DBEEF-A815-4F2E-BC84-965BEBB5DF4B}"); }
         }
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRoofParam(), "Roof", "R", "Roof", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddSurfaceParameter("Surfaces", "Sf", "Surfaces", GH_ParamAccess.list);
+          pManager.AddCurveParameter("Curve", "C", "Curve", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaRoofOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
         public override GH_Exposure Exposure
         {
             get { return GH_Exposure.secondary; }

@@ -22,6 +22,18 @@ namespace VisualARQ.Grasshopper.Components
             get { return new Guid("{6FF94EAE-BA7B-45CE-BCF4-9C58B5684C02}"); }
         }
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRoofParam(), "Roof", "R", "Roof", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddCurveParameter("Curve", "C", "Curve", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaRoofOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+          pManager.AddSurfaceParameter("Surfaces", "Sf", "Surfaces", GH_ParamAccess.list);
+        }
+
         public override GH_Exposure Exposure
         {
             get { return GH_Exposure.hidden; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 
 using Grasshopper.Kernel;
@@ -21,6 +22,17 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{5C05FA32-7417-4B3C-9DCB-82843376A02B}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRoofParam(), "Roof", "P", "Roof", GH_ParamAccess.item);
+          pManager.AddBrepParameter("Solids", "S", "Solids", GH_ParamAccess.list);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRoofParam(), "Roof", "P", "Roof", GH_ParamAccess.item);
         }
 
         public override GH_Exposure Exposure { get { return GH_Exposure.quarternary; } }        

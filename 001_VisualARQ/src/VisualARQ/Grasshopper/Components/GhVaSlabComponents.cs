@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 
 using Grasshopper.Kernel;
@@ -21,6 +22,18 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{2C194B5C-A459-48CF-8170-C3474E6DD0ED}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSlabParam(), "Slab", "S", "Slab", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddSurfaceParameter("Surface", "Sf", "Surface", GH_ParamAccess.item);
+          pManager.AddCurveParameter("Boundaries", "B", "Boundaries", GH_ParamAccess.list);
+          pManager.AddParameter(new GhVaSlabOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
         }
 
         public override GH_Exposure Exposure

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using VisualARQ.Grasshopper.Types;
 using System;
 
 using Grasshopper.Kernel;
@@ -21,6 +23,33 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{E1FE5054-479C-470C-A770-3BA7768C13B3}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddNumberParameter("Thickness", "T", "Thickness", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSlabLayerParam(), "Layer", "L", "Layer", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// A slab layer of the thickness.
+        /// </summary>
+        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        {
+          double thickness = 0.0;
+          if (!GetDataNumberNonNegative(DA, 0, &thickness))
+            return;
+          GalsaVanObjectId id = Module1.vadbCreateSlabLayer(Rhino.RhinoDoc.ActiveDoc, thickness);
+          if (id.IsNull)
+          {
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A layer needs a thickness");
+            return;
+          }
+          DA.SetData(0, new GhVaSlabLayer(id));
         }
 
         public override GH_Exposure Exposure

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using VisualARQ.Grasshopper.Types;
 using System;
 
 using Grasshopper.Kernel;
@@ -19,6 +21,23 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{2AD5F043-C1D2-4F88-8DBE-25B989FBBC23}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSlabLayerParam(), "Layer", "L", "Layer", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddNumberParameter("Thickness", "T", "Thickness", GH_ParamAccess.item);
+        }
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaSlabLayer layer = null;
+          if (GetData(DA, 0, ref layer))
+            SetDataNumber(DA, 0, layer.Thickness());
         }
 
         public override GH_Exposure Exposure

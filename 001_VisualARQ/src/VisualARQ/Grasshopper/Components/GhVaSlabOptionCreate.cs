@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using VisualARQ.Grasshopper.Types;
 using Grasshopper.Kernel;
@@ -21,6 +22,35 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{8E18B107-4CF3-41A3-AB79-9B2EEC99B84D}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSlabStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+          pManager.AddIntegerParameter("Alignment", "A", "Alignment", GH_ParamAccess.item, 0);
+          pManager.AddNumberParameter("Thickness", "T", "Thickness", GH_ParamAccess.list);
+          pManager[2].Optional = true;
+          pManager.AddIntegerParameter("Edge cut", "E", "Edge cut", GH_ParamAccess.item, 0);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSlabOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// An option from a style, an alignment, the thickness of each layer (the style's when none is
+        /// given) and an edge cut.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaSlabStyle style = null;
+          int alignment = 0, edgeCut = 0;
+          List<double> thickness = new List<double>();
+          if (!GetDataStyle(DA, 0, ref style) || !DA.GetData(1, ref alignment) || !DA.GetData(3, ref edgeCut))
+            return;
+          GetDataNumberNonNegativeList(DA, 2, ref thickness, true);
+          SetDataOption(DA, 0, new GhVaSlabOption(style.ObjectId, (VaDbSlab.Alignment)alignment, thickness, (VaDbSlabStyle.EdgeCutType)edgeCut));
         }
 
         public override GH_Exposure Exposure

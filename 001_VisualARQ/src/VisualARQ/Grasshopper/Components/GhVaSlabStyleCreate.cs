@@ -1,3 +1,6 @@
+using Rhino.Geometry;
+using System.Collections.Generic;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 
 using Grasshopper.Kernel;
@@ -20,6 +23,37 @@ namespace VisualARQ.Grasshopper.Components
       get { return new Guid("{59659B35-F365-4BB5-825D-FD1DDF84605F}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+      pManager.AddParameter(new GhVaSlabLayerParam(), "Layers", "L", "Layers", GH_ParamAccess.list);
+      pManager[1].Optional = false;
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSlabStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// A style of the name made of the layers, in their order, in the document's style table of its family.
+    /// </summary>
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      string name = null;
+      List<GhVaSlabLayer> layers = new List<GhVaSlabLayer>();
+      if (!DA.GetData(0, ref name) || !DA.GetDataList(1, layers))
+        return;
+      GalsaVanObjectId id = Module1.vadbCreateStyle(Rhino.RhinoDoc.ActiveDoc, "Slab", name);
+      if (id.IsNull)
+      {
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A style needs a name");
+        return;
+      }
+      Module1.galsavanSetData(id, "Components", layers.ConvertAll(l => l.ObjectId).ToArray());
+      SetDataStyle(DA, 0, new GhVaSlabStyle(id));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.tertiary; }
@@ -27,7 +61,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSlabStyleCreate"); }
+      get { return Module1.GetBitmapResource("GhVaSlabStyleCreate"); }
     }
   }
 }

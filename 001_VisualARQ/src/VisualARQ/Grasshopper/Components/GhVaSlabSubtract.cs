@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 
 using Grasshopper.Kernel;
@@ -21,6 +22,17 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{D540BAC6-E763-481C-889E-815BBAE10EB5}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSlabParam(), "Slab", "P", "Slab", GH_ParamAccess.item);
+          pManager.AddBrepParameter("Solids", "S", "Solids", GH_ParamAccess.list);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSlabParam(), "Slab", "P", "Slab", GH_ParamAccess.item);
         }
 
         public override GH_Exposure Exposure { get { return GH_Exposure.quarternary; } }        
