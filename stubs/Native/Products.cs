@@ -1,5 +1,6 @@
 // Stand-in for the native engine: profiles (outlines made from their dimensions, or a closed curve)
-// and beams (a profile swept along a path: one extruded solid per path segment).
+// beams (a profile swept along a path: one extruded solid per path segment), placed products,
+// walls, slabs, roofs and railings.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -369,6 +370,69 @@ namespace Native
             foreach (var b in bases)
             {
                 solids.Add(Extrusion.Create(b.Faces[0].OuterLoop.To3dCurve(), t, true).ToBrep());
+            }
+            o.Geometry = solids.ToArray();
+            return o;
+        }
+    }
+}
+
+namespace Native
+{
+    /// <summary>
+    /// Railings: a path, set aside by the option's offset, with the parts of its style: posts and
+    /// balusters (their profile stood up as high as the railing, one every spacing along each path
+    /// segment) and rails (their profile swept along the path at their height).
+    /// </summary>
+    public static unsafe class Railings
+    {
+        public static DbObject CreatePart(RhinoDoc doc, string kind, GalsaVanObjectId profile, double size)
+        {
+            if (GalsaVanDb.Open(profile)?.Get<Point3d[]>("Outline") == null || !(size > 0)) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbRailing" + kind), doc);
+            o.Data["Profile"] = profile;
+            o.Data[kind == "Rail" ? "Height" : "Spacing"] = size;
+            return o;
+        }
+
+        public static DbObject Create(RhinoDoc doc, Curve path, GalsaVanObjectId style, int alignment, double offset, double height)
+        {
+            var parts = GalsaVanDb.Open(style)?.Get("Components", new GalsaVanObjectId[0]).Select(GalsaVanDb.Open).Where(p => p != null).ToList();
+            if (path == null || path.Points.Length < 2 || !(height > 0) || parts == null || parts.Count == 0) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbRailing"), doc);
+            o.Data["Path"] = path.DuplicateCurve();
+            o.Data["Style"] = style;
+            o.Data["Alignment"] = alignment;
+            o.Data["AlignmentOffset"] = offset;
+            o.Data["Height"] = height;
+            var pts = path.Points;
+            var solids = new List<GeometryBase>();
+            foreach (var part in parts)
+            {
+                var outline = GalsaVanDb.Open(part.Get("Profile", GalsaVanObjectId.Null))?.Get<Point3d[]>("Outline");
+                if (outline == null) continue;
+                bool rail = part.Get("Height", 0.0) > 0;
+                double spacing = part.Get("Spacing", 0.0), first = part.ClassPtr == TbRx.Desc("VaDbRailingBaluster") ? spacing / 2 : 0;
+                for (int i = 0; i + 1 < pts.Length; i++)
+                {
+                    var dir = pts[i + 1] - pts[i];
+                    double length = dir.Length;
+                    var side = Vector3d.CrossProduct(Vector3d.ZAxis, dir);
+                    if (!side.Unitize() || !dir.Unitize()) continue;
+                    if (rail)
+                    {
+                        var plane = new Plane(pts[i] + side * offset, side, Vector3d.CrossProduct(dir, side));
+                        var placed = outline.Select(q => plane.PointAt(q.X, q.Y + part.Get("Height", 0.0))).ToList();
+                        solids.Add(Extrusion.Create(new PolylineCurve(placed), length, true).ToBrep());
+                        continue;
+                    }
+                    // A post also stands at the path's end; a baluster stands only between spacings.
+                    for (double at = first; at < length - 1e-9 || (first == 0 && i + 2 == pts.Length && at < length + 1e-9); at += spacing)
+                    {
+                        var foot = pts[i] + dir * at + side * offset;
+                        solids.Add(Extrusion.Create(new PolylineCurve(outline.Select(q => new Point3d(foot.X + q.X, foot.Y + q.Y, foot.Z))), height, true).ToBrep());
+                    }
+                }
             }
             o.Geometry = solids.ToArray();
             return o;

@@ -23,6 +23,17 @@ namespace VisualARQ.Grasshopper.Components
             get { return new Guid("{C8482D67-B70D-4259-805E-218C5AC60FE0}"); }
         }
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRailingParam(), "Railing", "R", "Railing", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddCurveParameter("Path", "P", "Path", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaRailingOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
         public override GH_Exposure Exposure
         {
             get { return GH_Exposure.secondary; }

@@ -24,6 +24,26 @@ namespace VisualARQ.Grasshopper.Components
             get { return new Guid("{66D5B167-572A-4417-A600-352B4F7983E6}"); }
         }
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaRailingPostParam(), "Post", "P", "Post", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new VA_ProfileParam(), "Profile", "P", "Profile", GH_ParamAccess.item);
+          pManager.AddNumberParameter("Spacing", "S", "Spacing", GH_ParamAccess.item);
+        }
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaRailingPost post = null;
+          if (!GetData(DA, 0, ref post))
+            return;
+          SetDataProfile(DA, 0, Module1.galsavanGetData(post.ObjectId, "Profile", GalsaVanObjectId.Null));
+          SetDataNumber(DA, 1, Module1.galsavanGetData(post.ObjectId, "Spacing", 0.0));
+        }
+
         public override GH_Exposure Exposure
         {
             get { return GH_Exposure.primary; }
