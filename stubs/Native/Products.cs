@@ -439,3 +439,64 @@ namespace Native
         }
     }
 }
+
+namespace Native
+{
+    /// <summary>
+    /// Stairs (straight flights along the first segment of their shape curve, one solid a tread,
+    /// each a riser higher) and spaces (an outline, from a surface or the smallest closed curve round
+    /// a point, stood up as high as the option says).
+    /// </summary>
+    public static unsafe class Stairs
+    {
+        public static DbObject Create(RhinoDoc doc, Curve shape, GalsaVanObjectId style, int alignment, double height, double width, int treadCount, double tread, double startSlab, double endSlab)
+        {
+            if (shape == null || shape.Points.Length < 2 || !(height > 0) || !(width > 0) || treadCount < 1 || !(tread > 0)) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbStair"), doc);
+            o.Data["Shape"] = shape.DuplicateCurve();
+            o.Data["Style"] = style;
+            o.Data["Alignment"] = alignment;
+            o.Data["Height"] = height;
+            o.Data["Width"] = width;
+            o.Data["TreadCount"] = treadCount;
+            o.Data["Tread"] = tread;
+            o.Data["StartSlabThickness"] = startSlab;
+            o.Data["EndSlabThickness"] = endSlab;
+            Point3d start = shape.Points[0];
+            var dir = shape.Points[1] - start;
+            var side = Vector3d.CrossProduct(Vector3d.ZAxis, dir);
+            side.Unitize();
+            dir.Unitize();
+            // Alignment 0 centres the flight on its shape curve; 1 and 2 put its left or right side on it.
+            double left = alignment == 1 ? width : alignment == 2 ? 0 : width / 2, right = left - width;
+            o.Geometry = Enumerable.Range(0, treadCount).Select(i =>
+            {
+                Point3d a = start + dir * (i * tread), b = start + dir * ((i + 1) * tread);
+                var outline = new[] { a + side * right, b + side * right, b + side * left, a + side * left, a + side * right };
+                return (GeometryBase)Extrusion.Create(new PolylineCurve(outline), height * (i + 1) / treadCount, true).ToBrep();
+            }).ToArray();
+            return o;
+        }
+
+        public static DbObject CreateSpace(RhinoDoc doc, Brep surface, IList<Curve> curves, Point3d? inside, GalsaVanObjectId style, double height)
+        {
+            Curve outline = surface != null && surface.Faces.Count > 0 ? surface.Faces[0].OuterLoop.To3dCurve()
+                : curves.Where(c => c != null && c.IsClosed && c.IsPlanar() && inside.HasValue && Hatching.Contains(c.Points, inside.Value))
+                    .OrderBy(c => Brep.CreatePlanarBreps(c, 0.001)[0].GetArea()).FirstOrDefault();
+            if (outline == null || !(height > 0)) return null;
+            var floor = Brep.CreatePlanarBreps(outline, 0.001)[0];
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbSpace"), doc);
+            o.Data["Surface"] = floor;
+            o.Data["Curves"] = curves.Where(c => c != null).Select(c => c.DuplicateCurve()).ToArray();
+            o.Data["Point"] = inside ?? outline.PointAtStart;
+            o.Data["Style"] = style;
+            o.Data["Height"] = height;
+            o.Data["Area"] = floor.GetArea();
+            double turn = 0;
+            var pts = outline.Points;
+            for (int i = 0; i + 1 < pts.Length; i++) turn += pts[i].X * pts[i + 1].Y - pts[i + 1].X * pts[i].Y;
+            o.Geometry = new GeometryBase[] { Extrusion.Create(turn < 0 ? new PolylineCurve(pts.Reverse()) : outline, height, true).ToBrep() };
+            return o;
+        }
+    }
+}

@@ -33,6 +33,7 @@ namespace Native
                     return Solids(o.Geometry).Sum(b => b.GetVolume()) + Solids(o.Get("AddedSolids", new GeometryBase[0])).Sum(b => b.GetVolume())
                         - Solids(o.Get("SubtractedSolids", new GeometryBase[0])).Sum(b => b.GetVolume());
                 case "area":
+                    if (o.Data.TryGetValue("Area", out var a)) return a;
                     return o.Geometry.OfType<Brep>().Sum(b => b.GetArea());
                 case "length":
                     return o.Data.TryGetValue("Path", out var p) && p is Curve c ? (object)c.GetLength() : null;

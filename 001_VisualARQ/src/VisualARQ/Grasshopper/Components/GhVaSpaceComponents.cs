@@ -23,6 +23,19 @@ namespace VisualARQ.Grasshopper.Components
             get { return new Guid("{789A70C9-653A-4DB1-966F-0B3A590A56F1}"); }
         }
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSpaceParam(), "Space", "S", "Space", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddSurfaceParameter("Surface", "Sf", "Surface", GH_ParamAccess.item);
+          pManager.AddCurveParameter("Curves", "C", "Curves", GH_ParamAccess.list);
+          pManager.AddPointParameter("Point", "P", "Point", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaSpaceOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
         public override GH_Exposure Exposure
         {
             get { return GH_Exposure.secondary; }

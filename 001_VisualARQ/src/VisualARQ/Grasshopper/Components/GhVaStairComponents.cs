@@ -7,6 +7,7 @@ using Rhino.Geometry;
 
 using Quavevia.Grasshopper;
 using VisualARQ.Grasshopper.Types;
+using VisualARQ.Grasshopper.Parameters;
 
 namespace VisualARQ.Grasshopper.Components
 {
@@ -21,6 +22,17 @@ namespace VisualARQ.Grasshopper.Components
             // The component GUID identifies this component in saved definitions, so it must stay
             // fixed once released.
             get { return new Guid("{4187A115-499D-4BF5-8D3F-0C2ACD5F5ECB}"); }
+        }
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaStairParam(), "Stair", "S", "Stair", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddCurveParameter("Shape", "C", "Shape", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaStairOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
         }
 
         public override GH_Exposure Exposure
@@ -43,7 +55,7 @@ namespace VisualARQ.Grasshopper.Components
 
         protected override System.Drawing.Bitmap Icon
         {
-          get { return Module1.aism("GhVaStairDecompose");}
+          get { return Module1.GetBitmapResource("GhVaStairDecompose");}
         }
     }
 }

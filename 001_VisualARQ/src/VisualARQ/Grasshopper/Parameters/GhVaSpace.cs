@@ -8,6 +8,7 @@ using Rhino.Geometry;
 
 using Quavevia.Grasshopper;
 using VisualARQ.Grasshopper.Types;
+using VisualARQ.Grasshopper.Parameters;
 using GH_IO.Serialization;
 
 namespace VisualARQ.Grasshopper.Parameters
@@ -32,6 +33,44 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{CFE74717-3891-4128-A218-0A53967509BA}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddSurfaceParameter("Surface", "Sf", "Surface", GH_ParamAccess.item);
+      pManager.AddCurveParameter("Curves", "C", "Curves", GH_ParamAccess.list);
+      pManager.AddPointParameter("Point", "P", "Point", GH_ParamAccess.item);
+      pManager.AddParameter(new GhVaSpaceOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+      pManager[0].Optional = pManager[1].Optional = pManager[2].Optional = true;
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceParam(), "Space", "S", "Space", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// A space on the surface, or else bounded by the smallest of the closed curves round the point,
+    /// as high as its option says.
+    /// </summary>
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      Brep surface = null;
+      List<Curve> curves = new List<Curve>();
+      Point3d point = Point3d.Unset;
+      GhVaSpaceOption option = null;
+      DA.GetData(0, ref surface);
+      DA.GetDataList(1, curves);
+      bool hasPoint = DA.GetData(2, ref point);
+      if (!GetDataOption(DA, 3, ref option))
+        return;
+      GalsaVanObjectId id = Module1.vadbCreateSpace(Rhino.RhinoDoc.ActiveDoc, surface, curves, hasPoint ? point : (Point3d?)null, option.styleId(), option.height());
+      if (id.IsNull)
+      {
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A space needs a surface, or closed curves round its point, and a height");
+        return;
+      }
+      SetDataProduct(DA, 0, id);
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.secondary; }
@@ -39,7 +78,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceCreate"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceCreate"); }
     }
   }
 
@@ -53,6 +92,26 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{1F4E3B3F-4352-413D-B0E2-36EA4C38278B}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+      pManager.AddNumberParameter("Height", "H", "Height", GH_ParamAccess.item);
+    }
+
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      GhVaSpaceOption option = null;
+      if (!GetDataOption(DA, 0, ref option))
+        return;
+      SetDataStyle(DA, 0, new GhVaSpaceStyle(option.styleId()));
+      SetDataNumber(DA, 1, option.height());
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.hidden; }
@@ -60,7 +119,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceOptionDecompose"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceOptionDecompose"); }
     }
   }
 
@@ -71,6 +130,29 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{F249A269-F2AB-475A-96FB-BEF248BBEC61}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+      pManager.AddNumberParameter("Height", "H", "Height", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// An option from a style and a height.
+    /// </summary>
+    protected override unsafe void SolveInstance(IGH_DataAccess DA)
+    {
+      GhVaSpaceStyle style = null;
+      double height = 0.0;
+      if (!GetDataStyle(DA, 0, ref style) || !GetDataNumberNonNegative(DA, 1, &height))
+        return;
+      SetDataOption(DA, 0, new GhVaSpaceOption(style.ObjectId, height));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.secondary; }
@@ -78,7 +160,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceOption"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceOption"); }
     }
   }
 }
@@ -103,6 +185,33 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{F8B03E05-159D-4712-943D-96B4E6D887A9}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// A space style of the name, in the document's space style table.
+    /// </summary>
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      string name = null;
+      if (!DA.GetData(0, ref name))
+        return;
+      GalsaVanObjectId id = Module1.vadbCreateStyle(Rhino.RhinoDoc.ActiveDoc, "Space", name);
+      if (id.IsNull)
+      {
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A style needs a name");
+        return;
+      }
+      SetDataStyle(DA, 0, new GhVaSpaceStyle(id));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.hidden; }
@@ -110,7 +219,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceStyleCreate"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceStyleCreate"); }
     }
   }
 
@@ -124,6 +233,33 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{BE03CC44-5516-4D93-BD52-FAF0F04874B6}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// A space style of the name, in the document's space style table.
+    /// </summary>
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      string name = null;
+      if (!DA.GetData(0, ref name))
+        return;
+      GalsaVanObjectId id = Module1.vadbCreateStyle(Rhino.RhinoDoc.ActiveDoc, "Space", name);
+      if (id.IsNull)
+      {
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A style needs a name");
+        return;
+      }
+      SetDataStyle(DA, 0, new GhVaSpaceStyle(id));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.quarternary; }
@@ -131,7 +267,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceStyleCreate"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceStyleCreate"); }
     }
   }
 
@@ -145,6 +281,23 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{DEFF59CC-F976-4FF5-9500-34B47265F79C}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+    }
+
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      GhVaSpaceStyle style = null;
+      if (GetDataStyle(DA, 0, ref style))
+        SetDataString(DA, 0, Module1.galsavanGetName(style.ObjectId));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.hidden; }
@@ -152,7 +305,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceStyleDecompose"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceStyleDecompose"); }
     }
   }
 
@@ -166,6 +319,23 @@ namespace VisualARQ.Grasshopper.Components
         get { return new Guid("{899E2D23-304D-4E7D-B564-A6640C05A88F}"); }
     }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+    }
+
+    protected override void SolveInstance(IGH_DataAccess DA)
+    {
+      GhVaSpaceStyle style = null;
+      if (GetDataStyle(DA, 0, ref style))
+        SetDataString(DA, 0, Module1.galsavanGetName(style.ObjectId));
+    }
+
     public override GH_Exposure Exposure
     {
       get { return GH_Exposure.senary; }
@@ -173,7 +343,7 @@ namespace VisualARQ.Grasshopper.Components
 
     protected override System.Drawing.Bitmap Icon
     {
-      get { return Module1.aism("GhVaSpaceStyleDecompose"); }
+      get { return Module1.GetBitmapResource("GhVaSpaceStyleDecompose"); }
     }
   }
 }

@@ -73,6 +73,7 @@ namespace VisualARQ.Grasshopper.Properties
         internal static Bitmap GhVaSlabStyleParam => Get(nameof(GhVaSlabStyleParam));
         internal static Bitmap GhVaSlabSubtract => Get(nameof(GhVaSlabSubtract));
         internal static Bitmap GhVaSlabSubtractStair => Get(nameof(GhVaSlabSubtractStair));
+        internal static Bitmap GhVaSpaceDecompose => Get(nameof(GhVaSpaceDecompose));
         internal static Bitmap GhVaStairParam => Get(nameof(GhVaStairParam));
         internal static Bitmap GhVaStairSlabParam => Get(nameof(GhVaStairSlabParam));
         internal static Bitmap GhVaWallComponentParam => Get(nameof(GhVaWallComponentParam));

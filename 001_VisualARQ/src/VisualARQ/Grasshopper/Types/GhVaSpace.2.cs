@@ -7,7 +7,7 @@ namespace VisualARQ.Grasshopper.Types
 	using NativeObject = IntPtr;
 	using AcDbObject = IntPtr;
 	
-	public class GhVaSpace : GhVaProduct
+	public partial class GhVaSpace : GhVaProduct
 	{
 		/// <summary>
 		/// Binds the native space class once, before the type is first used.
