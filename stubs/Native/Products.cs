@@ -500,3 +500,59 @@ namespace Native
         }
     }
 }
+
+namespace Native
+{
+    /// <summary>
+    /// Openings, doors and windows: placed at a point in a host, their solid is their profile stood
+    /// upright at the point (its bottom at the elevation), square to the host's nearest path
+    /// segment and as deep as the host is thick, centred on the point.
+    /// </summary>
+    public static unsafe class Openings
+    {
+        public static DbObject CreatePart(RhinoDoc doc, string cls, double thickness, double width)
+        {
+            if (!(thickness > 0) || width < 0) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc(cls), doc);
+            o.Data["Thickness"] = thickness;
+            o.Data["Width"] = width;
+            return o;
+        }
+
+        public static DbObject Create(RhinoDoc doc, string kind, Point3d point, GalsaVanObjectId host, GalsaVanObjectId style, GalsaVanObjectId profile,
+            int verticalAlignment, int horizontalAlignment, int insertAlignment, double offset, double elevation)
+        {
+            var h = GalsaVanDb.Open(host);
+            var outline = GalsaVanDb.Open(profile)?.Get<Point3d[]>("Outline");
+            var path = h?.Get<Curve>("Path");
+            double depth = h == null ? 0 : Properties.Value(h, "thickness") is double t ? t : 0;
+            if (outline == null || path == null || !(depth > 0)) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDb" + kind), doc);
+            o.Data["Position"] = point;
+            o.Data["Host"] = host;
+            o.Data["Style"] = style;
+            o.Data["Profile"] = profile;
+            o.Data["VerticalAlignment"] = verticalAlignment;
+            o.Data["HorizontalAlignment"] = horizontalAlignment;
+            o.Data["InsertAlignment"] = insertAlignment;
+            o.Data["AlignmentOffset"] = offset;
+            o.Data["Elevation"] = elevation;
+            var pts = path.Points;
+            Vector3d dir = Vector3d.XAxis;
+            double best = double.MaxValue;
+            for (int i = 0; i + 1 < pts.Length; i++)
+            {
+                var seg = pts[i + 1] - pts[i];
+                double len = seg.Length, at = Math.Max(0, Math.Min(len, (point - pts[i]) * seg / len));
+                double dist = point.DistanceTo(pts[i] + seg * (at / len));
+                if (dist < best) { best = dist; dir = seg; }
+            }
+            dir.Unitize();
+            var side = Vector3d.CrossProduct(Vector3d.ZAxis, dir);
+            double bottom = outline.Min(q => q.Y);
+            var plane = new Plane(point + Vector3d.ZAxis * elevation + side * (depth / 2), dir, Vector3d.ZAxis);
+            o.Geometry = new GeometryBase[] { Extrusion.Create(new PolylineCurve(outline.Select(q => plane.PointAt(q.X, q.Y - bottom))), depth, true).ToBrep() };
+            return o;
+        }
+    }
+}

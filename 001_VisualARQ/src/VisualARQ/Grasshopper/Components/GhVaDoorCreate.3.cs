@@ -19,11 +19,49 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{6924AEE3-0D18-48F2-A5EC-1F0203D39FB8}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddPointParameter("Point", "P", "Point", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaDoorOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaHostParam<GhVaHost>(), "Host", "H", "Host", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaDoorParam(), "Door", "D", "Door", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// A door at the point in its host, cut through the host as its option's profile.
+        /// </summary>
+        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        {
+          Point3d point = Point3d.Unset;
+          GhVaDoorOption option = null;
+          GhVaHost host = null;
+          GalsaVanObjectId profile = GalsaVanObjectId.Null;
+          if (!DA.GetData(0, ref point) || !GetDataOption(DA, 1, ref option) || !GetDataProduct(DA, 2, ref host))
+            return;
+          option.profileId(&profile);
+          GalsaVanObjectId id = Module1.vadbCreateOpening(Rhino.RhinoDoc.ActiveDoc, "Door", point, host.ObjectId, option.styleId(), profile, (int)option.verticalAlignment(),
+            (int)option.horizontalAlignment(), (int)option.insertAlignment(), option.alignmentOffset(), option.elevation());
+          if (id.IsNull)
+          {
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The host needs a path and a thickness, and the option a profile");
+            return;
+          }
+          Module1.galsavanSetData(id, "OpeningSide", (int)option.openingSide());
+          Module1.galsavanSetData(id, "Aperture", option.aperture());
+          Module1.galsavanSetData(id, "MaxAperture", option.maxAperture());
+          Module1.galsavanSetData(id, "CutDepth", option.cutDepth());
+          SetDataProduct(DA, 0, id);
+        }
+
         /// <summary>
         /// Primary puts it in the first toolbar group.
         /// </summary>
         public override GH_Exposure Exposure => GH_Exposure.primary;
 
-        protected override Bitmap Icon => Module1.aism("GhVaDoorCreate");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaDoorCreate");
     }
 }

@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Drawing;
 using Grasshopper.Kernel;
@@ -13,8 +15,35 @@ namespace VisualARQ.Grasshopper.Components
 	public class GhVaDoorLeafGlassCreate : VA_Component
 	{
 		public override System.Guid ComponentGuid => new System.Guid("{3BB166A9-FEC8-4FFB-853B-59696EBAFC36}");
+
+		protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+		{
+		  pManager.AddNumberParameter("Thickness", "T", "Thickness", GH_ParamAccess.item);
+		}
+
+		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+		{
+		  pManager.AddParameter(new GhVaDoorLeafGlassParam(), "LeafGlass", "P", "LeafGlass", GH_ParamAccess.item);
+		}
+
+		/// <summary>
+		/// A door leaf glass as thick as given.
+		/// </summary>
+		protected override unsafe void SolveInstance(IGH_DataAccess DA)
+		{
+		  double thickness = 0.0, width = 0.0;
+		  if (!GetDataNumberNonNegative(DA, 0, &thickness))
+		    return;
+		  GalsaVanObjectId id = Module1.vadbCreateOpeningPart(Rhino.RhinoDoc.ActiveDoc, "VaDbDoorLeafGlass", thickness, width);
+		  if (id.IsNull)
+		  {
+		    AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A part needs a thickness");
+		    return;
+		  }
+		  DA.SetData(0, new GhVaDoorLeafGlass(id));
+		}
 		public override GH_Exposure Exposure => GH_Exposure.tertiary;
 		
-		protected override Bitmap Icon => Module1.aism("GhVaDoorLeafGlass");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaDoorLeafGlass");
 	}
 }

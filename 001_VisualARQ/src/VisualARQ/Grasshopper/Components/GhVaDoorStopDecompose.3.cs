@@ -1,3 +1,6 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Types;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Drawing;
 using Grasshopper.Kernel;
@@ -17,6 +20,26 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{F752C72F-6631-4241-88FD-6F586165A24B}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaDoorStopParam(), "Stop", "P", "Stop", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddNumberParameter("Width", "W", "Width", GH_ParamAccess.item);
+          pManager.AddNumberParameter("Thickness", "T", "Thickness", GH_ParamAccess.item);
+        }
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaDoorStop part = null;
+          if (!GetData(DA, 0, ref part))
+            return;
+          SetDataNumber(DA, 0, Module1.galsavanGetData(part.ObjectId, "Width", 0.0));
+          SetDataNumber(DA, 1, Module1.galsavanGetData(part.ObjectId, "Thickness", 0.0));
+        }
+
         /// <summary>
         /// Quarternary puts the component in the fourth group of its toolbar panel.
         /// </summary>
@@ -25,6 +48,6 @@ namespace VisualARQ.Grasshopper.Components
         /// <summary>
         /// The icon is looked up by this name string, so it must match a resource name.
         /// </summary>
-        protected override Bitmap Icon => Module1.aism("GhVaDoorStopDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaDoorStopDecompose");
     }
 }

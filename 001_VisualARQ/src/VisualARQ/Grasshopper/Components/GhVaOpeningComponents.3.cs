@@ -19,6 +19,17 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{E3AABB02-A7AE-4445-AE0E-72B35AF86B67}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaOpeningParam(), "Opening", "O", "Opening", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddPointParameter("Point", "P", "Point", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaOpeningOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
         public override GH_Exposure Exposure => GH_Exposure.secondary;
 
         protected override void SolveInstance(IGH_DataAccess DA)
@@ -34,6 +45,6 @@ namespace VisualARQ.Grasshopper.Components
             }
         }
 
-        protected override Bitmap Icon => Module1.aism("GhVaOpeningDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningDecompose");
     }
 }

@@ -19,11 +19,45 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{03E44D83-E834-4284-A92C-E1D0174664F8}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddPointParameter("Point", "P", "Point", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaOpeningOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaHostParam<GhVaHost>(), "Host", "H", "Host", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaOpeningParam(), "Opening", "O", "Opening", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// A opening at the point in its host, cut through the host as its option's profile.
+        /// </summary>
+        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        {
+          Point3d point = Point3d.Unset;
+          GhVaOpeningOption option = null;
+          GhVaHost host = null;
+          GalsaVanObjectId profile = GalsaVanObjectId.Null;
+          if (!DA.GetData(0, ref point) || !GetDataOption(DA, 1, ref option) || !GetDataProduct(DA, 2, ref host))
+            return;
+          option.profileId(&profile);
+          GalsaVanObjectId id = Module1.vadbCreateOpening(Rhino.RhinoDoc.ActiveDoc, "Opening", point, host.ObjectId, option.styleId(), profile, (int)option.verticalAlignment(),
+            (int)option.horizontalAlignment(), (int)option.insertAlignment(), option.alignmentOffset(), option.elevation());
+          if (id.IsNull)
+          {
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The host needs a path and a thickness, and the option a profile");
+            return;
+          }
+          SetDataProduct(DA, 0, id);
+        }
+
         /// <summary>
         /// Primary puts it in the first toolbar group.
         /// </summary>
         public override GH_Exposure Exposure => GH_Exposure.primary;
 
-        protected override Bitmap Icon => Module1.aism("GhVaOpeningCreate");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningCreate");
     }
 }

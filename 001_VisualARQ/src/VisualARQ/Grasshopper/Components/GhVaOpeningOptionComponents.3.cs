@@ -19,11 +19,46 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid => new Guid("{BDD18DCB-2415-4ACA-A85A-4D170C1F935A}");
 
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaOpeningOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaOpeningStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+          pManager.AddParameter(new VA_ProfileParam(), "Profile", "P", "Profile", GH_ParamAccess.item);
+          pManager.AddIntegerParameter("Vertical alignment", "VA", "Vertical alignment", GH_ParamAccess.item);
+          pManager.AddIntegerParameter("Horizontal alignment", "HA", "Horizontal alignment", GH_ParamAccess.item);
+          pManager.AddIntegerParameter("Insert alignment", "IA", "Insert alignment", GH_ParamAccess.item);
+          pManager.AddNumberParameter("Alignment offset", "AO", "Alignment offset", GH_ParamAccess.item);
+          pManager.AddNumberParameter("Elevation", "E", "Elevation", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// Gives back what the option was made from, in the order its create component takes it.
+        /// </summary>
+        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaOpeningOption option = null;
+          GalsaVanObjectId profile = GalsaVanObjectId.Null;
+          if (!GetDataOption(DA, 0, ref option))
+            return;
+          option.profileId(&profile);
+          SetDataStyle(DA, 0, new GhVaOpeningStyle(option.styleId()));
+          SetDataProfile(DA, 1, profile);
+          SetDataInteger(DA, 2, (int)option.verticalAlignment());
+          SetDataInteger(DA, 3, (int)option.horizontalAlignment());
+          SetDataInteger(DA, 4, (int)option.insertAlignment());
+          SetDataNumber(DA, 5, option.alignmentOffset());
+          SetDataNumber(DA, 6, option.elevation());
+        }
+
         public override GH_Exposure Exposure => GH_Exposure.secondary;
 
         /// <summary>
         /// The icon name says "Decompose" while the class says "Components"; keep both as they are.
         /// </summary>
-        protected override Bitmap Icon => Module1.aism("GhVaOpeningOptionDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningOptionDecompose");
     }
 }

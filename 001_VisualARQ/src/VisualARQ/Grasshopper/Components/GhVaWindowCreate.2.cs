@@ -1,3 +1,4 @@
+using VisualARQ.Grasshopper.Types;
 using System;
 
 using Grasshopper.Kernel;
@@ -15,10 +16,48 @@ namespace VisualARQ.Grasshopper.Components
         /// Saved definitions depend on this GUID; changing it loses the component in old files.
         /// </summary>
         public override Guid ComponentGuid => new Guid("{0F998FF2-95A5-42C1-A450-83743EBADDB6}");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddPointParameter("Point", "P", "Point", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaWindowOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaHostParam<GhVaHost>(), "Host", "H", "Host", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaWindowParam(), "Window", "W", "Window", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// A window at the point in its host, cut through the host as its option's profile.
+        /// </summary>
+        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        {
+          Point3d point = Point3d.Unset;
+          GhVaWindowOption option = null;
+          GhVaHost host = null;
+          GalsaVanObjectId profile = GalsaVanObjectId.Null;
+          if (!DA.GetData(0, ref point) || !GetDataOption(DA, 1, ref option) || !GetDataProduct(DA, 2, ref host))
+            return;
+          option.profileId(&profile);
+          GalsaVanObjectId id = Module1.vadbCreateOpening(Rhino.RhinoDoc.ActiveDoc, "Window", point, host.ObjectId, option.styleId(), profile, (int)option.verticalAlignment(),
+            (int)option.horizontalAlignment(), (int)option.insertAlignment(), option.alignmentOffset(), option.elevation());
+          if (id.IsNull)
+          {
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The host needs a path and a thickness, and the option a profile");
+            return;
+          }
+          Module1.galsavanSetData(id, "OpeningSide", (int)option.openingSide());
+          Module1.galsavanSetData(id, "Aperture", option.aperture());
+          Module1.galsavanSetData(id, "MaxAperture", option.maxAperture());
+          Module1.galsavanSetData(id, "CutDepth", option.cutDepth());
+          SetDataProduct(DA, 0, id);
+        }
         /// <summary>
         /// Primary exposure lists window creation first in its ribbon panel.
         /// </summary>
         public override GH_Exposure Exposure => GH_Exposure.primary;
-        protected override System.Drawing.Bitmap Icon => Module1.aism("GhVaWindowCreate");
+        protected override System.Drawing.Bitmap Icon => Module1.GetBitmapResource("GhVaWindowCreate");
     }
 }

@@ -52,6 +52,37 @@ namespace VisualARQ.Grasshopper.Types
   public partial class GhVaDoorOption : GhVaOpeningOption
   {
     /// <summary>
+    /// Door creation settings; the shared opening settings go to the base, and only the opening
+    /// side and aperture are kept here.
+    /// </summary>
+    public GhVaDoorOption
+    (
+      GalsaVanObjectId styleId,
+      GalsaVanObjectId profileId,
+      VaDbOpening.VerticalAlignment verticalAlignment,
+      VaDbOpening.HorizontalAlignment horizontalAlignment,
+      VaDbOpening.Alignment insertAlignment,
+      double alignmentOffset,
+      VaDbOpening.OpeningSide openingSide,
+      double aperture,
+      double elevation
+    )
+      : base
+      (
+        styleId,
+        profileId,
+        verticalAlignment,
+        horizontalAlignment,
+        insertAlignment,
+        alignmentOffset,
+        elevation
+      )
+    {
+      mOpeningSide = openingSide;
+      mAperture = aperture;
+    }
+
+    /// <summary>
     /// The style, profile, alignments, offset and elevation go to GhVaOpeningOption; only the
     /// door-specific values are set here.
     /// </summary>
@@ -124,6 +155,37 @@ namespace VisualARQ.Grasshopper.Types
 
   public partial class GhVaWindowOption : GhVaOpeningOption
   {
+    /// <summary>
+    /// Window creation settings; the shared opening settings go to the base, and only the opening
+    /// side and aperture are kept here.
+    /// </summary>
+    public GhVaWindowOption
+    (
+      GalsaVanObjectId styleId,
+      GalsaVanObjectId profileId,
+      VaDbOpening.VerticalAlignment verticalAlignment,
+      VaDbOpening.HorizontalAlignment horizontalAlignment,
+      VaDbOpening.Alignment insertAlignment,
+      double alignmentOffset,
+      VaDbOpening.OpeningSide openingSide,
+      double aperture,
+      double elevation
+    )
+      : base
+      (
+        styleId,
+        profileId,
+        verticalAlignment,
+        horizontalAlignment,
+        insertAlignment,
+        alignmentOffset,
+        elevation
+      )
+    {
+      mOpeningSide = openingSide;
+      mAperture = aperture;
+    }
+
     /// <summary>
     /// The style, profile, alignments, offset and elevation go to GhVaOpeningOption; only the
     /// window-specific values are set here.
