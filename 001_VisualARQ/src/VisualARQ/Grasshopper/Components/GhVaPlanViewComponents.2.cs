@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
@@ -27,6 +29,29 @@ namespace VisualARQ.Grasshopper.Components
 			}
 		}
 
+		protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+		{
+			pManager.AddParameter(new GhVaPlanViewParam(), "Plan view", "PV", "Plan view", GH_ParamAccess.item);
+		}
+
+		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+		{
+			pManager.AddPlaneParameter("Plane", "P", "Plane", GH_ParamAccess.item);
+			pManager.AddParameter(new GhVaPlanViewOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+		}
+
+		/// <summary>
+		/// Gives back the plane the view cuts at and its option.
+		/// </summary>
+		protected override void SolveInstance(IGH_DataAccess DA)
+		{
+			GhVaPlanView view = null;
+			if (!GetDataProduct(DA, 0, ref view))
+				return;
+			DA.SetData(0, view.ViewPlane());
+			SetDataOption(DA, 1, view.Option());
+		}
+
 
 		public override GH_Exposure Exposure
 		{
@@ -42,7 +67,7 @@ namespace VisualARQ.Grasshopper.Components
 		{
 			get
 			{
-				return Module1.aism("GhVaPlanViewDecompose");
+				return Module1.GetBitmapResource("GhVaPlanViewDecompose");
 			}
 		}
 	}

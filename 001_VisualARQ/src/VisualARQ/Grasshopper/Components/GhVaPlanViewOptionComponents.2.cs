@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
@@ -27,6 +29,38 @@ namespace VisualARQ.Grasshopper.Components
 			}
 		}
 
+		protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+		{
+			pManager.AddParameter(new GhVaPlanViewOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+		}
+
+		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+		{
+			pManager.AddParameter(new GhVaPlanViewStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+			pManager.AddTextParameter("Title", "T", "Title", GH_ParamAccess.item);
+			pManager.AddNumberParameter("Depth", "D", "Depth", GH_ParamAccess.item);
+			pManager.AddNumberParameter("Scale", "Sc", "Scale", GH_ParamAccess.item);
+			pManager.AddBooleanParameter("Auto update", "AU", "Auto update", GH_ParamAccess.item);
+			pManager.AddBooleanParameter("Show boundary", "SB", "Show boundary", GH_ParamAccess.item);
+		}
+
+		/// <summary>
+		/// Gives back what the option was made from, in the order its create component takes it.
+		/// </summary>
+		protected override void SolveInstance(IGH_DataAccess DA)
+		{
+			GhVaPlanViewOption option = null;
+			if (!GetDataOption(DA, 0, ref option))
+				return;
+			if (!option.styleId().IsNull)
+				SetDataStyle(DA, 0, new GhVaPlanViewStyle(option.styleId()));
+			SetDataString(DA, 1, option.title());
+			SetDataNumber(DA, 2, option.depth());
+			SetDataNumber(DA, 3, option.scale());
+			DA.SetData(4, option.autoUpdate());
+			DA.SetData(5, option.showBoundary());
+		}
+
 
 		public override GH_Exposure Exposure
 		{
@@ -42,7 +76,7 @@ namespace VisualARQ.Grasshopper.Components
 		{
 			get
 			{
-				return Module1.aism("GhVaPlanViewOptionDecompose");
+				return Module1.GetBitmapResource("GhVaPlanViewOptionDecompose");
 			}
 		}
 	}

@@ -1,3 +1,4 @@
+using VisualARQ.Grasshopper.Parameters;
 using Grasshopper.Kernel;
 using Rhino.Geometry;
 using System;
@@ -11,6 +12,17 @@ namespace VisualARQ.Grasshopper.Components
     public class GhVaSectionComponents : VA_Component
     {
         public override Guid ComponentGuid => new Guid("C4963F2F-B88F-46C0-B10F-92E1038E4A51");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSectionParam(), "Section", "S", "Section", GH_ParamAccess.item);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddCurveParameter("Curve", "C", "Curve", GH_ParamAccess.item);
+          pManager.AddParameter(new GhVaSectionOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
         #region ATTRIBUTES
 
         public override GH_Exposure Exposure =>
@@ -38,7 +50,7 @@ namespace VisualARQ.Grasshopper.Components
 
         #endregion
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaSectionDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionDecompose");
         #endregion
 
         #endregion

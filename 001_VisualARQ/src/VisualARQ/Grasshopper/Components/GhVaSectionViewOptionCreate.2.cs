@@ -15,6 +15,35 @@ namespace VisualARQ.Grasshopper.Components
         /// Stable GUID for the component that builds a section view option.
         /// </summary>
         public override Guid ComponentGuid => new Guid("56D3F889-2A72-4C7F-AD5B-8D68EF70FB88");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSectionViewStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
+          pManager.AddTextParameter("Title", "T", "Title", GH_ParamAccess.item, "");
+          pManager.AddBooleanParameter("Show projections", "SP", "Show projections", GH_ParamAccess.item, false);
+          pManager.AddBooleanParameter("Auto update", "AU", "Auto update", GH_ParamAccess.item, false);
+          pManager[0].Optional = true;
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaSectionViewOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// An option from a style, where one is given, a title and whether the view shows projections and
+        /// updates itself.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          GhVaSectionViewStyle style = null;
+          string title = null;
+          bool showProjections = false, autoUpdate = false;
+          DA.GetData(0, ref style);
+          if (!DA.GetData(1, ref title) || !DA.GetData(2, ref showProjections) || !DA.GetData(3, ref autoUpdate))
+            return;
+          SetDataOption(DA, 0, new GhVaSectionViewOption(style == null ? GalsaVanObjectId.Null : style.ObjectId, title, showProjections, autoUpdate));
+        }
         #region ATTRIBUTES
 
         public override GH_Exposure Exposure =>
@@ -28,7 +57,7 @@ namespace VisualARQ.Grasshopper.Components
         /// <summary>
         /// The icon is resolved from this resource key.
         /// </summary>
-        protected override Bitmap Icon => Module1.aism("GhVaSectionViewOptionCreate");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaSectionViewOptionCreate");
         #endregion
 
         #endregion

@@ -6,7 +6,7 @@ namespace VisualARQ.Grasshopper.Types
 	using NativeObject = IntPtr;
 	using AcDbObject = IntPtr;
 	
-	public class GhVaPlanView : GhVaProduct
+	public partial class GhVaPlanView : GhVaProduct
 	{
 		/// <summary>
 		/// Binds the native plan view class once, before the type is first used.
