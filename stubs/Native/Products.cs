@@ -556,3 +556,71 @@ namespace Native
         }
     }
 }
+
+namespace Native
+{
+    /// <summary>
+    /// Curtain walls: along each path segment, as high as their option says, the style's cell splits
+    /// the segment into panels (a fixed number, panels of a fixed width, or one for each of its
+    /// sub-cells when it divides vertically), with the style's first mullion stood between panels.
+    /// </summary>
+    public static unsafe class CurtainWalls
+    {
+        public static DbObject CreatePart(RhinoDoc doc, string kind, GalsaVanObjectId profile, int type)
+        {
+            if (GalsaVanDb.Open(profile)?.Get<Point3d[]>("Outline") == null) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbCurtainWall" + kind), doc);
+            o.Data["Profile"] = profile;
+            o.Data["Type"] = type;
+            return o;
+        }
+
+        static int Panels(DbObject cell, double length)
+        {
+            double value = cell?.Get("Value", 0.0) ?? 0;
+            switch (cell?.Get("Division", "None"))
+            {
+                case "FixedNumber": return Math.Max(1, (int)value);
+                case "FixedDimension": return value > 0 ? Math.Max(1, (int)Math.Ceiling(length / value - 1e-9)) : 1;
+                case "Vertical": return Math.Max(1, cell.Get("Cells", new GalsaVanObjectId[0]).Length);
+                default: return 1;
+            }
+        }
+
+        public static DbObject Create(RhinoDoc doc, Curve path, GalsaVanObjectId style, int alignment, double offset, double height)
+        {
+            var s = GalsaVanDb.Open(style);
+            if (path == null || path.Points.Length < 2 || !(height > 0) || s == null) return null;
+            var o = GalsaVanDb.Create(TbRx.Desc("VaDbCurtainWall"), doc);
+            o.Data["Path"] = path.DuplicateCurve();
+            o.Data["Style"] = style;
+            o.Data["Alignment"] = alignment;
+            o.Data["AlignmentOffset"] = offset;
+            o.Data["Height"] = height;
+            var cell = GalsaVanDb.Open(s.Get("Cell", GalsaVanObjectId.Null));
+            var mullion = s.Get("Components", new GalsaVanObjectId[0]).Select(GalsaVanDb.Open)
+                .FirstOrDefault(p => p != null && p.ClassPtr == TbRx.Desc("VaDbCurtainWallMullion"));
+            var outline = GalsaVanDb.Open(mullion?.Get("Profile", GalsaVanObjectId.Null) ?? GalsaVanObjectId.Null)?.Get<Point3d[]>("Outline");
+            var pts = path.Points;
+            var geometry = new List<GeometryBase>();
+            for (int i = 0; i + 1 < pts.Length; i++)
+            {
+                var dir = pts[i + 1] - pts[i];
+                double length = dir.Length;
+                var side = Vector3d.CrossProduct(Vector3d.ZAxis, dir);
+                if (!side.Unitize() || !dir.Unitize()) continue;
+                int n = Panels(cell, length);
+                double width = length / n;
+                for (int k = 0; k < n; k++)
+                {
+                    Point3d a = pts[i] + dir * (k * width) + side * offset, b = pts[i] + dir * Math.Min(length, (k + 1) * width) + side * offset;
+                    geometry.Add(Brep.CreatePlanarBreps(new PolylineCurve(new[] { a, b, b + Vector3d.ZAxis * height, a + Vector3d.ZAxis * height, a }), 0.001)[0]);
+                    if (k > 0 && outline != null)
+                        geometry.Add(Extrusion.Create(new PolylineCurve(outline.Select(q => new Point3d(a.X + q.X, a.Y + q.Y, a.Z))), height, true).ToBrep());
+                }
+            }
+            o.Geometry = geometry.ToArray();
+            return o;
+        }
+    }
+}

@@ -41,7 +41,48 @@ namespace VisualARQ.Grasshopper.Components
         }
         #endregion
 
+        #region REGISTER
+        protected void RegisterInputNameParam(GH_Component.GH_InputParamManager pManager)
+        {
+            pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// The infill type and, read only for a style infill, the curtain wall style that fills the cell.
+        /// </summary>
+        protected void RegisterInputInfillParam(GH_Component.GH_InputParamManager pManager)
+        {
+            pManager.AddIntegerParameter("Infill", "I", "Infill", GH_ParamAccess.item, (int)VaDbGridAssemblyInfill.InfillType.Panel);
+            pManager.AddParameter(new GhVaCurtainWallStyleParam(), "Infill style", "IS", "Infill style", GH_ParamAccess.item);
+            pManager[pManager.ParamCount - 1].Optional = true;
+        }
+
+        /// <summary>
+        /// A cell of the name at input 0, with the infill at infillPos, divided as given into the sub-cells.
+        /// </summary>
+        protected void SolveCell(IGH_DataAccess DA, int infillPos, string division, double value, System.Collections.Generic.List<GhVaCurtainWallCell> cells)
+        {
+            string name = null;
+            int type = (int)VaDbGridAssemblyInfill.InfillType.Panel;
+            GhVaCurtainWallStyle style = null;
+            if (!DA.GetData(0, ref name))
+                return;
+            // A hidden advanced infill input is not read: the cell keeps a panel infill.
+            if (infillPos < Params.Input.Count)
+                DA.GetData(infillPos, ref type);
+            if (!GetDataStyle(DA, infillPos + 1, (VaDbGridAssemblyInfill.InfillType)type, ref style))
+                return;
+            GalsaVanObjectId id = Module1.vadbCreateCurtainWallCell(Rhino.RhinoDoc.ActiveDoc, name, type, style == null ? GalsaVanObjectId.Null : style.ObjectId,
+                division, value, cells.ConvertAll(c => c.ObjectId).ToArray());
+            DA.SetData(0, new GhVaCurtainWallCell(id));
+        }
+        #endregion
+
         #region CONSTRUCTOR
+        public GhVaCurtainWallCellCreate()
+        {
+        }
+
         public GhVaCurtainWallCellCreate(string name, string nickname, string description, 
             string category, string subCategory) : 
             base(name, nickname, description, category, subCategory)

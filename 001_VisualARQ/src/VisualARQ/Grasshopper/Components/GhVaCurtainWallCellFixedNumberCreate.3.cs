@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Drawing;
 using Grasshopper.Kernel;
@@ -14,6 +16,34 @@ namespace VisualARQ.Grasshopper.Components
 	public class GhVaCurtainWallCellFixedNumberCreate : GhVaCurtainWallCellCreate
 	{
 		public override System.Guid ComponentGuid => new System.Guid("{0FC24594-307E-441C-8200-158A262CC81D}");
+
+		protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+		{
+			RegisterInputNameParam(pManager);
+			pManager.AddIntegerParameter("Number", "N", "Number", GH_ParamAccess.item);
+			pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
+			pManager[2].Optional = true;
+		}
+
+		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+		{
+			pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
+		}
+
+		/// <summary>
+		/// A cell divided into the number of equal parts, each the sub-cell where one is given.
+		/// </summary>
+		protected override void SolveInstance(IGH_DataAccess DA)
+		{
+			int value = 0;
+			GhVaCurtainWallCell cell = null;
+			System.Collections.Generic.List<GhVaCurtainWallCell> cells = new System.Collections.Generic.List<GhVaCurtainWallCell>();
+			if (!DA.GetData(1, ref value))
+				return;
+			if (DA.GetData(2, ref cell))
+				cells.Add(cell);
+			SolveCell(DA, 3, "FixedNumber", value, cells);
+		}
 		public override GH_Exposure Exposure => GH_Exposure.tertiary;
 
 		/// <summary>
@@ -25,6 +55,6 @@ namespace VisualARQ.Grasshopper.Components
 			RegisterInputInfillParam(pManager);
 		}
 		
-		protected override Bitmap Icon => Module1.aism("GhVaCurtainWallCellFixedNumber");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallCellFixedNumber");
 	}
 }

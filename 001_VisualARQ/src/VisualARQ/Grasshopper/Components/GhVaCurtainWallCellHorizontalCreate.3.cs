@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Drawing;
 using Grasshopper.Kernel;
@@ -13,8 +15,30 @@ namespace VisualARQ.Grasshopper.Components
 	public class GhVaCurtainWallCellHorizontalCreate : GhVaCurtainWallCellCreate
 	{
 		public override System.Guid ComponentGuid => new System.Guid("{45D42401-F87C-4954-88E2-23955A4D1219}");
+
+		protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+		{
+			RegisterInputNameParam(pManager);
+			pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cells", "C", "Cells", GH_ParamAccess.list);
+			RegisterInputInfillParam(pManager);
+		}
+
+		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+		{
+			pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
+		}
+
+		/// <summary>
+		/// A cell divided horizontally into the sub-cells, in their order.
+		/// </summary>
+		protected override void SolveInstance(IGH_DataAccess DA)
+		{
+			System.Collections.Generic.List<GhVaCurtainWallCell> cells = new System.Collections.Generic.List<GhVaCurtainWallCell>();
+			if (DA.GetDataList(1, cells))
+				SolveCell(DA, 2, "Horizontal", 0.0, cells);
+		}
 		public override GH_Exposure Exposure => GH_Exposure.tertiary;
 		
-		protected override Bitmap Icon => Module1.aism("GhVaCurtainWallCellHorizontal");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallCellHorizontal");
 	}
 }

@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using Grasshopper.Kernel;
 using System;
 using System.Drawing;
@@ -11,6 +13,19 @@ namespace VisualARQ.Grasshopper.Components
     public class GhVaCurtainWallCellNoneCreate : GhVaCurtainWallCellCreate
     {
         public override Guid ComponentGuid => new Guid("18284CCE-6339-4A10-B851-659638DD945F");
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// A cell that is not divided, filled as its infill says.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          SolveCell(DA, 1, "None", 0.0, new System.Collections.Generic.List<GhVaCurtainWallCell>());
+        }
 
         #region ATTRIBUTES
         public override GH_Exposure Exposure =>
@@ -31,7 +46,7 @@ namespace VisualARQ.Grasshopper.Components
         #endregion
 
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaCurtainWallCellNone");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallCellNone");
         #endregion
 
         #endregion

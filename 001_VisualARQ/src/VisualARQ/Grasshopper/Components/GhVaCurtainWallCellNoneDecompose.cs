@@ -1,3 +1,6 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Types;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 
 using Grasshopper.Kernel;
@@ -11,6 +14,11 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid
         {
             get { return new Guid("{36770E68-85C5-4945-92C2-CE7A811A05C8}"); }
+        }
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          SolveCell(DA, -1, -1, 1);
         }
         
         /// <summary>

@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using Grasshopper.Kernel;
 using System;
 using System.Drawing;
@@ -12,6 +14,28 @@ namespace VisualARQ.Grasshopper.Components
         /// </summary>
         public override Guid ComponentGuid =>
             new Guid("1C5FB6CA-ABC1-4FA6-B3C7-6D62F7738828");
+
+        protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+        {
+          RegisterInputNameParam(pManager);
+          pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cells", "C", "Cells", GH_ParamAccess.list);
+          RegisterInputInfillParam(pManager);
+        }
+
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
+        }
+
+        /// <summary>
+        /// A cell divided vertically into the sub-cells, in their order.
+        /// </summary>
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          System.Collections.Generic.List<GhVaCurtainWallCell> cells = new System.Collections.Generic.List<GhVaCurtainWallCell>();
+          if (DA.GetDataList(1, cells))
+            SolveCell(DA, 2, "Vertical", 0.0, cells);
+        }
         #region ATTRIBUTES
 
         public override GH_Exposure Exposure =>
@@ -22,7 +46,7 @@ namespace VisualARQ.Grasshopper.Components
         #region OVERRIDES
 
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaCurtainWallCellVertical");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallCellVertical");
         #endregion
 
         #endregion

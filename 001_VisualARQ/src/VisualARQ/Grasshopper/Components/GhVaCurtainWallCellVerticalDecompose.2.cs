@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using Grasshopper.Kernel;
 using System;
 using System.Drawing;
@@ -13,6 +15,18 @@ namespace VisualARQ.Grasshopper.Components
         public override Guid ComponentGuid =>
             new Guid("41E8632F-0C51-44E3-ADD4-F6A3FA66751A");
 
+        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+        {
+          RegisterOutputNameParam(pManager);
+          pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cells", "C", "Cells", GH_ParamAccess.list);
+          RegisterOutputInfillParam(pManager);
+        }
+
+        protected override void SolveInstance(IGH_DataAccess DA)
+        {
+          SolveCell(DA, -1, 1, 2);
+        }
+
         #region ATTRIBUTES
 
         public override GH_Exposure Exposure =>
@@ -22,7 +36,7 @@ namespace VisualARQ.Grasshopper.Components
         #region OVERRIDES
 
         #region ICON
-        protected override Bitmap Icon => Module1.aism("GhVaCurtainWallCellVerticalDecompose");
+        protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallCellVerticalDecompose");
         #endregion
 
         #endregion

@@ -1,3 +1,5 @@
+using Rhino.Geometry;
+using VisualARQ.Grasshopper.Parameters;
 using System;
 using System.Drawing;
 using Grasshopper.Kernel;
@@ -13,6 +15,17 @@ namespace VisualARQ.Grasshopper.Components
 	public class GhVaCurtainWallComponents : VA_Component
 	{
 		public override System.Guid ComponentGuid => new System.Guid("{0E793C05-9AAD-48A2-960E-CD48EEFC28C7}");
+
+		protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+		{
+			pManager.AddParameter(new GhVaCurtainWallParam(), "Curtain wall", "CW", "Curtain wall", GH_ParamAccess.item);
+		}
+
+		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+		{
+			pManager.AddCurveParameter("Path", "P", "Path", GH_ParamAccess.item);
+			pManager.AddParameter(new GhVaCurtainWallOptionParam(), "Option", "O", "Option", GH_ParamAccess.item);
+		}
 		public override GH_Exposure Exposure => GH_Exposure.secondary;
 
 		protected override void SolveInstance(IGH_DataAccess DA)
@@ -28,6 +41,6 @@ namespace VisualARQ.Grasshopper.Components
 			}
 		}
 
-		protected override Bitmap Icon => Module1.aism("GhVaCurtainWallDecompose");
+		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallDecompose");
 	}
 }

@@ -19,6 +19,34 @@ namespace VisualARQ.Grasshopper.Components
   {
     public override Guid ComponentGuid { get { return new Guid("{E9C43D8A-4866-41E6-ADEC-B8B738DA76BD}"); } }
 
+    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaCurtainWallParam(), "Curtain wall", "CW", "Curtain wall", GH_ParamAccess.item);
+      pManager.AddNumberParameter("Length", "L", "Length", GH_ParamAccess.item);
+    }
+
+    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
+    {
+      pManager.AddParameter(new GhVaCurtainWallParam(), "Curtain wall", "CW", "Curtain wall", GH_ParamAccess.item);
+    }
+
+    /// <summary>
+    /// A curtain wall like the given one, its path lengthened at its end along its last segment.
+    /// </summary>
+    protected override unsafe void SolveInstance(IGH_DataAccess DA)
+    {
+      GhVaCurtainWall wall = null;
+      double length = 0.0;
+      if (!GetDataProduct(DA, 0, ref wall) || !GetDataNumberNonNegative(DA, 1, &length))
+        return;
+      Point3d[] points = wall.PathCurve().Points;
+      Vector3d direction = points[points.Length - 1] - points[points.Length - 2];
+      direction.Unitize();
+      points[points.Length - 1] = points[points.Length - 1] + direction * length;
+      GhVaCurtainWallOption option = wall.Option();
+      SetDataProduct(DA, 0, Module1.vadbCreateCurtainWall(Rhino.RhinoDoc.ActiveDoc, new PolylineCurve(points), option.styleId(), (int)option.alignment(), option.alignmentOffset(), option.height()));
+    }
+
     /// <summary>
     /// Puts the component in the quinary (fifth) section of its toolbar panel.
     /// </summary>

@@ -15,7 +15,9 @@ namespace VisualARQ.Grasshopper.Properties
         internal static Bitmap GhVaBeamPlanes => Get(nameof(GhVaBeamPlanes));
         internal static Bitmap GhVaCoatingParam => Get(nameof(GhVaCoatingParam));
         internal static Bitmap GhVaComponentParam => Get(nameof(GhVaComponentParam));
+        internal static Bitmap GhVaCurtainWallCellNoneDecompose => Get(nameof(GhVaCurtainWallCellNoneDecompose));
         internal static Bitmap GhVaCurtainWallCellParam => Get(nameof(GhVaCurtainWallCellParam));
+        internal static Bitmap GhVaCurtainWallExtend => Get(nameof(GhVaCurtainWallExtend));
         internal static Bitmap GhVaCurtainWallFrameParam => Get(nameof(GhVaCurtainWallFrameParam));
         internal static Bitmap GhVaCurtainWallMullionParam => Get(nameof(GhVaCurtainWallMullionParam));
         internal static Bitmap GhVaCurtainWallParam => Get(nameof(GhVaCurtainWallParam));
