@@ -19,6 +19,8 @@ namespace Tests
         public static string Run(params string[] lines)
         {
             var output = new StringWriter();
+            // Each definition starts with nothing selected in the document that the runs share.
+            Rhino.RhinoDoc.ActiveDoc?.Objects.UnselectAll();
             new Definition(Host, output).Run(lines);
             return output.ToString();
         }

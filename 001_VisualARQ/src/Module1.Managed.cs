@@ -223,4 +223,17 @@ internal partial class Module1
 		}
 		return null;
 	}
+
+	/// <summary>
+	/// Fills a value list with the members of an enum, each named as the code spells it and giving
+	/// its value.
+	/// </summary>
+	internal static void AddEnumItems(global::Grasshopper.Kernel.Special.GH_ValueList list, System.Type enumType)
+	{
+		list.ListItems.Clear();
+		foreach (string name in System.Enum.GetNames(enumType))
+		{
+			list.ListItems.Add(new global::Grasshopper.Kernel.Special.GH_ValueListItem(name, System.Convert.ToInt32(System.Enum.Parse(enumType, name)).ToString()));
+		}
+	}
 }

@@ -57,6 +57,7 @@ namespace GhRun
             if (line == "solve") { Solve(); return; }
             if (line.StartsWith("bake ")) { Bake(line.Substring(5).Trim()); return; }
             if (line.StartsWith("doc ")) { AddToRhino(line.Substring(4).Trim()); return; }
+            if (line.StartsWith("pick ")) { Pick(line.Substring(5).Trim()); return; }
             int eq = line.IndexOf('=');
             if (eq < 0) throw new FormatException("expected 'name = ...'");
             string left = line.Substring(0, eq).Trim(), right = line.Substring(eq + 1).Trim();
@@ -100,14 +101,26 @@ namespace GhRun
 
         public void Solve() => Document.NewSolution(false);
 
-        public void Bake(string name)
+        /// <summary>"pick name one|many": the user sets a parameter's data by picking the document's selected objects.</summary>
+        public void Pick(string words)
         {
+            var parts = words.Split(' ');
+            var param = mObjects[parts[0]];
+            var prompt = param.GetType().GetMethod(parts[1] == "many" ? "PromptMany" : "PromptOne") ?? throw new InvalidOperationException($"{parts[0]} picks nothing");
+            mOut.WriteLine($"picked {parts[0]}: {((bool)prompt.Invoke(param, null) ? "yes" : "nothing")}");
+        }
+
+        public void Bake(string words)
+        {
+            // "bake name selected" leaves the baked objects selected, as the user would before picking them.
+            var name = words.Split(' ')[0];
             var obj = mObjects[name] as IGH_BakeAwareObject ?? throw new InvalidOperationException($"{name} cannot bake");
             var ids = new List<Guid>();
             Rhino.Commands.Command.RaiseBegin("GrasshopperBake");
             obj.BakeGeometry(RhinoDocument, ids);
             Rhino.Commands.Command.RaiseEnd("GrasshopperBake", Rhino.Commands.Result.Success);
             mOut.WriteLine($"baked {name}: {ids.Count} object(s)");
+            if (words.EndsWith(" selected")) ids.ForEach(id => RhinoDocument.Objects.Find(id).Select(true));
             mBaked = true;
         }
 

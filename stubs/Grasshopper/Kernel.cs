@@ -432,6 +432,21 @@ namespace Grasshopper.Kernel
         protected abstract GH_GetterResult Prompt_Singular(ref T value);
         protected abstract GH_GetterResult Prompt_Plural(ref List<T> values);
         protected virtual void Menu_AppendPromptMore(ToolStripDropDown menu) { }
+        /// <summary>The user's "set one" and "set multiple" actions: what the prompt gives becomes the persistent data.</summary>
+        public bool PromptOne()
+        {
+            T value = null;
+            if (Prompt_Singular(ref value) != GH_GetterResult.success || value == null) return false;
+            SetPersistentData(value);
+            return true;
+        }
+        public bool PromptMany()
+        {
+            var values = new List<T>();
+            if (Prompt_Plural(ref values) != GH_GetterResult.success) return false;
+            SetPersistentData(values.ToArray());
+            return true;
+        }
         public void SetPersistentData(params T[] values)
         {
             mPersistent.Clear();

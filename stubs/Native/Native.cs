@@ -4,6 +4,7 @@
 // class and the data its creator gave, one database per document.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Rhino;
 using Rhino.DocObjects;
@@ -223,6 +224,15 @@ namespace Native
     {
         static readonly Dictionary<long, DbObject> sObjects = new Dictionary<long, DbObject>();
         static long sNext = 1;
+
+        /// <summary>Deleting the document object that shows a native object deletes the native object, as in the host.</summary>
+        static GalsaVanDb()
+        {
+            RhinoDoc.DeleteRhinoObject += (sender, e) =>
+            {
+                foreach (var o in sObjects.Values.Where(o => o.RhinoId == e.ObjectId).ToList()) Erase(o.Id);
+            };
+        }
 
         public static DbObject Create(TbRxClass* cls, RhinoDoc doc, string name = null)
         {

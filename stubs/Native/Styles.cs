@@ -44,15 +44,18 @@ namespace Native
             if (table != null) *id = table.Id;
         }
 
-        /// <summary>A style of a family in a database; one of that name is replaced. Null without a name.</summary>
+        /// <summary>
+        /// A style of a family in a database; one of that name is made anew in its place, keeping
+        /// its id, so what refers to it by id or by name finds it. Null without a name.
+        /// </summary>
         public static DbObject Create(GalsaVanDatabase* db, string family, string name)
         {
             if (string.IsNullOrEmpty(name)) return null;
             GalsaVanObjectId table;
             GetTableId(&table, db, family, true);
-            var old = Find(table, name);
-            if (old != null) GalsaVanDb.Erase(old.Id);
-            var style = GalsaVanDb.Create(TbRx.Desc("VaDb" + family + "Style"), Databases.DocumentOf(db), name);
+            var style = Find(table, name);
+            if (style != null) { style.Data.Clear(); style.Geometry = new Rhino.Geometry.GeometryBase[0]; }
+            else style = GalsaVanDb.Create(TbRx.Desc("VaDb" + family + "Style"), Databases.DocumentOf(db), name);
             style.Data["Table"] = table;
             return style;
         }

@@ -13,5 +13,17 @@ namespace Quavevia.Grasshopper {
         public unsafe TB_CustomGetObject(TbRxClass*[] objectClasses) : base() {
             mObjectClasses = objectClasses;
         }
+
+        /// <summary>
+        /// Takes an object of the document only when the native object behind it is of one of the
+        /// classes given.
+        /// </summary>
+        public override unsafe bool CustomGeometryFilter(RhinoObject rhObject, Rhino.Geometry.GeometryBase geometry, Rhino.Geometry.Collections.BrepFaceList component) {
+            foreach (TbRxClass* objectClass in mObjectClasses) {
+                if (!Module1.galsavanFindByReference(rhObject.Document, objectClass, rhObject.Id).IsNull)
+                    return true;
+            }
+            return false;
+        }
     }
 }

@@ -58,6 +58,71 @@ namespace Quavevia.Grasshopper
         {
         }
 
+        /// <summary>
+        /// The user picks one object of the document of this parameter's class.
+        /// </summary>
+        protected override GH_GetterResult Prompt_Singular(ref T value)
+        {
+            List<T> picked = Pick(false);
+            if (picked.Count == 0)
+            {
+                return GH_GetterResult.cancel;
+            }
+            value = picked[0];
+            return GH_GetterResult.success;
+        }
+
+        protected override GH_GetterResult Prompt_Plural(ref List<T> values)
+        {
+            values = Pick(true);
+            return values.Count == 0 ? GH_GetterResult.cancel : GH_GetterResult.success;
+        }
+
+        /// <summary>
+        /// Picks through the toolkit's getter, which takes only objects of this parameter's class
+        /// (for an abstract data type, of any of its concrete types), and references each picked
+        /// object by its id with the most derived type its native object is of.
+        /// </summary>
+        unsafe List<T> Pick(bool many)
+        {
+            var picked = new List<T>();
+            var types = new List<Type>();
+            foreach (Type type in typeof(T).Assembly.GetTypes())
+            {
+                if (!type.IsAbstract && typeof(T).IsAssignableFrom(type) && type.GetConstructor(Type.EmptyTypes) != null && type.GetConstructor(new[] { typeof(Guid) }) != null)
+                {
+                    types.Add(type);
+                }
+            }
+            var classes = new TbRxClass*[types.Count];
+            for (int i = 0; i < types.Count; i++)
+            {
+                classes[i] = ((Types.TB_Object)Activator.CreateInstance(types[i])).ObjectClass;
+            }
+            var getter = new TB_CustomGetObject(classes);
+            if ((many ? getter.GetMultiple(1, 0) : getter.Get()) != Rhino.Input.GetResult.Object)
+            {
+                return picked;
+            }
+            foreach (var reference in getter.Objects())
+            {
+                int best = -1;
+                for (int i = 0; i < types.Count; i++)
+                {
+                    if (!Module1.galsavanFindByReference(reference.Object.Document, classes[i], reference.ObjectId).IsNull && (best < 0 || Module1.IsRxClassDerivedFrom(classes[i], classes[best])))
+                    {
+                        best = i;
+                    }
+                }
+                var item = best < 0 ? null : (T)Activator.CreateInstance(types[best], reference.ObjectId);
+                if (item != null && item.LoadGeometry())
+                {
+                    picked.Add(item);
+                }
+            }
+            return picked;
+        }
+
         protected override void OnVolatileDataCollected()
         {
             foreach (var item in m_data.AllData(true))

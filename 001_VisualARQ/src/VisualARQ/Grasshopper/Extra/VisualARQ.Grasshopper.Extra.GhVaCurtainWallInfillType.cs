@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{34B10BEB-6948-498E-A530-EB24BCE12C87}");
 
+		public GhVaCurtainWallInfillType()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbGridAssemblyInfill.InfillType));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallInfillType");
 	}
 }

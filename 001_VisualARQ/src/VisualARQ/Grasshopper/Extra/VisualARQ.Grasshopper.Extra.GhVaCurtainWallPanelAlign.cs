@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{6583A250-3B6C-4EBF-9997-756D8596D850}");
 
+		public GhVaCurtainWallPanelAlign()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbCurtainWallStyle.PanelAlignment));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
 	}
 }

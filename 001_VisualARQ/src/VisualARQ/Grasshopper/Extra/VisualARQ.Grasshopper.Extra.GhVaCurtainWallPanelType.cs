@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{B4FDB07B-DACA-4B78-A1B0-13517E62D6A4}");
 
+		public GhVaCurtainWallPanelType()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbCurtainWallStyle.PanelStyle));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaCurtainWallPanel");
 	}
 }

@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{634A65FC-2116-4D89-93BC-429D1D4FBF11}");
 
+		public GhVaOpeningSide()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbOpening.OpeningSide));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningSide");
 	}
 }

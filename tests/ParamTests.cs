@@ -1,0 +1,111 @@
+using System.IO;
+using System.Linq;
+using GH_IO.Serialization;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Special;
+using Xunit;
+using static Tests.Plugins;
+
+namespace Tests
+{
+    public class ParamTests
+    {
+        static readonly string[] Baked =
+        {
+            "layer = GhVaWallComponentCreate", "layer.0 = number 0.2", "st = GhVaWallStyleCreate", "st.Name = text Plain", "st.Layers = layer.0",
+            "opt = GhVaWallOptionCreate", "opt.Style = st.0", "opt.Height = number 2.5", "wall = GhVaWallCreate", "wall.Path = line 0,0,0 5,0,0", "wall.Option = opt.0",
+            "prof = GhVaProfileRectangular", "prof.0 = number 0.3", "prof.1 = number 0.3", "copt = GhVaColumnOptionCreate", "copt.Profile = prof.0", "copt.Height = number 3",
+            "col = GhVaColumnCreate", "col.Plane = plane 0,0,0 0,0,1", "col.Option = copt.0", "solve", "bake wall selected", "bake col selected", "doc line 0,0,0 1,1,1 selected",
+        };
+
+        static GhRun.Definition Define(params string[] lines)
+        {
+            Rhino.RhinoDoc.ActiveDoc.Objects.UnselectAll();
+            var definition = new GhRun.Definition(Plugins.Host, new StringWriter());
+            foreach (var line in Baked.Concat(lines)) definition.Execute(line);
+            definition.Solve();
+            return definition;
+        }
+
+        [Fact]
+        public void PickingTakesTheSelectedObjectsOfTheParamsClassOnly()
+        {
+            var printed = Run(Baked.Concat(new[] { "walls = GhVaWallParam", "pick walls many", "any = GhVaProductParam", "pick any many",
+                "one = GhVaColumnParam", "pick one one", "v = GhVaGetVolume", "v.0 = walls.0", "solve", "bake walls" }).ToArray());
+            Assert.Equal("GhVaWall", Out(printed, "walls", 0).Split(' ')[0]);
+            Assert.Equal(new[] { "GhVaWall", "GhVaColumn" }, Out(printed, "any", 0).Split('|').Select(s => s.Trim().Split(' ')[0]));
+            Assert.StartsWith("GhVaColumn #", Out(printed, "one", 0));
+            Assert.Equal("2.5", Out(printed, "v", 0));
+            Assert.Contains("baked walls: 1 object(s)", printed);
+        }
+
+        [Fact]
+        public void NothingSelectedOfTheClassPicksNothing()
+        {
+            var printed = Run("doc line 0,0,0 1,1,1 selected", "walls = GhVaWallParam", "pick walls many");
+            Assert.Contains("picked walls: nothing", printed);
+        }
+
+        [Fact]
+        public void APickedObjectThatIsDeletedIsNoLongerLoadedAndReferencesSurviveAnArchive()
+        {
+            var definition = Define("walls = GhVaWallParam", "pick walls one");
+            var walls = (IGH_Param)definition["walls"];
+            var chunk = new GH_Chunk("param");
+            walls.Write(chunk);
+            var copy = (IGH_Param)Plugins.Host.Create("GhVaWallParam");
+            copy.Read(chunk);
+            definition.Document.AddObject(copy, false);
+            definition.Solve();
+            Assert.Equal(walls.VolatileData.AllData(true).Cast<object>().Single().ToString(), copy.VolatileData.AllData(true).Cast<object>().Single().ToString());
+            var baked = definition.RhinoDocument.Objects.First(o => o.IsSelected(false) && o.Geometry.GetType().Name != "LineCurve");
+            definition.RhinoDocument.Objects.Delete(baked.Id, true);
+            walls.ExpireSolution(false);
+            definition.Solve();
+            Assert.Contains(walls.RuntimeMessages(GH_RuntimeMessageLevel.Warning), m => m.Contains("could not be loaded"));
+        }
+
+        [Fact]
+        public void PipelineCollectsTheProductsOfItsKindsLayerAndNameAndKeepsItsFilters()
+        {
+            var definition = Define("pipe = GhVaPipeline");
+            var pipe = (IGH_Param)definition["pipe"];
+            var type = pipe.GetType();
+            definition.Solve();
+            Assert.Equal(0, pipe.VolatileData.DataCount);
+            type.GetMethod("ToggleTypeFilter").Invoke(pipe, new object[] { 1 | 8 });
+            definition.Solve();
+            Assert.Equal(new[] { "GhVaWall", "GhVaColumn" }, pipe.VolatileData.AllData(true).Cast<object>().Select(g => g.ToString().Split(' ')[0]));
+            type.GetMethod("ToggleTypeFilter").Invoke(pipe, new object[] { 8 });
+            type.GetProperty("NameFilter").SetValue(pipe, "A*");
+            pipe.ExpireSolution(false);
+            definition.Solve();
+            Assert.Equal(0, pipe.VolatileData.DataCount);
+            var chunk = new GH_Chunk("param");
+            pipe.Write(chunk);
+            var copy = (IGH_Param)Plugins.Host.Create("GhVaPipeline");
+            copy.Read(chunk);
+            Assert.Equal(new object[] { 1, "A*", "*" }, new[] { "TypeFilter", "NameFilter", "LayerFilter" }.Select(p => type.GetProperty(p).GetValue(copy)));
+        }
+
+        [Fact]
+        public void AStyleParamFindsAStyleByItsName()
+        {
+            var printed = Run("layer = GhVaWallComponentCreate", "layer.0 = number 0.2", "st = GhVaWallStyleCreate", "st.Name = text Plain", "st.Layers = layer.0", "solve",
+                "byname = GhVaWallStyleParam", "byname.0 = text Plain", "missing = GhVaWallStyleParam", "missing.0 = text Nope", "d = GhVaWallStyleDecompose", "d.0 = byname.0");
+            Assert.Equal(Out(printed, "st", 0), Out(printed, "byname", 0));
+            Assert.Equal(new[] { "Plain", "(empty)" }, new[] { Out(printed, "d", 0), Out(printed, "missing", 0) });
+        }
+
+        [Fact]
+        public void ValueListsOfferTheirEnumsMembers()
+        {
+            var infill = (GH_ValueList)Plugins.Host.Create("GhVaCurtainWallInfillType");
+            Assert.Equal(new[] { "itStyle=0", "Panel=1", "Object=2" }, infill.ListItems.Select(i => i.Name + "=" + i.Expression));
+            var side = (GH_ValueList)Plugins.Host.Create("GhVaOpeningSide");
+            Assert.Equal(new[] { "Left" }, side.ListItems.Select(i => i.Name));
+            var printed = Run("align = GhVaCurtainWallPanelAlign", "panel = GhVaCurtainWallPanelType");
+            Assert.Equal(new[] { "0", "0" }, new[] { Out(printed, "align", 0), Out(printed, "panel", 0) });
+        }
+    }
+}
