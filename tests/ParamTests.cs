@@ -31,12 +31,13 @@ namespace Tests
         public void PickingTakesTheSelectedObjectsOfTheParamsClassOnly()
         {
             var printed = Run(Baked.Concat(new[] { "walls = GhVaWallParam", "pick walls many", "any = GhVaProductParam", "pick any many",
-                "one = GhVaColumnParam", "pick one one", "v = GhVaGetVolume", "v.0 = walls.0", "solve", "bake walls" }).ToArray());
+                "one = GhVaColumnParam", "pick one one", "v = GhVaGetVolume", "v.0 = walls.0", "solve", "bake walls", "preview walls" }).ToArray());
             Assert.Equal("GhVaWall", Out(printed, "walls", 0).Split(' ')[0]);
             Assert.Equal(new[] { "GhVaWall", "GhVaColumn" }, Out(printed, "any", 0).Split('|').Select(s => s.Trim().Split(' ')[0]));
             Assert.StartsWith("GhVaColumn #", Out(printed, "one", 0));
             Assert.Equal("2.5", Out(printed, "v", 0));
             Assert.Contains("baked walls: 1 object(s)", printed);
+            Assert.Contains("preview walls: box 0,-0.1,0 5,0.1,2.5", printed);
         }
 
         [Fact]
@@ -104,6 +105,9 @@ namespace Tests
             Assert.Equal(new[] { "itStyle=0", "Panel=1", "Object=2" }, infill.ListItems.Select(i => i.Name + "=" + i.Expression));
             var side = (GH_ValueList)Plugins.Host.Create("GhVaOpeningSide");
             Assert.Equal(new[] { "Left" }, side.ListItems.Select(i => i.Name));
+            var names = (GH_ValueList)Plugins.Host.Create("GhVaPropertyName");
+            Assert.Equal(new[] { "volume=0", "area=1", "length=2" }, names.ListItems.Take(3).Select(i => i.Name + "=" + i.Expression));
+            Assert.Contains(names.ListItems, i => i.Name == "name" && i.Expression == "23");
             var printed = Run("align = GhVaCurtainWallPanelAlign", "panel = GhVaCurtainWallPanelType");
             Assert.Equal(new[] { "0", "0" }, new[] { Out(printed, "align", 0), Out(printed, "panel", 0) });
         }

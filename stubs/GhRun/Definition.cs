@@ -58,6 +58,7 @@ namespace GhRun
             if (line.StartsWith("bake ")) { Bake(line.Substring(5).Trim()); return; }
             if (line.StartsWith("doc ")) { AddToRhino(line.Substring(4).Trim()); return; }
             if (line.StartsWith("pick ")) { Pick(line.Substring(5).Trim()); return; }
+            if (line.StartsWith("preview ")) { Preview(line.Substring(8).Trim()); return; }
             int eq = line.IndexOf('=');
             if (eq < 0) throw new FormatException("expected 'name = ...'");
             string left = line.Substring(0, eq).Trim(), right = line.Substring(eq + 1).Trim();
@@ -108,6 +109,16 @@ namespace GhRun
             var param = mObjects[parts[0]];
             var prompt = param.GetType().GetMethod(parts[1] == "many" ? "PromptMany" : "PromptOne") ?? throw new InvalidOperationException($"{parts[0]} picks nothing");
             mOut.WriteLine($"picked {parts[0]}: {((bool)prompt.Invoke(param, null) ? "yes" : "nothing")}");
+        }
+
+        /// <summary>"preview name": the viewport draws the object's wires and meshes; what it drew is printed.</summary>
+        public void Preview(string name)
+        {
+            var obj = mObjects[name] as IGH_PreviewObject ?? throw new InvalidOperationException($"{name} shows no preview");
+            var args = new GH_PreviewArgs(new Rhino.Display.DisplayPipeline());
+            obj.DrawViewportWires(args);
+            obj.DrawViewportMeshes(args);
+            mOut.WriteLine($"preview {name}: {string.Join(" | ", args.Pipeline.Drawn)}");
         }
 
         public void Bake(string words)

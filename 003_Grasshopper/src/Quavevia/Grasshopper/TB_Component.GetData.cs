@@ -15,6 +15,15 @@ namespace Quavevia.Grasshopper
     /// </summary>
     public abstract partial class TB_Component
     {
+        /// <summary>
+        /// The name of the property an index stands for, as GetPropertyName reads it; null for an
+        /// index that stands for none. Lists that offer property names read them here.
+        /// </summary>
+        public static string PropertyNameForIndex(string index)
+        {
+            return Module1.GetPropertyNameForIndex(index);
+        }
+
         protected bool GetDataWithParam<T>(IGH_DataAccess DA, int pos, ref GH_PersistentParam<T> pOutputParam, ref T pData, bool optional) where T : class, IGH_Goo
         {
             pOutputParam = GetParam(pos) as GH_PersistentParam<T>;
