@@ -31,11 +31,12 @@ namespace Tests
         public void PickingTakesTheSelectedObjectsOfTheParamsClassOnly()
         {
             var printed = Run(Baked.Concat(new[] { "walls = GhVaWallParam", "pick walls many", "any = GhVaProductParam", "pick any many",
-                "one = GhVaColumnParam", "pick one one", "v = GhVaGetVolume", "v.0 = walls.0", "solve", "bake walls", "preview walls" }).ToArray());
+                "one = GhVaColumnParam", "pick one one", "v = GhVaGetVolume", "v.0 = walls.0", "ctx = GhVaProductContextualParam", "ctx.0 = walls.0", "solve", "bake walls", "preview walls" }).ToArray());
             Assert.Equal("GhVaWall", Out(printed, "walls", 0).Split(' ')[0]);
             Assert.Equal(new[] { "GhVaWall", "GhVaColumn" }, Out(printed, "any", 0).Split('|').Select(s => s.Trim().Split(' ')[0]));
             Assert.StartsWith("GhVaColumn #", Out(printed, "one", 0));
             Assert.Equal("2.5", Out(printed, "v", 0));
+            Assert.Equal(Out(printed, "walls", 0), Out(printed, "ctx", 0));
             Assert.Contains("baked walls: 1 object(s)", printed);
             Assert.Contains("preview walls: box 0,-0.1,0 5,0.1,2.5", printed);
         }
