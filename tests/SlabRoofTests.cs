@@ -44,11 +44,12 @@ namespace Tests
         {
             var printed = Run(Styles.Concat(new[] { "opt = GhVaRoofOptionCreate", "opt.Style = rst.0", "opt.Top height = number 3",
                 "roof = GhVaRoofCreate", $"roof.Curve = {Square}", "roof.Option = opt.0", "d = GhVaRoofComponents", "d.0 = roof.0",
-                "o = GhVaRoofOptionComponents", "o.0 = d.2", "x = GhVaRoofExplode", "x.0 = roof.0", "v = GhVaGetVolume", "v.0 = roof.0",
+                "o = GhVaRoofOptionComponents", "o.0 = d.2", "x = GhVaRoofExplode", "x.0 = roof.0", "old = GhVaRoofComponents_OBSOLETE", "old.0 = roof.0", "v = GhVaGetVolume", "v.0 = roof.0",
                 "on = GhVaRoofCreate", "on.Surfaces = surface 0,0,5 2,0,5 2,1,6 0,1,6 0,0,5", "on.Option = opt.0", "x2 = GhVaRoofExplode", "x2.0 = on.0",
                 "none = GhVaRoofCreate", "none.Curve = curve 0,0,0 4,0,0", "none.Option = opt.0" }).ToArray());
             Assert.Equal("PolylineCurve(5 points, length 14)", Out(printed, "d", 1));
             Assert.Equal("3", Out(printed, "o", 5));
+            Assert.Equal(new[] { Out(printed, "d", 1), Out(printed, "d", 0) }, new[] { Out(printed, "old", 0), Out(printed, "old", 2) });
             Assert.Equal("Brep(6 faces, solid)", Out(printed, "x", 0));
             Assert.Equal(0.1 * 12, double.Parse(Out(printed, "v", 0)), 9);
             Assert.Equal("Brep(6 faces, solid)", Out(printed, "x2", 0));
