@@ -21,17 +21,7 @@ namespace VisualARQ.Grasshopper.Components
 
         protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
         {
-          pManager.AddParameter(new GhVaDoorStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
-          pManager.AddParameter(new VA_ProfileParam(), "Profile", "P", "Profile", GH_ParamAccess.item);
-          pManager.AddIntegerParameter("Vertical alignment", "VA", "Vertical alignment", GH_ParamAccess.item, 0);
-          pManager.AddIntegerParameter("Horizontal alignment", "HA", "Horizontal alignment", GH_ParamAccess.item, 0);
-          pManager.AddIntegerParameter("Insert alignment", "IA", "Insert alignment", GH_ParamAccess.item, 0);
-          pManager.AddNumberParameter("Alignment offset", "AO", "Alignment offset", GH_ParamAccess.item, 0.0);
-          pManager.AddIntegerParameter("Opening side", "OS", "Opening side", GH_ParamAccess.item, 0);
-          pManager.AddNumberParameter("Aperture", "Ap", "Aperture", GH_ParamAccess.item, 0.0);
-          pManager.AddNumberParameter("Elevation", "E", "Elevation", GH_ParamAccess.item, 0.0);
-          pManager.AddNumberParameter("Max aperture", "MA", "Max aperture", GH_ParamAccess.item, 0.0);
-          pManager.AddNumberParameter("Cut depth", "CD", "Cut depth", GH_ParamAccess.item, 0.0);
+          RegisterOpeningOptionInputs(pManager, new GhVaDoorStyleParam(), 11);
         }
 
         protected override void RegisterOutputParams(GH_OutputParamManager pManager)
@@ -42,17 +32,14 @@ namespace VisualARQ.Grasshopper.Components
         /// <summary>
         /// An option from a style, a profile, its alignments and offset, its opening side and aperture, its elevation, its largest aperture and cut depth.
         /// </summary>
-        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        protected override void SolveInstance(IGH_DataAccess DA)
         {
           GhVaDoorStyle style = null;
           VA_Profile profile = null;
-          int vertical = 0, horizontal = 0, insert = 0, side = 0;
-          double offset = 0.0, elevation = 0.0, aperture = 0.0, maxAperture = 0.0, cutDepth = 0.0;
-          if (!GetDataStyle(DA, 0, ref style) || !GetData(DA, 1, ref profile) || !DA.GetData(2, ref vertical) || !DA.GetData(3, ref horizontal) || !DA.GetData(4, ref insert) || !GetDataNumber(DA, 5, &offset)
-              || !DA.GetData(6, ref side) || !GetDataNumberNonNegative(DA, 7, &aperture) || !GetDataNumber(DA, 8, &elevation) || !GetDataNumberNonNegative(DA, 9, &maxAperture) || !GetDataNumberNonNegative(DA, 10, &cutDepth))
+          double[] values = new double[9];
+          if (!GetDataStyle(DA, 0, ref style) || !GetDataOpeningOption(DA, 11, ref profile, values))
             return;
-          SetDataOption(DA, 0, new GhVaDoorOption(style.ObjectId, profile.ObjectId, (VaDbOpening.VerticalAlignment)vertical, (VaDbOpening.HorizontalAlignment)horizontal,
-            (VaDbOpening.Alignment)insert, offset, (VaDbOpening.OpeningSide)side, aperture, elevation, maxAperture, cutDepth));
+          SetDataOption(DA, 0, new GhVaDoorOption(style.ObjectId, profile.ObjectId, (VaDbOpening.VerticalAlignment)(int)values[0], (VaDbOpening.HorizontalAlignment)(int)values[1], (VaDbOpening.Alignment)(int)values[2], values[3], (VaDbOpening.OpeningSide)(int)values[4], values[5], values[6], values[7], values[8]));
         }
 
         public override GH_Exposure Exposure => GH_Exposure.primary;

@@ -32,22 +32,16 @@ namespace VisualARQ.Grasshopper.Components
         /// <summary>
         /// A window at the point in its host, cut through the host as its option's profile.
         /// </summary>
-        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        protected override void SolveInstance(IGH_DataAccess DA)
         {
           Point3d point = Point3d.Unset;
           GhVaWindowOption option = null;
           GhVaHost host = null;
-          GalsaVanObjectId profile = GalsaVanObjectId.Null;
           if (!DA.GetData(0, ref point) || !GetDataOption(DA, 1, ref option) || !GetDataProduct(DA, 2, ref host))
             return;
-          option.profileId(&profile);
-          GalsaVanObjectId id = Module1.vadbCreateOpening(Rhino.RhinoDoc.ActiveDoc, "Window", point, host.ObjectId, option.styleId(), profile, (int)option.verticalAlignment(),
-            (int)option.horizontalAlignment(), (int)option.insertAlignment(), option.alignmentOffset(), option.elevation());
+          GalsaVanObjectId id = CreateOpening("Window", point, host, option);
           if (id.IsNull)
-          {
-            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The host needs a path and a thickness, and the option a profile");
             return;
-          }
           Module1.galsavanSetData(id, "OpeningSide", (int)option.openingSide());
           Module1.galsavanSetData(id, "Aperture", option.aperture());
           Module1.galsavanSetData(id, "MaxAperture", option.maxAperture());

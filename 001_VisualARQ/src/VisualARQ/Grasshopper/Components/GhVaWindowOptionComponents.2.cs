@@ -24,35 +24,18 @@ namespace VisualARQ.Grasshopper.Components
 
         protected override void RegisterOutputParams(GH_OutputParamManager pManager)
         {
-          pManager.AddParameter(new GhVaWindowStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
-          pManager.AddParameter(new VA_ProfileParam(), "Profile", "P", "Profile", GH_ParamAccess.item);
-          pManager.AddIntegerParameter("Vertical alignment", "VA", "Vertical alignment", GH_ParamAccess.item);
-          pManager.AddIntegerParameter("Horizontal alignment", "HA", "Horizontal alignment", GH_ParamAccess.item);
-          pManager.AddIntegerParameter("Insert alignment", "IA", "Insert alignment", GH_ParamAccess.item);
-          pManager.AddNumberParameter("Alignment offset", "AO", "Alignment offset", GH_ParamAccess.item);
-          pManager.AddIntegerParameter("Opening side", "OS", "Opening side", GH_ParamAccess.item);
-          pManager.AddNumberParameter("Aperture", "Ap", "Aperture", GH_ParamAccess.item);
-          pManager.AddNumberParameter("Elevation", "E", "Elevation", GH_ParamAccess.item);
-          pManager.AddNumberParameter("Max aperture", "MA", "Max aperture", GH_ParamAccess.item);
-          pManager.AddNumberParameter("Cut depth", "CD", "Cut depth", GH_ParamAccess.item);
+          RegisterOpeningOptionOutputs(pManager, new GhVaWindowStyleParam(), 11);
         }
 
         /// <summary>
         /// Gives back what the option was made from, in the order its create component takes it.
         /// </summary>
-        protected override unsafe void SolveInstance(IGH_DataAccess DA)
+        protected override void SolveInstance(IGH_DataAccess DA)
         {
           GhVaWindowOption option = null;
-          GalsaVanObjectId profile = GalsaVanObjectId.Null;
           if (!GetDataOption(DA, 0, ref option))
             return;
-          option.profileId(&profile);
-          SetDataStyle(DA, 0, new GhVaWindowStyle(option.styleId()));
-          SetDataProfile(DA, 1, profile);
-          SetDataInteger(DA, 2, (int)option.verticalAlignment());
-          SetDataInteger(DA, 3, (int)option.horizontalAlignment());
-          SetDataInteger(DA, 4, (int)option.insertAlignment());
-          SetDataNumber(DA, 5, option.alignmentOffset());
+          SetDataOpeningOption(DA, option, new GhVaWindowStyle(option.styleId()));
           SetDataInteger(DA, 6, (int)option.openingSide());
           SetDataNumber(DA, 7, option.aperture());
           SetDataNumber(DA, 8, option.elevation());

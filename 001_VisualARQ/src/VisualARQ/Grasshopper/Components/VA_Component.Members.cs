@@ -99,5 +99,102 @@ namespace VisualARQ.Grasshopper.Components
     {
       AddRuntimeMessage(GH_RuntimeMessageLevel.Error, Module1.vaErrorMessage(status));
     }
+
+    /// <summary>
+    /// The inputs an opening option takes after its style and profile: its alignments and offset,
+    /// then its elevation (an opening's own option, 7 inputs), or the opening side, aperture and
+    /// elevation (the older door and window form, 9), with the largest aperture and cut depth (11).
+    /// </summary>
+    static string[] OpeningOptionNames(int count)
+    {
+      string[] names = { "Vertical alignment", "Horizontal alignment", "Insert alignment", "Alignment offset", "Opening side", "Aperture", "Elevation", "Max aperture", "Cut depth" };
+      return count == 7 ? new[] { names[0], names[1], names[2], names[3], names[6] } : System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Take(names, count - 2));
+    }
+
+    static readonly System.Collections.Generic.Dictionary<string, string> sOpeningOptionNickNames = new System.Collections.Generic.Dictionary<string, string>
+    {
+      { "Vertical alignment", "VA" }, { "Horizontal alignment", "HA" }, { "Insert alignment", "IA" }, { "Alignment offset", "AO" },
+      { "Opening side", "OS" }, { "Aperture", "Ap" }, { "Elevation", "E" }, { "Max aperture", "MA" }, { "Cut depth", "CD" },
+    };
+
+    static bool IsOpeningOptionInteger(string name) => name == "Opening side" || (name.EndsWith("alignment") && name != "Alignment offset");
+
+    protected void RegisterOpeningOptionInputs(GH_InputParamManager pManager, IGH_Param style, int count)
+    {
+      pManager.AddParameter(style, "Style", "S", "Style", GH_ParamAccess.item);
+      pManager.AddParameter(new Parameters.VA_ProfileParam(), "Profile", "P", "Profile", GH_ParamAccess.item);
+      foreach (string name in OpeningOptionNames(count))
+      {
+        if (IsOpeningOptionInteger(name))
+          pManager.AddIntegerParameter(name, sOpeningOptionNickNames[name], name, GH_ParamAccess.item, 0);
+        else
+          pManager.AddNumberParameter(name, sOpeningOptionNickNames[name], name, GH_ParamAccess.item, 0.0);
+      }
+    }
+
+    protected void RegisterOpeningOptionOutputs(GH_OutputParamManager pManager, IGH_Param style, int count)
+    {
+      pManager.AddParameter(style, "Style", "S", "Style", GH_ParamAccess.item);
+      pManager.AddParameter(new Parameters.VA_ProfileParam(), "Profile", "P", "Profile", GH_ParamAccess.item);
+      foreach (string name in OpeningOptionNames(count))
+      {
+        if (IsOpeningOptionInteger(name))
+          pManager.AddIntegerParameter(name, sOpeningOptionNickNames[name], name, GH_ParamAccess.item);
+        else
+          pManager.AddNumberParameter(name, sOpeningOptionNickNames[name], name, GH_ParamAccess.item);
+      }
+    }
+
+    /// <summary>
+    /// Reads the profile at input 1 and the values of inputs 2 to count - 1, in their order; the
+    /// apertures and the cut depth may not be negative.
+    /// </summary>
+    protected unsafe bool GetDataOpeningOption(IGH_DataAccess DA, int count, ref VA_Profile profile, double[] values)
+    {
+      if (!GetData(DA, 1, ref profile))
+        return false;
+      string[] names = OpeningOptionNames(count);
+      for (int i = 0; i < names.Length; i++)
+      {
+        int integer = 0;
+        double number = 0.0;
+        bool ok = IsOpeningOptionInteger(names[i]) ? DA.GetData(i + 2, ref integer)
+          : names[i].Contains("perture") || names[i] == "Cut depth" ? GetDataNumberNonNegative(DA, i + 2, &number) : GetDataNumber(DA, i + 2, &number);
+        if (!ok)
+          return false;
+        values[i] = IsOpeningOptionInteger(names[i]) ? integer : number;
+      }
+      return true;
+    }
+
+    /// <summary>
+    /// Gives back an opening option's style, profile, alignments and offset at outputs 0 to 5.
+    /// </summary>
+    protected unsafe void SetDataOpeningOption(IGH_DataAccess DA, GhVaOpeningOption option, GhVaStyle style)
+    {
+      GalsaVanObjectId profile = GalsaVanObjectId.Null;
+      option.profileId(&profile);
+      SetDataStyle(DA, 0, style);
+      SetDataProfile(DA, 1, profile);
+      SetDataInteger(DA, 2, (int)option.verticalAlignment());
+      SetDataInteger(DA, 3, (int)option.horizontalAlignment());
+      SetDataInteger(DA, 4, (int)option.insertAlignment());
+      SetDataNumber(DA, 5, option.alignmentOffset());
+    }
+
+    /// <summary>
+    /// An opening of the kind (opening, door, window) at the point in its host, cut through the
+    /// host as its option's profile; null, with an error on the component, where it can't be.
+    /// </summary>
+    protected unsafe GalsaVanObjectId CreateOpening(string kind, Rhino.Geometry.Point3d point, GhVaHost host, GhVaOpeningOption option)
+    {
+      GalsaVanObjectId profile = GalsaVanObjectId.Null;
+      option.profileId(&profile);
+      GalsaVanObjectId id = Module1.vadbCreateOpening(Rhino.RhinoDoc.ActiveDoc, kind, point, host.ObjectId, option.styleId(), profile, (int)option.verticalAlignment(),
+        (int)option.horizontalAlignment(), (int)option.insertAlignment(), option.alignmentOffset(), option.elevation());
+      if (id.IsNull)
+        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The host needs a path and a thickness, and the option a profile");
+      return id;
+    }
   }
 }
