@@ -176,40 +176,13 @@ namespace VisualARQ.Grasshopper.Components
   /// <summary>
   /// Hidden, yet it keeps its own GUID so saved definitions that reference it still load.
   /// </summary>
-  public class GhVaSpaceStyleCreate_OBSOLETE : VA_Component
+  public class GhVaSpaceStyleCreate_OBSOLETE : GhVaSpaceStyleCreate
   {
     public override Guid ComponentGuid
     {
         // Must differ from the GUID of GhVaSpaceStyleCreate below, even though both share one
         // icon.
         get { return new Guid("{F8B03E05-159D-4712-943D-96B4E6D887A9}"); }
-    }
-
-    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
-    {
-      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
-    }
-
-    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
-    {
-      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
-    }
-
-    /// <summary>
-    /// A space style of the name, in the document's space style table.
-    /// </summary>
-    protected override void SolveInstance(IGH_DataAccess DA)
-    {
-      string name = null;
-      if (!DA.GetData(0, ref name))
-        return;
-      GalsaVanObjectId id = Module1.vadbCreateStyle(Rhino.RhinoDoc.ActiveDoc, "Space", name);
-      if (id.IsNull)
-      {
-        AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A style needs a name");
-        return;
-      }
-      SetDataStyle(DA, 0, new GhVaSpaceStyle(id));
     }
 
     public override GH_Exposure Exposure
@@ -274,28 +247,11 @@ namespace VisualARQ.Grasshopper.Components
   /// <summary>
   /// Hidden decompose variant kept under its own GUID so existing definitions keep resolving.
   /// </summary>
-  public class GhVaSpaceStyleDecompose_OBSOLETE : VA_Component
+  public class GhVaSpaceStyleDecompose_OBSOLETE : GhVaSpaceStyleDecompose
   {
     public override Guid ComponentGuid
     {
         get { return new Guid("{DEFF59CC-F976-4FF5-9500-34B47265F79C}"); }
-    }
-
-    protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
-    {
-      pManager.AddParameter(new GhVaSpaceStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
-    }
-
-    protected override void RegisterOutputParams(GH_OutputParamManager pManager)
-    {
-      pManager.AddTextParameter("Name", "N", "Name", GH_ParamAccess.item);
-    }
-
-    protected override void SolveInstance(IGH_DataAccess DA)
-    {
-      GhVaSpaceStyle style = null;
-      if (GetDataStyle(DA, 0, ref style))
-        SetDataString(DA, 0, Module1.galsavanGetName(style.ObjectId));
     }
 
     public override GH_Exposure Exposure
