@@ -78,6 +78,8 @@ namespace Tests
             type.GetMethod("ToggleTypeFilter").Invoke(pipe, new object[] { 1 | 8 });
             definition.Solve();
             Assert.Equal(new[] { "GhVaWall", "GhVaColumn" }, pipe.VolatileData.AllData(true).Cast<object>().Select(g => g.ToString().Split(' ')[0]));
+            definition.Execute("bake wall");
+            Assert.Equal(3, pipe.VolatileData.DataCount);
             type.GetMethod("ToggleTypeFilter").Invoke(pipe, new object[] { 8 });
             type.GetProperty("NameFilter").SetValue(pipe, "A*");
             pipe.ExpireSolution(false);

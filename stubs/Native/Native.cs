@@ -257,6 +257,8 @@ namespace Native
         public static DbObject FindByReference(RhinoDoc doc, TbRxClass* cls, Guid rhinoId)
         {
             if (rhinoId == Guid.Empty) return null;
+            // While the document object is being added, the native object it shows is found through its geometry.
+            if (doc?.Objects.Find(rhinoId)?.Geometry is NativeEntityGeometry shown && TbRx.IsKindOf(shown.Object.ClassPtr, cls)) return shown.Object;
             foreach (var o in All(doc, cls))
                 if (o.RhinoId == rhinoId) return o;
             return null;
