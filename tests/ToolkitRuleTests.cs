@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using GH_IO.Serialization;
+using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Quavevia.Grasshopper;
 using Quavevia.Grasshopper.Types;
@@ -33,6 +34,39 @@ namespace Tests
             var copy = new Param_Enum();
             copy.Read(chunk);
             Assert.Equal(7, copy.PersistentData.AllData(true).Single().Value);
+        }
+
+        [Fact]
+        public void AdvancedInputsAreShownAndHiddenFromTheMenuAndTheChoicePersists()
+        {
+            var definition = new GhRun.Definition(Tests.Plugins.Host, new System.IO.StringWriter());
+            definition.Execute("grid = GhVaCurtainWallCellFixedNumberCreate");
+            var grid = (GH_Component)definition["grid"];
+            Assert.Equal(3, grid.Params.Input.Count);
+            definition.Execute("menu grid Advanced inputs");
+            Assert.Equal("Infill", grid.Params.Input[3].Name);
+            var chunk = new GH_Chunk("component");
+            grid.Write(chunk);
+            definition.Execute("menu grid Advanced inputs");
+            Assert.Equal(3, grid.Params.Input.Count);
+            var copy = (GH_Component)Tests.Plugins.Host.Create("GhVaCurtainWallCellFixedNumberCreate");
+            copy.Read(chunk);
+            definition.Document.AddObject(copy, false);
+            Assert.Equal(5, copy.Params.Input.Count);
+        }
+
+        [Fact]
+        public void DeleteInputAfterSolveIsToggledFromTheMenuAndPersists()
+        {
+            var definition = new GhRun.Definition(Tests.Plugins.Host, new System.IO.StringWriter());
+            definition.Execute("context = GhVaProductContextualParam");
+            var context = (IGH_Param)definition["context"];
+            definition.Execute("menu context Delete input after solve");
+            var chunk = new GH_Chunk("param");
+            context.Write(chunk);
+            var copy = Tests.Plugins.Host.Create("GhVaProductContextualParam");
+            copy.Read(chunk);
+            Assert.True((bool)copy.GetType().GetMethod("GetDeleteInputValue").Invoke(copy, null));
         }
 
         [Fact]

@@ -59,6 +59,7 @@ namespace GhRun
             if (line.StartsWith("doc ")) { AddToRhino(line.Substring(4).Trim()); return; }
             if (line.StartsWith("pick ")) { Pick(line.Substring(5).Trim()); return; }
             if (line.StartsWith("preview ")) { Preview(line.Substring(8).Trim()); return; }
+            if (line.StartsWith("menu ")) { Menu(line.Substring(5).Trim()); return; }
             int eq = line.IndexOf('=');
             if (eq < 0) throw new FormatException("expected 'name = ...'");
             string left = line.Substring(0, eq).Trim(), right = line.Substring(eq + 1).Trim();
@@ -109,6 +110,18 @@ namespace GhRun
             var param = mObjects[parts[0]];
             var prompt = param.GetType().GetMethod(parts[1] == "many" ? "PromptMany" : "PromptOne") ?? throw new InvalidOperationException($"{parts[0]} picks nothing");
             mOut.WriteLine($"picked {parts[0]}: {((bool)prompt.Invoke(param, null) ? "yes" : "nothing")}");
+        }
+
+        /// <summary>"menu name item": the user clicks the item of the object's context menu that has this text.</summary>
+        public void Menu(string words)
+        {
+            var name = words.Split(' ')[0];
+            var text = words.Substring(name.Length).Trim();
+            var menu = new System.Windows.Forms.ToolStripDropDownMenu();
+            ((GH_DocumentObject)mObjects[name]).AppendMenuItems(menu);
+            var item = menu.Items.OfType<System.Windows.Forms.ToolStripMenuItem>().FirstOrDefault(i => i.Text == text) ?? throw new InvalidOperationException($"{name} has no menu item {text}");
+            item.PerformClick();
+            mOut.WriteLine($"menu {name}: {text}");
         }
 
         /// <summary>"preview name": the viewport draws the object's wires and meshes; what it drew is printed.</summary>
