@@ -75,12 +75,13 @@ namespace Tests
             var type = pipe.GetType();
             definition.Solve();
             Assert.Equal(0, pipe.VolatileData.DataCount);
-            type.GetMethod("ToggleTypeFilter").Invoke(pipe, new object[] { 1 | 8 });
+            definition.Execute("doubleclick pipe 65,69");
+            definition.Execute("doubleclick pipe 137,69");
             definition.Solve();
             Assert.Equal(new[] { "GhVaWall", "GhVaColumn" }, pipe.VolatileData.AllData(true).Cast<object>().Select(g => g.ToString().Split(' ')[0]));
             definition.Execute("bake wall");
             Assert.Equal(3, pipe.VolatileData.DataCount);
-            type.GetMethod("ToggleTypeFilter").Invoke(pipe, new object[] { 8 });
+            definition.Execute("doubleclick pipe 137,69");
             type.GetProperty("NameFilter").SetValue(pipe, "A*");
             pipe.ExpireSolution(false);
             definition.Solve();

@@ -60,6 +60,7 @@ namespace GhRun
             if (line.StartsWith("pick ")) { Pick(line.Substring(5).Trim()); return; }
             if (line.StartsWith("preview ")) { Preview(line.Substring(8).Trim()); return; }
             if (line.StartsWith("menu ")) { Menu(line.Substring(5).Trim()); return; }
+            if (line.StartsWith("doubleclick ")) { DoubleClick(line.Substring(12).Trim()); return; }
             int eq = line.IndexOf('=');
             if (eq < 0) throw new FormatException("expected 'name = ...'");
             string left = line.Substring(0, eq).Trim(), right = line.Substring(eq + 1).Trim();
@@ -122,6 +123,18 @@ namespace GhRun
             var item = menu.Items.OfType<System.Windows.Forms.ToolStripMenuItem>().FirstOrDefault(i => i.Text == text) ?? throw new InvalidOperationException($"{name} has no menu item {text}");
             item.PerformClick();
             mOut.WriteLine($"menu {name}: {text}");
+        }
+
+        /// <summary>"doubleclick name x,y": the user double-clicks the object on the canvas, x,y from its top left corner.</summary>
+        public void DoubleClick(string words)
+        {
+            var parts = words.Split(' ');
+            var attributes = mObjects[parts[0]].Attributes;
+            attributes.PerformLayout();
+            var at = Pt(parts[1] + ",0");
+            var location = new System.Drawing.PointF(attributes.Bounds.X + (float)at.X, attributes.Bounds.Y + (float)at.Y);
+            var response = attributes.RespondToMouseDoubleClick(new Grasshopper.GUI.Canvas.GH_Canvas(), new Grasshopper.GUI.GH_CanvasMouseEvent(location));
+            mOut.WriteLine($"doubleclick {parts[0]}: {response}");
         }
 
         /// <summary>"preview name": the viewport draws the object's wires and meshes; what it drew is printed.</summary>

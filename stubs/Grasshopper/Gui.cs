@@ -42,6 +42,7 @@ namespace Grasshopper.Kernel
         IGH_Attributes Parent { get; set; }
         void ExpireLayout();
         void PerformLayout();
+        GH_ObjectResponse RespondToMouseDoubleClick(GH_Canvas sender, GUI.GH_CanvasMouseEvent e);
     }
 
     public abstract class GH_Attributes<T> : IGH_Attributes where T : IGH_DocumentObject

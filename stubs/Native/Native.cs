@@ -284,13 +284,14 @@ namespace Native
 
         /// <summary>
         /// Adds an object to the document as the host shows a native object: one document object
-        /// whose geometry is the native object's, linked to it both ways.
+        /// whose geometry is the native object's, linked to it both ways. An object already shown, or
+        /// of another document, is copied first.
         /// </summary>
         public static Guid Bake(RhinoDoc doc, GalsaVanObjectId id, ObjectAttributes attributes)
         {
             var o = Open(id);
             if (o == null || doc == null) return Guid.Empty;
-            var copy = o.Document == doc ? o : TransformCopy(id, Transform.Identity);
+            var copy = o.Document == doc && o.RhinoId == Guid.Empty ? o : TransformCopy(id, Transform.Identity);
             copy.Document = doc;
             copy.RhinoId = doc.Objects.Add(new NativeEntityGeometry(copy), attributes);
             return copy.RhinoId;
