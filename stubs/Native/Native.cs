@@ -254,14 +254,10 @@ namespace Native
             return r;
         }
 
+        /// <summary>The native object a document object shows (its geometry is that object), also while it is being added.</summary>
         public static DbObject FindByReference(RhinoDoc doc, TbRxClass* cls, Guid rhinoId)
         {
-            if (rhinoId == Guid.Empty) return null;
-            // While the document object is being added, the native object it shows is found through its geometry.
-            if (doc?.Objects.Find(rhinoId)?.Geometry is NativeEntityGeometry shown && TbRx.IsKindOf(shown.Object.ClassPtr, cls)) return shown.Object;
-            foreach (var o in All(doc, cls))
-                if (o.RhinoId == rhinoId) return o;
-            return null;
+            return doc?.Objects.Find(rhinoId)?.Geometry is NativeEntityGeometry shown && TbRx.IsKindOf(shown.Object.ClassPtr, cls) ? shown.Object : null;
         }
 
         /// <summary>A copy of an object with its geometry transformed.</summary>

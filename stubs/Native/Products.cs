@@ -238,10 +238,11 @@ namespace Native
     /// </summary>
     public static unsafe class Walls
     {
-        public static DbObject CreateLayer(RhinoDoc doc, double thickness)
+        /// <summary>A layer of a style: only its thickness; slab layers are made here too, of their own class.</summary>
+        public static DbObject CreateLayer(RhinoDoc doc, double thickness, string cls = "VaDbWallComponent")
         {
             if (!(thickness > 0)) return null;
-            var o = GalsaVanDb.Create(TbRx.Desc("VaDbWallComponent"), doc);
+            var o = GalsaVanDb.Create(TbRx.Desc(cls), doc);
             o.Data["Thickness"] = thickness;
             return o;
         }
@@ -298,13 +299,7 @@ namespace Native
     /// </summary>
     public static unsafe class Slabs
     {
-        public static DbObject CreateLayer(RhinoDoc doc, double thickness)
-        {
-            if (!(thickness > 0)) return null;
-            var o = GalsaVanDb.Create(TbRx.Desc("VaDbSlabLayer"), doc);
-            o.Data["Thickness"] = thickness;
-            return o;
-        }
+        public static DbObject CreateLayer(RhinoDoc doc, double thickness) => Walls.CreateLayer(doc, thickness, "VaDbSlabLayer");
 
         /// <summary>The thickness of each layer: the option's list where given, else the style's layers'.</summary>
         public static double[] Thicknesses(GalsaVanObjectId style, IList<double> own)

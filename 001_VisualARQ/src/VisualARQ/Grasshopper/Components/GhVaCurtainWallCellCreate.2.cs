@@ -48,6 +48,14 @@ namespace VisualARQ.Grasshopper.Components
         }
 
         /// <summary>
+        /// Every cell create component gives back the cell it made.
+        /// </summary>
+        protected override void RegisterOutputParams(GH_Component.GH_OutputParamManager pManager)
+        {
+            pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
+        }
+
+        /// <summary>
         /// The infill type and, read only for a style infill, the curtain wall style that fills the cell.
         /// </summary>
         protected void RegisterInputInfillParam(GH_Component.GH_InputParamManager pManager)

@@ -25,11 +25,6 @@ namespace VisualARQ.Grasshopper.Components
 			RegisterInputInfillParam(pManager);
 		}
 
-		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
-		{
-			pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
-		}
-
 		/// <summary>
 		/// A cell divided into as many as fit of parts of the dimension, each the sub-cell where one is given.
 		/// </summary>

@@ -25,11 +25,6 @@ namespace VisualARQ.Grasshopper.Components
 			pManager[2].Optional = true;
 		}
 
-		protected override void RegisterOutputParams(GH_OutputParamManager pManager)
-		{
-			pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
-		}
-
 		/// <summary>
 		/// A cell divided into the number of equal parts, each the sub-cell where one is given.
 		/// </summary>

@@ -14,11 +14,6 @@ namespace VisualARQ.Grasshopper.Components
     {
         public override Guid ComponentGuid => new Guid("18284CCE-6339-4A10-B851-659638DD945F");
 
-        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
-        {
-          pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
-        }
-
         /// <summary>
         /// A cell that is not divided, filled as its infill says.
         /// </summary>

@@ -22,11 +22,6 @@ namespace VisualARQ.Grasshopper.Components
           RegisterInputInfillParam(pManager);
         }
 
-        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
-        {
-          pManager.AddParameter(new GhVaCurtainWallCellParam(), "Cell", "C", "Cell", GH_ParamAccess.item);
-        }
-
         /// <summary>
         /// A cell divided vertically into the sub-cells, in their order.
         /// </summary>
