@@ -100,6 +100,15 @@ namespace Tests
                 "byname = GhVaWallStyleParam", "byname.0 = text Plain", "missing = GhVaWallStyleParam", "missing.0 = text Nope", "d = GhVaWallStyleDecompose", "d.0 = byname.0");
             Assert.Equal(Out(printed, "st", 0), Out(printed, "byname", 0));
             Assert.Equal(new[] { "Plain", "(empty)" }, new[] { Out(printed, "d", 0), Out(printed, "missing", 0) });
+            var definition = Define("byname = GhVaWallStyleParam", "byname.0 = text Plain");
+            var byname = (IGH_Param)definition["byname"];
+            var chunk = new GH_Chunk("param");
+            byname.Write(chunk);
+            var copy = (IGH_Param)Plugins.Host.Create("GhVaWallStyleParam");
+            copy.Read(chunk);
+            definition.Document.AddObject(copy, false);
+            definition.Solve();
+            Assert.Equal(byname.VolatileData.AllData(true).Cast<object>().Single().ToString(), copy.VolatileData.AllData(true).Cast<object>().Single().ToString());
         }
 
         [Fact]
@@ -114,6 +123,12 @@ namespace Tests
             Assert.Contains(names.ListItems, i => i.Name == "name" && i.Expression == "23");
             var printed = Run("align = GhVaCurtainWallPanelAlign", "panel = GhVaCurtainWallPanelType");
             Assert.Equal(new[] { "0", "0" }, new[] { Out(printed, "align", 0), Out(printed, "panel", 0) });
+            Assert.All(new[] { "GhVaColumnAlign", "GhVaCurtainWallAlign", "GhVaOpeningAlignVer", "GhVaOpeningAlignHor", "GhVaOpeningAlignInsert", "GhVaRailingHorAlign" },
+                n => Assert.NotEmpty(((GH_ValueList)Plugins.Host.Create(n)).ListItems));
+            var definition = Define("beamalign = GhVaBeamAlign", "bopt = GhVaBeamOptionCreate", "bopt.Profile = prof.0", "bopt.Alignment = beamalign.0", "bo = GhVaBeamOptionComponents", "bo.0 = bopt.0");
+            ((GH_ValueList)definition["beamalign"]).SelectItem(2);
+            definition.Solve();
+            Assert.Equal("2", ((GH_Component)definition["bo"]).Params.Output[2].VolatileData.AllData(true).Cast<object>().Single().ToString());
         }
     }
 }

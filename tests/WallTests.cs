@@ -53,12 +53,14 @@ namespace Tests
             var printed = RunWall("e = GhVaWallExtend", "e.0 = wall.0", "e.1 = number 1", "ed = GhVaWallComponents", "ed.0 = e.0",
                 "x = GhVaWallSplit_OBSOLETE", "x.0 = wall.0", "x.1 = point 1,1,0", "xd = GhVaWallComponents", "xd.0 = x.0",
                 "f = GhVaWallFromSolid", "f.0 = box 0,5,0 6,5.25,3", "f.1 = st.0", "fd = GhVaWallComponents", "fd.0 = f.0", "fo = GhVaWallOptionComponents", "fo.0 = fd.1",
-                "off = GhVaWallSplit_OBSOLETE", "off.0 = wall.0", "off.1 = point -5,0,0");
+                "off = GhVaWallSplit_OBSOLETE", "off.0 = wall.0", "off.1 = point -5,0,0",
+                "corner = GhVaWallSplit_OBSOLETE", "corner.0 = wall.0", "corner.1 = point 4.5,-0.5,0", "cd = GhVaWallComponents", "cd.0 = corner.0");
             Assert.Equal("PolylineCurve(3 points, length 8)", Out(printed, "ed", 0));
             Assert.Equal("PolylineCurve(2 points, length 1) | PolylineCurve(3 points, length 6)", Out(printed, "xd", 0));
             Assert.Equal("LineCurve(2 points, length 6)", Out(printed, "fd", 0));
             Assert.Equal("3", Out(printed, "fo", 3));
             Assert.Contains("error: The point is off the wall's path", printed);
+            Assert.Equal("PolylineCurve(2 points, length 4) | PolylineCurve(2 points, length 3)", Out(printed, "cd", 0));
         }
 
         [Fact]

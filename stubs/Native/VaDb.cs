@@ -1,5 +1,6 @@
 // Stand-in for the native engine's building elements ("VaDb"): the enums that the plug-in's
-// options carry, each with every member name the plug-in spells (aliases share one value), and the
+// options carry, each with every member name the plug-in spells (aliases share one value; an enum a
+// value list offers and whose members no file spells has plain members numbered from 0), and the
 // small native value types the plug-in passes around.
 using System;
 
@@ -29,18 +30,18 @@ public struct TbGeVector3d
 
 public static class VaDbBeam
 {
-    public enum ProfileAlignment { }
+    public enum ProfileAlignment { Value0 = 0, Value1 = 1, Value2 = 2 }
 }
 
 public static class VaDbColumn
 {
-    public enum Alignment { }
+    public enum Alignment { Value0 = 0 }
     public enum InsertMark { }
 }
 
 public static class VaDbCurtainWall
 {
-    public enum Alignment { }
+    public enum Alignment { Value0 = 0 }
 }
 
 public static class VaDbGridAssemblyInfill
@@ -50,15 +51,15 @@ public static class VaDbGridAssemblyInfill
 
 public static class VaDbOpening
 {
-    public enum Alignment { }
-    public enum HorizontalAlignment { }
-    public enum VerticalAlignment { }
+    public enum Alignment { Value0 = 0 }
+    public enum HorizontalAlignment { Value0 = 0 }
+    public enum VerticalAlignment { Value0 = 0 }
     public enum OpeningSide { Left = 0 }
 }
 
 public static class VaDbRailing
 {
-    public enum Alignment { }
+    public enum Alignment { Value0 = 0 }
 }
 
 public static class VaDbRoof

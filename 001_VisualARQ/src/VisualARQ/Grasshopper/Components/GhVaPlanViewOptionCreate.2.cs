@@ -18,12 +18,13 @@ namespace VisualARQ.Grasshopper.Components
 
         protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
         {
+          GhVaPlanViewOption defaults = new GhVaPlanViewOption();
           pManager.AddParameter(new GhVaPlanViewStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
-          pManager.AddTextParameter("Title", "T", "Title", GH_ParamAccess.item, "");
-          pManager.AddNumberParameter("Depth", "D", "Depth", GH_ParamAccess.item);
+          pManager.AddTextParameter("Title", "T", "Title", GH_ParamAccess.item, defaults.title());
+          pManager.AddNumberParameter("Depth", "D", "Depth", GH_ParamAccess.item, defaults.depth());
           pManager.AddNumberParameter("Scale", "Sc", "Scale", GH_ParamAccess.item, 1.0);
           pManager.AddBooleanParameter("Auto update", "AU", "Auto update", GH_ParamAccess.item, false);
-          pManager.AddBooleanParameter("Show boundary", "SB", "Show boundary", GH_ParamAccess.item, false);
+          pManager.AddBooleanParameter("Show boundary", "SB", "Show boundary", GH_ParamAccess.item, defaults.showBoundary());
           pManager[0].Optional = true;
         }
 
@@ -43,7 +44,7 @@ namespace VisualARQ.Grasshopper.Components
           double depth = 0.0, scale = 0.0;
           bool autoUpdate = false, showBoundary = false;
           DA.GetData(0, ref style);
-          if (!DA.GetData(1, ref title) || !GetDataNumberNonNegative(DA, 2, &depth) || !GetDataNumberNonNegative(DA, 3, &scale) || !DA.GetData(4, ref autoUpdate) || !DA.GetData(5, ref showBoundary))
+          if (!DA.GetData(1, ref title) || !GetDataNumber(DA, 2, &depth) || !GetDataNumberNonNegative(DA, 3, &scale) || !DA.GetData(4, ref autoUpdate) || !DA.GetData(5, ref showBoundary))
             return;
           SetDataOption(DA, 0, new GhVaPlanViewOption(style == null ? GalsaVanObjectId.Null : style.ObjectId, title, depth, scale, autoUpdate, showBoundary));
         }

@@ -26,10 +26,11 @@ namespace VisualARQ.Grasshopper.Components
 
         protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
         {
+          GhVaRoofOption defaults = new GhVaRoofOption();
           pManager.AddParameter(new GhVaRoofStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
           pManager.AddIntegerParameter("Type", "T", "Type", GH_ParamAccess.item, 0);
-          pManager.AddIntegerParameter("Edge cut", "E", "Edge cut", GH_ParamAccess.item, 0);
-          pManager.AddNumberParameter("Slope", "Sl", "Slope", GH_ParamAccess.item, 0.0);
+          pManager.AddIntegerParameter("Edge cut", "E", "Edge cut", GH_ParamAccess.item, (int)defaults.edgeCut());
+          pManager.AddNumberParameter("Slope", "Sl", "Slope", GH_ParamAccess.item, defaults.slope());
           ((global::Grasshopper.Kernel.Parameters.Param_Number)pManager[3]).AngleParameter = true;
           pManager.AddVectorParameter("Direction", "D", "Direction", GH_ParamAccess.item, Vector3d.XAxis);
           pManager.AddNumberParameter("Top height", "H", "Top height", GH_ParamAccess.item, 0.0);

@@ -18,10 +18,11 @@ namespace VisualARQ.Grasshopper.Components
 
         protected override void RegisterInputParamsBasic(GH_InputParamManager pManager)
         {
+          GhVaSectionViewOption defaults = new GhVaSectionViewOption();
           pManager.AddParameter(new GhVaSectionViewStyleParam(), "Style", "S", "Style", GH_ParamAccess.item);
-          pManager.AddTextParameter("Title", "T", "Title", GH_ParamAccess.item, "");
-          pManager.AddBooleanParameter("Show projections", "SP", "Show projections", GH_ParamAccess.item, false);
-          pManager.AddBooleanParameter("Auto update", "AU", "Auto update", GH_ParamAccess.item, false);
+          pManager.AddTextParameter("Title", "T", "Title", GH_ParamAccess.item, defaults.title());
+          pManager.AddBooleanParameter("Show projections", "SP", "Show projections", GH_ParamAccess.item, defaults.showProjections());
+          pManager.AddBooleanParameter("Auto update", "AU", "Auto update", GH_ParamAccess.item, defaults.autoUpdate());
           pManager[0].Optional = true;
         }
 

@@ -49,7 +49,8 @@ namespace VisualARQ.Grasshopper.Components
           List<double> thickness = new List<double>();
           if (!GetDataStyle(DA, 0, ref style) || !DA.GetData(1, ref alignment) || !DA.GetData(3, ref edgeCut))
             return;
-          GetDataNumberNonNegativeList(DA, 2, ref thickness, true);
+          if (!GetDataNumberNonNegativeList(DA, 2, ref thickness, true) && !Params.Input[2].VolatileData.IsEmpty)
+            return;
           SetDataOption(DA, 0, new GhVaSlabOption(style.ObjectId, (VaDbSlab.Alignment)alignment, thickness, (VaDbSlabStyle.EdgeCutType)edgeCut));
         }
 

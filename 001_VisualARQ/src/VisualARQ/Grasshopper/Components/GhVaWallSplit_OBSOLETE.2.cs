@@ -39,26 +39,28 @@ namespace VisualARQ.Grasshopper.Components
           Rhino.Geometry.Point3d[] points = wall.PathCurve().Points;
           int best = -1;
           Rhino.Geometry.Point3d cut = Rhino.Geometry.Point3d.Origin;
-          double distance = double.MaxValue;
+          double distance = double.MaxValue, along = 0.0;
           for (int i = 0; i + 1 < points.Length; i++)
           {
             Rhino.Geometry.Vector3d segment = points[i + 1] - points[i];
             double t = System.Math.Max(0.0, System.Math.Min(1.0, ((point - points[i]) * segment) / (segment * segment)));
             Rhino.Geometry.Point3d closest = points[i] + segment * t;
-            if (closest.DistanceTo(point) < distance && t > 0.0 && t < 1.0)
+            if (closest.DistanceTo(point) <= distance)
             {
               distance = closest.DistanceTo(point);
               best = i;
               cut = closest;
+              along = t;
             }
           }
-          if (best < 0)
+          if (best < 0 || (best == 0 && along == 0.0) || along == 1.0)
           {
             AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "The point is off the wall's path");
             return;
           }
           var first = new System.Collections.Generic.List<Rhino.Geometry.Point3d>(points).GetRange(0, best + 1);
-          first.Add(cut);
+          if (along > 0.0)
+            first.Add(cut);
           var second = new System.Collections.Generic.List<Rhino.Geometry.Point3d> { cut };
           second.AddRange(new System.Collections.Generic.List<Rhino.Geometry.Point3d>(points).GetRange(best + 1, points.Length - best - 1));
           SetDataProductList(DA, 0, new System.Collections.Generic.List<VisualARQ.Grasshopper.Types.GhVaProduct>

@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{AF7446EE-A6B1-4A88-95C0-02CD0162068D}");
 
+		public GhVaBeamAlign()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbBeam.ProfileAlignment));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaBeamAlign");
 	}
 }

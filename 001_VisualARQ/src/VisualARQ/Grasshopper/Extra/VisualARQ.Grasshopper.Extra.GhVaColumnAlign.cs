@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{FFD7ECDF-CC5B-4029-9FDE-A8C9AC71BCDD}");
 
+		public GhVaColumnAlign()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbColumn.Alignment));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaColumnAlign");
 	}
 }

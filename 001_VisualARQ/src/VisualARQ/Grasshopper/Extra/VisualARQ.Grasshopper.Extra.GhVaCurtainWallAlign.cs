@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{FE094A7F-5E66-4454-827F-B49C174FE97B}");
 
+		public GhVaCurtainWallAlign()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbCurtainWall.Alignment));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
 	}
 }

@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{D3DD7E92-DC77-4DAE-AF82-30AFAF5963E8}");
 
+		public GhVaOpeningAlignInsert()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbOpening.Alignment));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignInsert");
 	}
 }

@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{20421AE7-33D2-454A-892F-5BABDD14FDDB}");
 
+		public GhVaOpeningAlignVer()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbOpening.VerticalAlignment));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaOpeningAlignVer");
 	}
 }

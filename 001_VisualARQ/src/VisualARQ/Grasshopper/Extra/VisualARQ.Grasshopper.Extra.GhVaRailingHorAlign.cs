@@ -11,6 +11,11 @@ namespace VisualARQ.Grasshopper.Extra
 	{
 		public override Guid ComponentGuid => new Guid("{5EA1E310-7F27-4454-8949-001E5C518BA3}");
 
+		public GhVaRailingHorAlign()
+		{
+			Module1.AddEnumItems(this, typeof(VaDbRailing.Alignment));
+		}
+
 		protected override Bitmap Icon => Module1.GetBitmapResource("GhVaAlignHor");
 	}
 }

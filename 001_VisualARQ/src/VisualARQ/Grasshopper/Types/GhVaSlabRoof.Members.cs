@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Rhino.Geometry;
 
 namespace VisualARQ.Grasshopper.Types
@@ -21,7 +22,8 @@ namespace VisualARQ.Grasshopper.Types
       List<Curve> curves = BaseCurves();
       if (curves.Count == 0)
         return null;
-      Brep[] breps = Brep.CreatePlanarBreps(curves[0], 0.001);
+      Curve outer = curves.OrderByDescending(c => { BoundingBox box = c.GetBoundingBox(true); return box.Min.DistanceTo(box.Max); }).First();
+      Brep[] breps = Brep.CreatePlanarBreps(outer, 0.001);
       return breps == null ? null : breps[0];
     }
 

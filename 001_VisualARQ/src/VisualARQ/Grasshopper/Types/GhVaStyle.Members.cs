@@ -13,6 +13,11 @@ namespace VisualARQ.Grasshopper.Types
   {
     protected string mpReferenceName;
 
+    /// <summary>
+    /// A style kept by its name counts as a reference, so it is found by that name again once read.
+    /// </summary>
+    public override bool IsReferencedObject => base.IsReferencedObject || !string.IsNullOrEmpty(mpReferenceName);
+
     public virtual GhVaStyle Instantiate(GalsaVanObjectId id)
     {
       return null;
