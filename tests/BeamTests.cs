@@ -22,6 +22,12 @@ namespace Tests
             var solids = ((Native.NativeEntityGeometry)Rhino.RhinoDoc.ActiveDoc.Objects.Last().Geometry).Object.Geometry.Cast<Brep>().ToList();
             Assert.Equal(2, solids.Count);
             Assert.Equal(0.2 * 0.4 * 9, solids.Sum(b => b.GetVolume()), 9);
+            // A hollow profile sweeps its inner loop out; a custom outline keeps its own plane.
+            string[] Beam(string name) => new[] { $"{name}o = GhVaBeamOptionCreate", $"{name}o.Profile = {name}.0", $"{name}b = GhVaBeamCreate", $"{name}b.Path = line 0,0,0 3,0,0", $"{name}b.Option = {name}o.0", $"v.0 = {name}b.0" };
+            var hollow = Run(new[] { "v = GhVaGetVolume", "h = GhVaProfileRectangularHollow", "h.0 = number 0.3", "h.1 = number 0.5", "h.2 = number 0.05", "r = GhVaProfileCircularHollow", "r.0 = number 0.2",
+                "r.1 = number 0.05", "c = GhVaProfileCustom", "c.0 = curve 0,0,0 0.4,0,0 0.4,0,0.4 0,0,0.4 0,0,0" }.Concat(Beam("h")).Concat(Beam("r")).Concat(Beam("c")).ToArray());
+            double polygon = 16 * Math.Sin(2 * Math.PI / 32);
+            Assert.Equal(new[] { (0.15 - 0.08) * 3, polygon * (0.04 - 0.0225) * 3, 0.16 * 3 }.Select(x => Math.Round(x, 9)), Out(hollow, "v", 0).Split('|').Select(x => Math.Round(double.Parse(x), 9)));
         }
 
         [Fact]

@@ -69,8 +69,12 @@ namespace Tests
         {
             var printed = RunWall(new string[0], "none.0", "e = GhVaCurtainWallExtend", "e.0 = cw.0", "e.1 = number 1", "ed = GhVaCurtainWallComponents", "ed.0 = e.0",
                 "ost = GhVaOpeningStyleCreate", "ost.0 = text Hole", "oopt = GhVaOpeningOptionCreate", "oopt.Style = ost.0", "oopt.Profile = mp.0",
-                "o = GhVaOpeningCreate", "o.0 = point 1,0,0", "o.1 = oopt.0", "o.2 = cw.0");
+                "o = GhVaOpeningCreate", "o.0 = point 1,0,0", "o.1 = oopt.0", "o.2 = cw.0", "v = GhVaGetVolume", "v.0 = o.0",
+                "bare = GhVaCurtainWallStyleCreate", "bare.0 = text Bare", "bare.1 = none.0", "bopt = GhVaCurtainWallOptionCreate", "bopt.Style = bare.0", "bopt.Height = number 3",
+                "bcw = GhVaCurtainWallCreate", "bcw.0 = line 0,0,0 2,0,0", "bcw.1 = bopt.0", "bo = GhVaOpeningCreate", "bo.0 = point 1,0,0", "bo.1 = oopt.0", "bo.2 = bcw.0");
             Assert.Equal("PolylineCurve(3 points, length 10)", Out(printed, "ed", 0));
+            // Cut through the depth of the mullions (0.1); a curtain wall with none has no depth.
+            Assert.Equal(0.05 * 0.1 * 0.1, double.Parse(Out(printed, "v", 0)), 9);
             Assert.Contains("error: The host needs a path and a thickness, and the option a profile", printed);
         }
     }

@@ -27,6 +27,20 @@ namespace Tests
             return definition;
         }
 
+        /// <summary>A new param of the same class that read what this one wrote, as a saved file is opened, solved in the definition.</summary>
+        static IGH_Param Reloaded(GhRun.Definition definition, IGH_Param param)
+        {
+            var chunk = new GH_Chunk("param");
+            param.Write(chunk);
+            var copy = (IGH_Param)Plugins.Host.Create(param.GetType().Name);
+            copy.Read(chunk);
+            definition.Document.AddObject(copy, false);
+            definition.Solve();
+            return copy;
+        }
+
+        static string OnlyItem(IGH_Param param) => param.VolatileData.AllData(true).Cast<object>().Single().ToString();
+
         [Fact]
         public void PickingTakesTheSelectedObjectsOfTheParamsClassOnly()
         {
@@ -53,13 +67,7 @@ namespace Tests
         {
             var definition = Define("walls = GhVaWallParam", "pick walls one");
             var walls = (IGH_Param)definition["walls"];
-            var chunk = new GH_Chunk("param");
-            walls.Write(chunk);
-            var copy = (IGH_Param)Plugins.Host.Create("GhVaWallParam");
-            copy.Read(chunk);
-            definition.Document.AddObject(copy, false);
-            definition.Solve();
-            Assert.Equal(walls.VolatileData.AllData(true).Cast<object>().Single().ToString(), copy.VolatileData.AllData(true).Cast<object>().Single().ToString());
+            Assert.Equal(OnlyItem(walls), OnlyItem(Reloaded(definition, walls)));
             var baked = definition.RhinoDocument.Objects.First(o => o.IsSelected(false) && o.Geometry.GetType().Name != "LineCurve");
             definition.RhinoDocument.Objects.Delete(baked.Id, true);
             walls.ExpireSolution(false);
@@ -102,13 +110,7 @@ namespace Tests
             Assert.Equal(new[] { "Plain", "(empty)" }, new[] { Out(printed, "d", 0), Out(printed, "missing", 0) });
             var definition = Define("byname = GhVaWallStyleParam", "byname.0 = text Plain");
             var byname = (IGH_Param)definition["byname"];
-            var chunk = new GH_Chunk("param");
-            byname.Write(chunk);
-            var copy = (IGH_Param)Plugins.Host.Create("GhVaWallStyleParam");
-            copy.Read(chunk);
-            definition.Document.AddObject(copy, false);
-            definition.Solve();
-            Assert.Equal(byname.VolatileData.AllData(true).Cast<object>().Single().ToString(), copy.VolatileData.AllData(true).Cast<object>().Single().ToString());
+            Assert.Equal(OnlyItem(byname), OnlyItem(Reloaded(definition, byname)));
         }
 
         [Fact]
@@ -128,7 +130,7 @@ namespace Tests
             var definition = Define("beamalign = GhVaBeamAlign", "bopt = GhVaBeamOptionCreate", "bopt.Profile = prof.0", "bopt.Alignment = beamalign.0", "bo = GhVaBeamOptionComponents", "bo.0 = bopt.0");
             ((GH_ValueList)definition["beamalign"]).SelectItem(2);
             definition.Solve();
-            Assert.Equal("2", ((GH_Component)definition["bo"]).Params.Output[2].VolatileData.AllData(true).Cast<object>().Single().ToString());
+            Assert.Equal("2", OnlyItem(((GH_Component)definition["bo"]).Params.Output[2]));
         }
     }
 }

@@ -50,14 +50,16 @@ namespace Tests
         [InlineData("UserAnnotation")]
         public void StyledProductShowsItsStyleOnThePlaneAndGivesBackWhatItWasMadeFrom(string family)
         {
-            var printed = Run(Styled(family, "box 0,0,0 1,1,1"));
+            var printed = Run(Styled(family, "box 0,0,0 1,1,1", "st.Geometry = point 1,1,1"));
             Assert.Equal("O(5,0,0) Z(0,0,1)", Out(printed, "d", 0));
             Assert.StartsWith("1.5707963", Out(printed, "o", 1));
             Assert.Equal("{2,1,1}", Out(printed, "o", 2));
             Assert.Equal("S", Out(printed, "s", 0));
-            Assert.Equal("Brep(6 faces, solid)", Out(printed, "s", 1));
+            Assert.Equal("Brep(6 faces, solid) | {1,1,1}", Out(printed, "s", 1));
             // Scaled 2 along X, then turned a quarter: the box now spans 1 along -X and 2 along Y.
-            var box = Last(family).Geometry.Single().GetBoundingBox(true);
+            var solid = Last(family).Geometry.OfType<Brep>().Single();
+            Assert.Equal(2, solid.GetVolume(), 9);
+            var box = solid.GetBoundingBox(true);
             Assert.Equal(new[] { 4.0, 0, 0, 5, 2, 1 }, new[] { box.Min.X, box.Min.Y, box.Min.Z, box.Max.X, box.Max.Y, box.Max.Z }.Select(v => Math.Round(v, 9)));
         }
 

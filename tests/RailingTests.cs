@@ -37,6 +37,10 @@ namespace Tests
             Assert.Equal(new[] { Out(printed, "st", 0), "0", "0.3", "1" }, Enumerable.Range(0, 4).Select(i => Out(printed, "o", i)));
             // Four posts (each segment's start, the path's end), twelve balusters, one rail 6 long.
             Assert.Equal(4 * 0.01 + 12 * 0.0004 + 6 * 0.01, double.Parse(Out(printed, "v", 0)), 9);
+            // Posts every 1.5 along 4: at 0, 1.5, 3 and the path's end.
+            var ends = RunParts("every = GhVaRailingPostCreate", "every.0 = pp.0", "every.1 = number 1.5", "st = GhVaRailingStyleCreate", "st.0 = text Posts", "st.1 = every.0",
+                "opt = GhVaRailingOptionCreate", "opt.Style = st.0", "opt.Height = number 1", "railing = GhVaRailingCreate", "railing.0 = line 0,0,0 4,0,0", "railing.1 = opt.0", "v = GhVaGetVolume", "v.0 = railing.0");
+            Assert.Equal(4 * 0.01, double.Parse(Out(ends, "v", 0)), 9);
         }
 
         [Fact]

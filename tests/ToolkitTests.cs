@@ -25,6 +25,15 @@ namespace Tests
             Assert.Contains("6,5,0 10,5,0", Out(printed, "x", 2));
             Assert.Equal("Lines", Out(printed, "o", 0));
             Assert.Equal("2.5", Out(printed, "o", 2));
+            // In the XZ plane the hole is found and the pattern lies there too; a pattern line on a
+            // boundary edge (x = 0, lines along Y) gives no wire along it.
+            var upright = Run("opt = TB_HatchOptionCreate", "opt.Pattern = text Lines", "opt.Scale = number 2.5", "h = TB_HatchCreate", "h.0 = curve 0,0,0 10,0,0 10,0,10 0,0,10 0,0,0",
+                "h.0 = curve 4,0,4 6,0,4 6,0,6 4,0,6 4,0,4", "h.Option = opt.0", "x = TB_HatchExplode", "x.0 = h.0",
+                "along = TB_HatchOptionCreate", "along.Pattern = text Lines", "along.Angle = number 1.5707963267948966", "e = TB_HatchCreate", "e.0 = curve 0,10,0 4,10,0 4,14,0 0,14,0 0,10,0",
+                "e.Option = along.0", "ex = TB_HatchExplode", "ex.0 = e.0");
+            Assert.Equal("PolylineCurve(5 points, length 8)", Out(upright, "x", 1));
+            Assert.Contains("6,0,5 10,0,5", Out(upright, "x", 2));
+            Assert.Equal(4 + 3, Out(upright, "ex", 2).Split('|').Length);
         }
 
         [Fact]
@@ -129,6 +138,7 @@ namespace Tests
             var doc = Rhino.RhinoDoc.ActiveDoc;
             Run("b = TB_BlockCreate", "b.0 = box 0,0,0 1,1,1", "b.1 = text Same");
             Run("b = TB_BlockCreate", "b.0 = line 0,0,0 1,0,0", "b.1 = text Same");
+            Assert.Contains("error: A block needs a name and geometry", Run("b = TB_BlockCreate", "b.0 = text label", "b.1 = text Same"));
             unsafe
             {
                 var records = Native.GalsaVanDb.All(doc, TB_Block.Class).Where(o => o.Name == "Same").ToList();

@@ -780,6 +780,7 @@ namespace Grasshopper.Kernel
                 case string s: return new GH_String(s);
                 case Color c: return new GH_Colour(c);
                 case Point3d p: return new GH_Point(p);
+                case Rhino.Geometry.Point pt: return new GH_Point(pt.Location);
                 case Vector3d v: return new GH_Vector(v);
                 case Plane pl: return new GH_Plane(pl);
                 case Line l: return new GH_Line(l);

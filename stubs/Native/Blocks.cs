@@ -13,11 +13,13 @@ namespace Native
         /// <summary>Defines a block by name; a block of that name in the document is redefined.</summary>
         public static DbObject DefineBlock(RhinoDoc doc, string name, IEnumerable<GeometryBase> geometry)
         {
-            if (string.IsNullOrEmpty(name)) return null;
+            // Geometry that is all refused leaves a block of that name as it was.
+            var kept = geometry.Where(g => g != null).Select(g => g.Duplicate()).ToArray();
+            if (string.IsNullOrEmpty(name) || kept.Length == 0) return null;
             var cls = TbRx.Desc("GalsaVanBlockTableRecord");
             var o = GalsaVanDb.FindByName(doc ?? RhinoDoc.ActiveDoc, cls, name) ?? GalsaVanDb.Create(cls, doc, name);
-            o.Geometry = geometry.Where(g => g != null).Select(g => g.Duplicate()).ToArray();
-            return o.Geometry.Length == 0 ? null : o;
+            o.Geometry = kept;
+            return o;
         }
 
         /// <summary>

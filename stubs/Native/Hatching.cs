@@ -16,14 +16,33 @@ namespace Native
         {
             var o = new List<Curve>();
             var h = new List<Curve>();
+            var plane = LoopPlane(loops);
             foreach (var c in loops)
             {
-                int depth = loops.Count(other => !ReferenceEquals(other, c) && Contains(other.Points, c.PointAtStart));
+                int depth = loops.Count(other => !ReferenceEquals(other, c) && Contains(other.Points.Select(p => Local(plane, p)).ToArray(), Local(plane, c.PointAtStart)));
                 (depth % 2 == 0 ? o : h).Add(c);
             }
             outer = o.ToArray();
             holes = h.ToArray();
         }
+
+        /// <summary>
+        /// The plane of the first loop, seen from the side its normal's largest part points to,
+        /// through the point of it nearest the world origin; its axes as the host sets them.
+        /// </summary>
+        static Plane LoopPlane(IList<Curve> loops)
+        {
+            var pts = loops[0].Points;
+            var n = Vector3d.Zero;
+            for (int i = 0; i + 1 < pts.Length; i++) n = n + Vector3d.CrossProduct(pts[i] - Point3d.Origin, pts[i + 1] - Point3d.Origin);
+            n.Unitize();
+            if (new[] { n.X, n.Y, n.Z }.OrderBy(Math.Abs).Last() < 0) n = -n;
+            return new Plane(Point3d.Origin + n * ((pts[0] - Point3d.Origin) * n), n);
+        }
+
+        static Point3d Local(Plane plane, Point3d p) => new Point3d((p - plane.Origin) * plane.XAxis, (p - plane.Origin) * plane.YAxis, (p - plane.Origin) * plane.ZAxis);
+
+        static Point3d World(Plane plane, Point3d p) => plane.Origin + plane.XAxis * p.X + plane.YAxis * p.Y + plane.ZAxis * p.Z;
 
         /// <summary>True when the point lies inside the closed polygon (in the XY projection).</summary>
         public static bool Contains(Point3d[] polygon, Point3d p)
@@ -57,19 +76,20 @@ namespace Native
             double scale = hatch.Get("PatternScale", 1.0);
             if (string.Equals(pattern, "Solid", StringComparison.OrdinalIgnoreCase) || scale <= 0 || loops.Count == 0) return wires.ToArray();
 
+            // The pattern lies in the loops' own plane: worked out there, then set back in place.
+            var plane = LoopPlane(loops);
+            var local = loops.Select(l => l.Points.Select(p => Local(plane, p)).ToArray()).ToList();
             double angle = hatch.Get("PatternAngle", 0.0);
             var dir = new Vector3d(Math.Cos(angle), Math.Sin(angle), 0);
             var normal = new Vector3d(-dir.Y, dir.X, 0);
-            var all = loops.SelectMany(l => l.Points).ToList();
+            var all = local.SelectMany(l => l).ToList();
             double min = all.Min(p => (p - Point3d.Origin) * normal), max = all.Max(p => (p - Point3d.Origin) * normal);
-            double z = all[0].Z;
             for (double d = Math.Floor(min / scale) * scale + scale; d < max; d += scale)
             {
                 // Crossings of the line {x : x.normal = d} with every loop edge, sorted along dir.
                 var ts = new List<double>();
-                foreach (var loop in loops)
+                foreach (var pts in local)
                 {
-                    var pts = loop.Points;
                     for (int i = 1; i < pts.Length; i++)
                     {
                         double a = (pts[i - 1] - Point3d.Origin) * normal - d, b = (pts[i] - Point3d.Origin) * normal - d;
@@ -79,9 +99,14 @@ namespace Native
                     }
                 }
                 ts.Sort();
-                var origin = Point3d.Origin + normal * d + new Vector3d(0, 0, z);
+                var origin = Point3d.Origin + normal * d;
                 for (int k = 0; k + 1 < ts.Count; k += 2)
-                    wires.Add(new Line(origin + dir * ts[k], origin + dir * ts[k + 1]));
+                {
+                    // A stretch along a loop's edge has the loops on one side only: it is no wire.
+                    var mid = origin + dir * ((ts[k] + ts[k + 1]) / 2);
+                    if (new[] { mid + normal * 1e-6, mid - normal * 1e-6 }.All(q => local.Count(l => Contains(l, q)) % 2 == 1))
+                        wires.Add(new Line(World(plane, origin + dir * ts[k]), World(plane, origin + dir * ts[k + 1])));
+                }
             }
             return wires.ToArray();
         }

@@ -35,8 +35,12 @@ namespace Native
             if (kind == "Custom")
             {
                 if (custom == null || !custom.IsClosed || !custom.IsPlanar()) return null;
-                var c = custom.GetBoundingBox(true).Center;
-                outline = custom.Points.Select(p => new Point3d(p.X - c.X, p.Y - c.Y, 0)).ToArray();
+                // In the curve's own plane: its normal the way the curve winds, its centre the origin.
+                var pts = custom.Points;
+                var n = Vector3d.Zero;
+                for (int i = 0; i + 1 < pts.Length; i++) n = n + Vector3d.CrossProduct(pts[i] - Point3d.Origin, pts[i + 1] - Point3d.Origin);
+                var plane = new Plane(custom.GetBoundingBox(true).Center, n);
+                outline = pts.Select(p => new Point3d((p - plane.Origin) * plane.XAxis, (p - plane.Origin) * plane.YAxis, 0)).ToArray();
             }
             else
             {
@@ -54,22 +58,28 @@ namespace Native
 
         static Point3d P(double x, double y) => new Point3d(x, y, 0);
 
-        /// <summary>The outline in its own XY plane, centred on the origin, closed.</summary>
+        /// <summary>
+        /// The outline in its own XY plane, centred on the origin, closed; a hollow one runs on from
+        /// its start into its inner loop, round that the other way and back.
+        /// </summary>
         static Point3d[] Outline(string kind, double[] d)
         {
             double w = d[0], h = d.Length > 1 ? d[1] : d[0];
             var pts = new List<Point3d>();
+            Point3d[] inner = null;
             switch (kind)
             {
                 case "Rectangular":
                 case "RectangularHollow":
                     pts.AddRange(new[] { P(-w / 2, -h / 2), P(w / 2, -h / 2), P(w / 2, h / 2), P(-w / 2, h / 2) });
                     if (kind == "RectangularHollow" && 2 * d[2] >= Math.Min(w, h)) return null;
+                    if (kind == "RectangularHollow") inner = new[] { P(-w / 2 + d[2], -h / 2 + d[2]), P(-w / 2 + d[2], h / 2 - d[2]), P(w / 2 - d[2], h / 2 - d[2]), P(w / 2 - d[2], -h / 2 + d[2]) };
                     break;
                 case "Circular":
                 case "CircularHollow":
                     if (kind == "CircularHollow" && d[1] >= d[0]) return null;
                     for (int i = 0; i < 32; i++) pts.Add(P(w * Math.Cos(2 * Math.PI * i / 32), w * Math.Sin(2 * Math.PI * i / 32)));
+                    if (kind == "CircularHollow") inner = pts.Select(p => P(p.X * (w - d[1]) / w, -p.Y * (w - d[1]) / w)).ToArray();
                     break;
                 case "90Arc":
                 case "Gothic":
@@ -112,6 +122,7 @@ namespace Native
                     return null;
             }
             pts.Add(pts[0]);
+            if (inner != null) pts.AddRange(inner.Concat(new[] { inner[0], pts[0] }));
             return pts.ToArray();
         }
     }
@@ -422,7 +433,10 @@ namespace Native
                         continue;
                     }
                     // A post also stands at the path's end; a baluster stands only between spacings.
-                    for (double at = first; at < length - 1e-9 || (first == 0 && i + 2 == pts.Length && at < length + 1e-9); at += spacing)
+                    var stations = new List<double>();
+                    for (double at = first; at < length - 1e-9; at += spacing) stations.Add(at);
+                    if (first == 0 && i + 2 == pts.Length) stations.Add(length);
+                    foreach (var at in stations)
                     {
                         var foot = pts[i] + dir * at + side * offset;
                         solids.Add(Extrusion.Create(new PolylineCurve(outline.Select(q => new Point3d(foot.X + q.X, foot.Y + q.Y, foot.Z))), height, true).ToBrep());
@@ -596,6 +610,8 @@ namespace Native
             var mullion = s.Get("Components", new GalsaVanObjectId[0]).Select(GalsaVanDb.Open)
                 .FirstOrDefault(p => p != null && p.ClassPtr == TbRx.Desc("VaDbCurtainWallMullion"));
             var outline = GalsaVanDb.Open(mullion?.Get("Profile", GalsaVanObjectId.Null) ?? GalsaVanObjectId.Null)?.Get<Point3d[]>("Outline");
+            // As deep as its mullions, which openings in it are cut through.
+            if (outline != null) o.Data["Thickness"] = outline.Max(q => q.Y) - outline.Min(q => q.Y);
             var pts = path.Points;
             var geometry = new List<GeometryBase>();
             for (int i = 0; i + 1 < pts.Length; i++)

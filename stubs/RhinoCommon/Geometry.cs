@@ -361,6 +361,9 @@ namespace Rhino.Geometry
         public override bool Transform(Transform xform)
         {
             foreach (var f in mFaces) f.Outline = f.Outline.Select(p => xform * p).ToList();
+            // The volume scales as the transform's linear part does.
+            mVolume *= Math.Abs(xform.M00 * (xform.M11 * xform.M22 - xform.M12 * xform.M21) - xform.M01 * (xform.M10 * xform.M22 - xform.M12 * xform.M20)
+                + xform.M02 * (xform.M10 * xform.M21 - xform.M11 * xform.M20));
             return true;
         }
         protected override void CopyFrom(GeometryBase other)
@@ -399,6 +402,8 @@ namespace Rhino.Geometry
             {
                 var a = mOutline[i];
                 var c = mOutline[(i + 1) % k];
+                // An edge the outline also runs back along (into an inner loop) bounds no face.
+                if (Enumerable.Range(0, k).Any(j => mOutline[j] == c && mOutline[(j + 1) % k] == a)) continue;
                 b.AddFace(new[] { a, c, c + mPath, a + mPath });
             }
             if (mCapped)
