@@ -30,7 +30,7 @@ namespace Native
         /// The plane of the first loop, seen from the side its normal's largest part points to,
         /// through the point of it nearest the world origin; its axes as the host sets them.
         /// </summary>
-        static Plane LoopPlane(IList<Curve> loops)
+        internal static Plane LoopPlane(IList<Curve> loops)
         {
             var pts = loops[0].Points;
             var n = Vector3d.Zero;
@@ -40,7 +40,7 @@ namespace Native
             return new Plane(Point3d.Origin + n * ((pts[0] - Point3d.Origin) * n), n);
         }
 
-        static Point3d Local(Plane plane, Point3d p) => new Point3d((p - plane.Origin) * plane.XAxis, (p - plane.Origin) * plane.YAxis, (p - plane.Origin) * plane.ZAxis);
+        internal static Point3d Local(Plane plane, Point3d p) => new Point3d((p - plane.Origin) * plane.XAxis, (p - plane.Origin) * plane.YAxis, (p - plane.Origin) * plane.ZAxis);
 
         static Point3d World(Plane plane, Point3d p) => plane.Origin + plane.XAxis * p.X + plane.YAxis * p.Y + plane.ZAxis * p.Z;
 

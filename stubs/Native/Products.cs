@@ -35,12 +35,10 @@ namespace Native
             if (kind == "Custom")
             {
                 if (custom == null || !custom.IsClosed || !custom.IsPlanar()) return null;
-                // In the curve's own plane: its normal the way the curve winds, its centre the origin.
-                var pts = custom.Points;
-                var n = Vector3d.Zero;
-                for (int i = 0; i + 1 < pts.Length; i++) n = n + Vector3d.CrossProduct(pts[i] - Point3d.Origin, pts[i + 1] - Point3d.Origin);
-                var plane = new Plane(custom.GetBoundingBox(true).Center, n);
-                outline = pts.Select(p => new Point3d((p - plane.Origin) * plane.XAxis, (p - plane.Origin) * plane.YAxis, 0)).ToArray();
+                // In the curve's own plane, its centre the origin.
+                var plane = Hatching.LoopPlane(new[] { custom });
+                var c = Hatching.Local(plane, custom.GetBoundingBox(true).Center);
+                outline = custom.Points.Select(p => Hatching.Local(plane, p)).Select(p => new Point3d(p.X - c.X, p.Y - c.Y, 0)).ToArray();
             }
             else
             {
