@@ -37,7 +37,7 @@ namespace Tests
                 "o = GhVaSlabOptionComponents", "o.0 = opt.0", "open = GhVaSlabCreate", "open.0 = curve 0,0,0 4,0,0 4,3,0", "open.1 = opt.0",
                 "neg = GhVaSlabOptionCreate", "neg.Style = st.0", "neg.Thickness = number -0.3" }).ToArray());
             Assert.Equal(0.5 * 12, double.Parse(Out(printed, "v", 0)), 9);
-            Assert.Equal(new[] { "1", "0.5" }, new[] { Out(printed, "o", 1), Out(printed, "o", 2) });
+            Assert.Equal(new[] { "1", "0.5", "3" }, new[] { Out(printed, "o", 1), Out(printed, "o", 2), Out(printed, "o", 3) });
             Assert.Contains("error: Boundaries must be closed planar curves", printed);
             Assert.Equal("(empty)", Out(printed, "neg", 0));
         }

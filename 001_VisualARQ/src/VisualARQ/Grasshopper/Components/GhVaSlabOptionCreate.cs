@@ -30,7 +30,7 @@ namespace VisualARQ.Grasshopper.Components
           pManager.AddIntegerParameter("Alignment", "A", "Alignment", GH_ParamAccess.item, 0);
           pManager.AddNumberParameter("Thickness", "T", "Thickness", GH_ParamAccess.list);
           pManager[2].Optional = true;
-          pManager.AddIntegerParameter("Edge cut", "E", "Edge cut", GH_ParamAccess.item, 0);
+          pManager.AddIntegerParameter("Edge cut", "E", "Edge cut", GH_ParamAccess.item, (int)new GhVaSlabOption().edgeCut());
         }
 
         protected override void RegisterOutputParams(GH_OutputParamManager pManager)
