@@ -39,12 +39,8 @@ namespace VisualARQ.Grasshopper.Components
       double length = 0.0;
       if (!GetDataProduct(DA, 0, ref wall) || !GetDataNumberNonNegative(DA, 1, &length))
         return;
-      Point3d[] points = wall.PathCurve().Points;
-      Vector3d direction = points[points.Length - 1] - points[points.Length - 2];
-      direction.Unitize();
-      points[points.Length - 1] = points[points.Length - 1] + direction * length;
       GhVaCurtainWallOption option = wall.Option();
-      SetDataProduct(DA, 0, Module1.vadbCreateCurtainWall(Rhino.RhinoDoc.ActiveDoc, new PolylineCurve(points), option.styleId(), (int)option.alignment(), option.alignmentOffset(), option.height()));
+      SetDataProduct(DA, 0, Module1.vadbCreateCurtainWall(Rhino.RhinoDoc.ActiveDoc, GhVaWallExtend.ExtendedAtEnd(wall.PathCurve(), length), option.styleId(), (int)option.alignment(), option.alignmentOffset(), option.height()));
     }
 
     /// <summary>

@@ -42,11 +42,19 @@ namespace VisualARQ.Grasshopper.Components
           double length = 0.0;
           if (!GetDataProduct(DA, 0, ref wall) || !GetDataNumberNonNegative(DA, 1, &length))
             return;
-          Point3d[] points = wall.PathCurve().Points;
+          SetDataProduct(DA, 0, Module1.vadbCopyWall(wall.ObjectId, ExtendedAtEnd(wall.PathCurve(), length), null));
+        }
+
+        /// <summary>
+        /// The path lengthened at its end, along its last segment.
+        /// </summary>
+        internal static PolylineCurve ExtendedAtEnd(Curve path, double length)
+        {
+          Point3d[] points = path.Points;
           Vector3d direction = points[points.Length - 1] - points[points.Length - 2];
           direction.Unitize();
           points[points.Length - 1] = points[points.Length - 1] + direction * length;
-          SetDataProduct(DA, 0, Module1.vadbCopyWall(wall.ObjectId, new PolylineCurve(points), null));
+          return new PolylineCurve(points);
         }
 
         protected override Bitmap Icon
