@@ -28,7 +28,7 @@ namespace VisualARQ.Grasshopper.Components
       if (DA.GetDataList<T>(pos, pList) == true)
         return true;
       else
-        return true;
+        return false;
     }
 
     /// <summary>
