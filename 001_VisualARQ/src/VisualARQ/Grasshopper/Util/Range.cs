@@ -47,8 +47,8 @@ namespace VisualARQ.Grasshopper.Util
 			[return: MarshalAs(UnmanagedType.U1)]
 			public virtual bool MoveNext()
 			{
-				// Stops once the position reaches mCount - 1. No further values after that.
-				if (mPosition >= mRange.mCount - 1)
+				// Stops once the position reaches mFrom + mCount - 1. No further values after that.
+				if (mPosition >= mRange.mFrom + mRange.mCount - 1)
 				{
 					return false;
 				}
