@@ -706,7 +706,7 @@ namespace Quavevia.Grasshopper
         int pos = Params.Input.Count - 1;
         IGH_Param param = Params.Input[pos];
 
-        Params.UnregisterInputParameter(param);
+        Params.UnregisterInputParameter(param, false);
       }
 
       Params.OnParametersChanged();
