@@ -1162,9 +1162,9 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool TryStoreIntFromFloat(int* t, float s)
     {
-        // The float bound (float)Int32.MaxValue rounds up to 2147483648, so s equal to 2147483648
-        // passes this test. NaN fails both comparisons and reaches the store.
-        if ((double)s > ((float)global::System.Int32.MaxValue))
+        // The float bound (float)Int32.MaxValue rounds up to 2147483648, so s must be strictly
+        // below it to pass. NaN is not below it and is rejected here.
+        if (!((double)s < ((float)global::System.Int32.MaxValue)))
         {
             return false;
         }
@@ -1182,9 +1182,9 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool TryStoreIntFromDouble(int* t, double s)
     {
-        // NaN compares false against both bounds and falls through to the cast. Bounds are
+        // NaN is not at or below the upper bound and is rejected by the first test. Bounds are
         // inclusive, so 2147483647.5 passes and truncates to 2147483647.
-        if (s > global::System.Int32.MaxValue)
+        if (!(s <= global::System.Int32.MaxValue))
         {
             return false;
         }
