@@ -45,10 +45,15 @@ namespace Tests
             Assert.Equal(3, grid.Params.Input.Count);
             definition.Execute("menu grid Advanced inputs");
             Assert.Equal("Infill", grid.Params.Input[3].Name);
+            definition.Execute("n = Param_Integer");
+            definition.Execute("grid.Infill = n.0");
             var chunk = new GH_Chunk("component");
             grid.Write(chunk);
             definition.Execute("menu grid Advanced inputs");
             Assert.Equal(3, grid.Params.Input.Count);
+            definition.Execute("menu grid Advanced inputs");
+            Assert.Equal(1, grid.Params.Input[3].SourceCount);
+            definition.Execute("menu grid Advanced inputs");
             var copy = (GH_Component)Tests.Plugins.Host.Create("GhVaCurtainWallCellFixedNumberCreate");
             copy.Read(chunk);
             definition.Document.AddObject(copy, false);

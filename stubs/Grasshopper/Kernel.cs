@@ -497,7 +497,12 @@ namespace Grasshopper.Kernel
             Output.Add(new_param);
             return true;
         }
-        public bool UnregisterInputParameter(IGH_Param param) => Input.Remove(param);
+        public bool UnregisterInputParameter(IGH_Param param) => UnregisterInputParameter(param, true);
+        public bool UnregisterInputParameter(IGH_Param param, bool isolate)
+        {
+            if (isolate) param.RemoveAllSources();
+            return Input.Remove(param);
+        }
         public bool UnregisterOutputParameter(IGH_Param param) => Output.Remove(param);
         public void OnParametersChanged() { }
         void Attach(IGH_Param p) { if (p is GH_DocumentObject d) d.Owner = mOwner; }

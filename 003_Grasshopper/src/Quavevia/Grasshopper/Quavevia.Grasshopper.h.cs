@@ -813,7 +813,7 @@ namespace Quavevia.Grasshopper
             {
                 int q = Params.Input.Count - 1;
                 param = Params.Input[q];
-                Params.UnregisterInputParameter(param);
+                Params.UnregisterInputParameter(param, false);
             }
             Params.OnParametersChanged();
         }
