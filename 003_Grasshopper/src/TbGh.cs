@@ -15,5 +15,5 @@ using Microsoft.Win32;
 /// </summary>
 class TbGh
 {
-    public static System.Resources.ResourceManager ResourceManager = new System.Resources.ResourceManager("TbGh.resources", System.Reflection.Assembly.GetExecutingAssembly());
+    public static System.Resources.ResourceManager ResourceManager = new System.Resources.ResourceManager("TbGh", System.Reflection.Assembly.GetExecutingAssembly());
 }
