@@ -8,5 +8,5 @@ internal class TbGh
   /// <summary>
   /// A missing resource is not detected here; lookups of that resource fail later.
   /// </summary>
-  public static ResourceManager ResourceManager = new ResourceManager("TbGh.resources", Assembly.GetExecutingAssembly());
+  public static ResourceManager ResourceManager = new ResourceManager("TbGh", Assembly.GetExecutingAssembly());
 }
