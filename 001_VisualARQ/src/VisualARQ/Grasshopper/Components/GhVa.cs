@@ -24,15 +24,14 @@ namespace VisualARQ.Grasshopper.Components {
 
     /// <summary>
     /// The output list is always replaced by a fresh list, so the caller never sees stale items;
-    /// the result is true even when the input gathers nothing.
+    /// the result is false when the input gathers nothing.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public bool GetDataProductList<T>(IGH_DataAccess DA, int pos, ref List<T> pList)
     where T : GhVaProduct {
       var list = new List<T>();
       pList = list;
-      DA.GetDataList(pos, list);
-      return true;
+      return DA.GetDataList(pos, list);
     }
 
     /// <summary>
