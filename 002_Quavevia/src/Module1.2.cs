@@ -654,7 +654,7 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool hyl(int* pBuff, float val)
   {
-    if ((double) val > (double) (float) Module1.mtf())
+    if (!((double) val < (double) (float) Module1.mtf()))
       return false;
     if ((double) val < (double) (float) Module1.hyn())
       return false;
@@ -670,7 +670,7 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool hyo(int* pBuff, double val)
   {
-    if (val > (double) Module1.mtf())
+    if (!(val <= (double) Module1.mtf()))
       return false;
     if (val < (double) Module1.hyn())
       return false;

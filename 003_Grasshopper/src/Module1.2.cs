@@ -573,14 +573,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// (float)int.MaxValue rounds up to 2147483648, so an input of exactly 2147483648f passes the
-	/// check. The unchecked conversion then yields an unspecified result. NaN fails both
-	/// comparisons and is written as well.
+	/// (float)int.MaxValue rounds up to 2147483648, so an input must be strictly below it to pass
+	/// the check. NaN is not below it and is refused.
 	/// </summary>
 	internal static unsafe bool TryWriteIntFromFloat(int* target, float value)
 	{
 		bool result;
-		if ((double)value > (double)(float)int.MaxValue)
+		if (!((double)value < (double)(float)int.MaxValue))
 		{
 			result = false;
 		}
@@ -597,13 +596,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// NaN fails both comparisons, so it reaches the cast and is written. Finite values are
-	/// truncated toward zero.
+	/// NaN is not at or below the upper bound and is refused. Finite values are truncated toward
+	/// zero.
 	/// </summary>
 	internal static unsafe bool TryWriteIntFromDouble(int* target, double value)
 	{
 		bool result;
-		if (value > int.MaxValue)
+		if (!(value <= int.MaxValue))
 		{
 			result = false;
 		}

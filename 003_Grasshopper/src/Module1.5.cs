@@ -901,7 +901,7 @@ internal partial class Module1
         bool result;
         // Values inside the range are truncated toward zero when cast, so 2.9 stores 2 and -2.9
         // stores -2.
-        if ((double)value > 2147483647.0)
+        if (!((double)value <= 2147483647.0))
         {
             result = false;
         }
@@ -923,7 +923,7 @@ internal partial class Module1
     {
         bool result;
         // The range test decides what is stored, and the fractional part is dropped toward zero.
-        if (value > 2147483647.0)
+        if (!(value <= 2147483647.0))
         {
             result = false;
         }

@@ -74,7 +74,7 @@ internal partial class Module1
         bool function_return;
         // The int bound is converted to float for this comparison, so the test works at float
         // precision.
-        if (s > (float)GetIntUpperBound())
+        if (!(s < (float)GetIntUpperBound()))
         {
             function_return = false;
         }
@@ -100,7 +100,7 @@ internal partial class Module1
         )
     {
         bool function_return;
-        if (s > GetIntUpperBound())
+        if (!(s <= GetIntUpperBound()))
         {
             function_return = false;
         }

@@ -21,7 +21,7 @@ internal partial class Module1
     /// </summary>
     static internal unsafe bool TryStoreFloatAsInt(Int32* t, Single s)
     {
-        if (s > GetIntUpperBound()) { return false; }
+        if (!(s < GetIntUpperBound())) { return false; }
 
         if (s < GetIntLowerBound()) { return false; }
 
@@ -39,7 +39,7 @@ internal partial class Module1
     /// </summary>
     static internal unsafe bool TryStoreDoubleAsInt(Int32* t, double s)
     {
-        if (s > GetIntUpperBound()) { return false; }
+        if (!(s <= GetIntUpperBound())) { return false; }
 
         if (s < GetIntLowerBound()) { return false; }
 
@@ -732,7 +732,7 @@ internal partial class Module1
     }
     static internal unsafe bool TryStoreSingleAsInt(Int32* t, Single s)
     {
-        if (s > GetIntUpperBound()) { return false; }
+        if (!(s < GetIntUpperBound())) { return false; }
 
         if (s < GetIntLowerBound()) { return false; }
 
@@ -743,7 +743,7 @@ internal partial class Module1
     }
     static internal unsafe bool TryStoreDoubleAsIntRanged(Int32* t, double s)
     {
-        if (s > GetIntUpperBound()) { return false; }
+        if (!(s <= GetIntUpperBound())) { return false; }
 
         if (s < GetIntLowerBound()) { return false; }
 
