@@ -45,7 +45,7 @@ internal partial class Module1
     internal static unsafe TbRxClass* GetStairSlabClass() => TbRx.Desc("VaDbStairSlab");
     internal static unsafe TbRxClass* GetRailingRailClass() => TbRx.Desc("VaDbRailingRail");
     internal static unsafe TbRxClass* GetRoofEntityClass() => TbRx.Desc("VaDbRoof");
-    internal static unsafe TbRxClass* alcg() => TbRx.Desc("VaDbUserAnnotationStyle");
+    internal static unsafe TbRxClass* GetUserAnnotationStyleClass() => TbRx.Desc("VaDbUserAnnotationStyle");
     internal static unsafe void vadbGetBeamStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Beam", create);
     internal static unsafe void vadbGetColumnStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "Column", create);
     internal static unsafe void vadbGetCurtainWallStyleTableId(GalsaVanObjectId* id, GalsaVanDatabase* db, bool create = true) => StyleTables.GetTableId(id, db, "CurtainWall", create);
@@ -71,7 +71,7 @@ internal partial class Module1
     internal static void galsavanCopyRecord(GalsaVanObjectId id, Rhino.RhinoDoc doc) => GalsaVanDb.CopyRecord(id, doc);
     internal static unsafe int GetObjectIdCount(ObjectIdArray* array) => ObjectIdArrays.Count(array);
     internal static string vaErrorMessage(Tibo.ErrorStatus status) => Errors.Message(status);
-    internal static unsafe void aspo(GalsaVan.UnitsValue* unitsValue) { }
+    internal static unsafe void DestroyUnitsValue(GalsaVan.UnitsValue* unitsValue) { }
     internal static unsafe TbRxClass* galsavanClassOf(GalsaVanObjectId id) => GalsaVanDb.Open(id)?.ClassPtr;
     internal static unsafe bool IsKindOf(TbRxClass* pClass, TbRxClass* pOther) => TbRx.IsKindOf(pClass, pOther);
     internal static unsafe bool galsavanIsKindOf(GalsaVanObjectId id, string className) => TbRx.IsKindOf(galsavanClassOf(id), TbRx.Desc(className));

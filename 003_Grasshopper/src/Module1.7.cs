@@ -695,7 +695,7 @@ internal partial class Module1
 		}
 		// A null or unrecognised goo falls through to this default class rather than returning
 		// null.
-		return lct();
+		return GetEntityClass();
 	}
 
 	internal unsafe static void FreeNativeHandle(NativeBlock08* block)

@@ -25,7 +25,7 @@ internal partial class Module1
         IntPtr pFileName = new IntPtr(pGhaFileName);
         fileName = Marshal.PtrToStringUni(pFileName);
 
-        if (ina(fileName) != wasLoaded) { return Tibo.ErrorStatus.eLoadFailed; }
+        if (LoadGhaFile(fileName) != wasLoaded) { return Tibo.ErrorStatus.eLoadFailed; }
 
         Grasshopper.Kernel.GH_ComponentServer.UpdateRibbonUI();
 
@@ -37,20 +37,20 @@ internal partial class Module1
     /// </summary>
     static internal unsafe void HandleDocumentOpened(Grasshopper.Kernel.GH_DocumentServer pSender, GH_Document pDocument)
     {
-        GhRxImpDefinition* definition = inu(gpService, pDocument, true);
+        GhRxImpDefinition* definition = FindDefinition(gpService, pDocument, true);
 
         if (definition != null)
         {
-            kdq(definition);
+            DefinitionOpened(definition);
         }
     }
     static internal unsafe void HandleDocumentClosed(Grasshopper.Kernel.GH_DocumentServer pSender, GH_Document pDocument)
     {
-        GhRxImpDefinition* definition = inu(gpService, pDocument, false);
+        GhRxImpDefinition* definition = FindDefinition(gpService, pDocument, false);
 
         if (definition != null)
         {
-            kdr(definition, true);
+            DefinitionClosed(definition, true);
         }
     }
     /// <summary>
@@ -70,11 +70,11 @@ internal partial class Module1
         if (e.CommandEnglishName == gB)
         {
             activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
-            definition = inu(gpService, activeDocument, false);
+            definition = FindDefinition(gpService, activeDocument, false);
 
             if (definition != null)
             {
-                kdj(definition);
+                DefinitionBeginBake(definition);
             }
         }
     }
@@ -95,13 +95,13 @@ internal partial class Module1
         {
             activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
 
-            definition = inu(gpService, activeDocument, false);
+            definition = FindDefinition(gpService, activeDocument, false);
 
             if (definition != null)
             {
                 // The flag is true for any result other than Success, such as a cancelled or
                 // failed bake.
-                kdk(definition, (e.CommandResult != Rhino.Commands.Result.Success) ? true : false);
+                DefinitionEndBake(definition, (e.CommandResult != Rhino.Commands.Result.Success) ? true : false);
             }
         }
     }
@@ -543,7 +543,7 @@ internal partial class Module1
     /// <summary>
     /// Sets a list output from an array of lines; a null array sets nothing.
     /// </summary>
-    internal static void jrt(IGH_DataAccess DA, int pos, Rhino.Geometry.Line[] lines)
+    internal static void SetDataLines(IGH_DataAccess DA, int pos, Rhino.Geometry.Line[] lines)
     {
         if (lines != null)
         {

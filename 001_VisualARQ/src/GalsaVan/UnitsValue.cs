@@ -12,7 +12,7 @@ namespace GalsaVan
 		[SpecialName]
 		public static unsafe void Destruct(UnitsValue* unitsValue)
 		{
-			Module1.aspo(unitsValue);
+			Module1.DestroyUnitsValue(unitsValue);
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace Quavevia.Grasshopper
             this.SetDataCurveList(DA, 1, toggledHatchBounds);
             // Output 2 carries the hatch wires and output 3 its option, so the output order must
             // match the registered parameters.
-            Module1.jrt(DA, 2, item.Wires);
+            Module1.SetDataLines(DA, 2, item.Wires);
             this.SetDataOption(DA, 3, item.Option());
             // to show the Object is relevant, even though it may not be directly referenced after this line
             GC.KeepAlive(this);

@@ -13,7 +13,7 @@ namespace VisualARQ.Grasshopper.Types
         /// </summary>
         static unsafe GhVaUserAnnotationStyle()
         {
-            Class = Module1.alcg();
+            Class = Module1.GetUserAnnotationStyleClass();
         }
         public static new unsafe TbRxClass* Class;
         public override unsafe TbRxClass* ObjectClass => Class;

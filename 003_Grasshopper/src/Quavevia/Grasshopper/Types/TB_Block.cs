@@ -70,6 +70,6 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the TB_Block class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lcu();
+        unsafe public static TbRxClass* Class = Module1.GetBlockTableRecordClass();
     }
 }

@@ -154,7 +154,7 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the TB_BlockReference class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lcr();
+        unsafe public static TbRxClass* Class = Module1.GetBlockReferenceClass();
 
         /// <summary>
         /// Cached preview data; null means it has not been built yet or was cleared.

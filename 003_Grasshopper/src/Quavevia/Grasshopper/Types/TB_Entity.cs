@@ -272,6 +272,6 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the TB_Entity class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lct();
+        unsafe public static TbRxClass* Class = Module1.GetEntityClass();
     }
 }

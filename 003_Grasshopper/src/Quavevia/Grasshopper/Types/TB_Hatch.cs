@@ -97,7 +97,7 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the TB_Hatch class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lcq();
+        unsafe public static TbRxClass* Class = Module1.GetHatchClass();
 
         protected Rhino.Geometry.Line[] mWires;
         protected Rhino.Geometry.Brep[] mBreps;

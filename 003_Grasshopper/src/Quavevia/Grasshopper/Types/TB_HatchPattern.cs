@@ -63,7 +63,7 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the TB_HatchPattern class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lcp();
+        unsafe public static TbRxClass* Class = Module1.GetHatchPatternClass();
     }
 
 }

@@ -63,6 +63,6 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the TB_Linetype class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lco();
+        unsafe public static TbRxClass* Class = Module1.GetLinetypeClass();
     }
 }

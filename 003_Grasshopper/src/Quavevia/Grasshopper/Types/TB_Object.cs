@@ -28,7 +28,7 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the base TbRxObject class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lcv();
+        unsafe public static TbRxClass* Class = Module1.GetRxObjectClass();
 
         /// <summary>
         /// Retrieves the address to the class descriptor for this object type.

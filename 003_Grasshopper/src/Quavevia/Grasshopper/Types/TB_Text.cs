@@ -137,7 +137,7 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Reference to the TB_Text class descriptor.
         /// </summary>
-        unsafe public static TbRxClass* Class = Module1.lcs();
+        unsafe public static TbRxClass* Class = Module1.GetTextClass();
 
         /// <summary>
         /// Disposes of all managed resources.

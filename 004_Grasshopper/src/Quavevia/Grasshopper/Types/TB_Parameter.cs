@@ -11,7 +11,7 @@ namespace Quavevia.Grasshopper.Types
 {
     public partial class TB_Parameter : TB_NamedObject, global::Grasshopper.Kernel.IGH_BakeAwareData
     {
-        public unsafe static TbRxClass* Class = Module1.ngn();
+        public unsafe static TbRxClass* Class = Module1.GetParameterClass();
 
         protected string mpCategory;
         protected int mType;
@@ -229,78 +229,78 @@ namespace Quavevia.Grasshopper.Types
         /// <summary>
         /// Picks a zero-valued default item for a runtime class: an empty string, integer 0, false,
         /// or number 0.0 for the numeric kinds. Classes that match no branch also get an empty
-        /// string. Order matters if ngw accepts derived classes, because the first matching branch
-        /// wins.
+        /// string. Order matters if IsRxClassDerivedFrom accepts derived classes, because the first
+        /// matching branch wins.
         /// </summary>
         public unsafe static IGH_Goo DefaultGooFromTbRx(TbRxClass* pClassType)
         {
             IGH_Goo returnGoo;
 
-            if (Module1.ngw(pClassType, Module1.njt()))
+            if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetTextStringClass()))
             {
                 GH_String val = new GH_String("");
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.ihg()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetInt32ValueClass()))
             {
                 GH_Integer item = new GH_Integer(0);
                 returnGoo = item;
             }
-            else if (Module1.ngw(pClassType, Module1.mch()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetFloat64ValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.mcg()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetLengthValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.jin()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetAreaValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.mcf()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetVolumeValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.mce()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetAngleValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.mcd()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetScaleValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.mcc()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetRatioValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.mcb()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetPercentageValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
                 returnGoo = val;
             }
-            else if (Module1.ngw(pClassType, Module1.igo()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetBoolValueClass()))
             {
                 GH_Boolean item = new GH_Boolean(false);
                 returnGoo = item;
             }
-            else if (Module1.ngw(pClassType, Module1.mci()))
+            else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetCurrencyValueClass()))
             {
                 GH_Number val = new GH_Number(0.0);
 
