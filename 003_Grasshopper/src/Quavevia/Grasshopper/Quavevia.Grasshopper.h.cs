@@ -45,11 +45,11 @@ namespace Quavevia.Grasshopper
         #endregion //end of constructors
 
         #region destructors
-		private void log ()
+		private void DisposeManaged ()
 			{
-			loh ();
+			ReleaseNative ();
 			}
-		private void loh ()
+		private void ReleaseNative ()
 			{
 			}
 		#endregion //end of destructors
@@ -857,11 +857,11 @@ namespace Quavevia.Grasshopper
         {
             if (disposing)
             {
-                log();
+                DisposeManaged();
             }
             else
             {
-                loh();
+                ReleaseNative();
             }
         }
         /// <summary>
