@@ -22,8 +22,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static GalsaVanObjectId* GetObjectIdAt(ObjectIdArray* array, int index)
 	{
-		GalsaVanObjectId* result = (GalsaVanObjectId*)(*(long*)array + index * 8L);
-		return result;
+		return (GalsaVanObjectId*)(*(long*)array + index * 8L);
 	}
 	/// <summary>
 	/// Accepts either a Bitmap or an Icon under the given id, converting an icon to a bitmap. A

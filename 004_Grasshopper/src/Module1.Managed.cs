@@ -59,7 +59,6 @@ internal partial class Module1
     /// </summary>
     static internal unsafe void OnBeginCommand(object sender, Rhino.Commands.CommandEventArgs e)
     {
-        string gB = "GrasshopperBake";
         GhRxImpDefinition* definition;
         GH_Document activeDocument;
         // Grasshopper needs to be preloaded to get this code actieved.
@@ -67,7 +66,7 @@ internal partial class Module1
 
         // The English command name is compared, so the match still holds when the host runs in
         // another language.
-        if (e.CommandEnglishName == gB)
+        if (e.CommandEnglishName == "GrasshopperBake")
         {
             activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
             definition = FindDefinition(gpService, activeDocument, false);
@@ -83,7 +82,6 @@ internal partial class Module1
     /// </summary>
     static internal unsafe void OnEndCommand(object sender, Rhino.Commands.CommandEventArgs e)
     {
-        string gB = "GrasshopperBake";
 
         GhRxImpDefinition* definition;
         GH_Document activeDocument;
@@ -91,7 +89,7 @@ internal partial class Module1
         // Grasshopper needs to be preloaded to get this code actieved.
         if (Grasshopper.Instances.ActiveCanvas is null) { return; }
 
-        if (e.CommandEnglishName == gB)
+        if (e.CommandEnglishName == "GrasshopperBake")
         {
             activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
 
@@ -101,7 +99,7 @@ internal partial class Module1
             {
                 // The flag is true for any result other than Success, such as a cancelled or
                 // failed bake.
-                DefinitionEndBake(definition, (e.CommandResult != Rhino.Commands.Result.Success) ? true : false);
+                DefinitionEndBake(definition, e.CommandResult != Rhino.Commands.Result.Success);
             }
         }
     }
@@ -383,8 +381,7 @@ internal partial class Module1
         // The class name is copied into a managed string, so the stored type text does not depend
         // on the native buffer afterwards.
         SetUserPropertyMetadata(pGeometry, isByDocument, pName, pCategory, pDescription, new string(GetRxClassName(pClass)));
-        Belvavia.ErrorStatus function_return = Belvavia.ErrorStatus.eOk;
-        return function_return;
+        return Belvavia.ErrorStatus.eOk;
     } // function_end 
     internal static unsafe TbRxClass* GetRxClassByType
         (

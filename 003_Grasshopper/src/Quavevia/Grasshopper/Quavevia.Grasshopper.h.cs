@@ -785,7 +785,7 @@ namespace Quavevia.Grasshopper
         /// </summary>
         private void Menu_ClickShowAdvancedInputParams(object sender, EventArgs e)
         {
-            mAdvancedInputParamsVisible = (mAdvancedInputParamsVisible == false) ? true : false;
+            mAdvancedInputParamsVisible = !mAdvancedInputParamsVisible;
             UpdateAdvancedInputParams();
             ExpireSolution(true);
         }

@@ -25,10 +25,7 @@ namespace VisualARQ.Grasshopper.Components
     {
       pList = new List<T>();
       
-      if (DA.GetDataList<T>(pos, pList) == true)
-        return true;
-      else
-        return false;
+      return DA.GetDataList<T>(pos, pList);
     }
 
     /// <summary>

@@ -100,9 +100,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaBeam(id);
-      
-      return product;
+      return new GhVaBeam(id);
     }
   }
 }

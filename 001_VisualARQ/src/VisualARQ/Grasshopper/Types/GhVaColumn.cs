@@ -67,9 +67,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaColumn(id);
-
-      return product;
+      return new GhVaColumn(id);
     }
   }
 }

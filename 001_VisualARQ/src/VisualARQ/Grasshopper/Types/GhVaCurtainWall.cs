@@ -61,9 +61,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaCurtainWall(id);
-      
-      return product;
+      return new GhVaCurtainWall(id);
     }
   }
 }

@@ -10,8 +10,7 @@ namespace VisualARQ.Grasshopper.Types
     {
         public override GhVaStyle Instantiate(GalsaVanObjectId id)
         {
-            GhVaFurnitureStyle furnitureStyle = new GhVaFurnitureStyle(id);
-            return furnitureStyle;
+            return new GhVaFurnitureStyle(id);
         }
 
         public GhVaFurnitureStyle(GalsaVanObjectId objectId) : base(objectId) { }

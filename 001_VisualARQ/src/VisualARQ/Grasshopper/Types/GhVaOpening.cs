@@ -147,9 +147,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaDoor(id);
-      
-      return product;
+      return new GhVaDoor(id);
     }
   }
 
@@ -249,9 +247,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaWindow(id);
-      
-      return product;
+      return new GhVaWindow(id);
     }
   }
 
@@ -274,9 +270,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaOpening(id);
-      
-      return product;
+      return new GhVaOpening(id);
     }
   }
 }

@@ -11,8 +11,7 @@ namespace VisualARQ.Grasshopper.Types
     {
         public override GhVaStyle Instantiate(GalsaVanObjectId id)
         {
-            GhVaPlanViewStyle planViewStyle = new GhVaPlanViewStyle(id);
-            return planViewStyle;
+            return new GhVaPlanViewStyle(id);
         }
 
         public GhVaPlanViewStyle(GalsaVanObjectId objectId) : base(objectId) { }

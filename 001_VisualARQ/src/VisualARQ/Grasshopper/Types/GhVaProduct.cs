@@ -97,9 +97,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public virtual GhVaProduct Instantiate(GalsaVanObjectId id)
     { 
-      GhVaProduct product = null;
-      
-      return product;
+      return null;
     }
   }
 }

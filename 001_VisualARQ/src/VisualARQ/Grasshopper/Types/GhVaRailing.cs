@@ -60,9 +60,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaRailing(id);
-
-      return product;
+      return new GhVaRailing(id);
     }
   }
 }

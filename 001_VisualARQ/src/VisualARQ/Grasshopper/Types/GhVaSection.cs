@@ -53,9 +53,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaSection(id);
-
-      return product;
+      return new GhVaSection(id);
     }
   }
 }

@@ -10,8 +10,7 @@ namespace VisualARQ.Grasshopper.Types
     {
         public override GhVaStyle Instantiate(GalsaVanObjectId id)
         {
-            GhVaSectionStyle sectionStyle = new GhVaSectionStyle(id);
-            return sectionStyle;
+            return new GhVaSectionStyle(id);
         }
 
         public GhVaSectionStyle(GalsaVanObjectId objectId) : base(objectId) { }

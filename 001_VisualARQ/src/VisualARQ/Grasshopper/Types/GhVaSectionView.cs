@@ -69,9 +69,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaSectionView(id);
-
-      return product;
+      return new GhVaSectionView(id);
     }
   }
 }

@@ -10,8 +10,7 @@ namespace VisualARQ.Grasshopper.Types
     {
         public override GhVaStyle Instantiate(GalsaVanObjectId id)
         {
-            GhVaSectionViewStyle sectionViewStyle = new GhVaSectionViewStyle(id);
-            return sectionViewStyle;
+            return new GhVaSectionViewStyle(id);
         }
 
         public GhVaSectionViewStyle(GalsaVanObjectId objectId) : base(objectId) { }

@@ -52,9 +52,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override IGH_Goo Duplicate()
     {
-      IGH_Goo duplicate = new GhVaSlabOption(this);
-      
-      return duplicate;
+      return new GhVaSlabOption(this);
     }
     public VaDbSlab.Alignment alignment()
     {
@@ -95,9 +93,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaSlab(id);
-
-      return product;
+      return new GhVaSlab(id);
     }
   }
 }

@@ -84,9 +84,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaStair(id);
-
-      return product;
+      return new GhVaStair(id);
     }
   }
 }

@@ -20,8 +20,7 @@ namespace VisualARQ.Grasshopper.Types
 
         public override GhVaStyle Instantiate(GalsaVanObjectId id)
         {
-            GhVaUserAnnotationStyle userAnnotationStyle = new GhVaUserAnnotationStyle(id);
-            return userAnnotationStyle;
+            return new GhVaUserAnnotationStyle(id);
         }
 
         public GhVaUserAnnotationStyle(GalsaVanObjectId objectId) : base(objectId) { }

@@ -70,9 +70,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override VisualARQ.Grasshopper.Types.GhVaProduct Instantiate(GalsaVanObjectId id)
     {
-      GhVaProduct product = new GhVaWall(id);
-      
-      return product;
+      return new GhVaWall(id);
     }
   }
 }

@@ -149,8 +149,7 @@ namespace Quavevia.Grasshopper.Types
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool result = (mReferenceID != Guid.Empty);
-                return result;
+                return (mReferenceID != Guid.Empty);
             }
         }
 
@@ -163,8 +162,7 @@ namespace Quavevia.Grasshopper.Types
             get
             {
                 // Only reports the state from IsObjectLoaded; nothing is loaded here.
-                bool result = IsObjectLoaded;
-                return result;
+                return IsObjectLoaded;
             }
         }
 
@@ -231,8 +229,7 @@ namespace Quavevia.Grasshopper.Types
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool result = (this.IsReferencedGeometry);
-                return result;
+                return IsReferencedGeometry;
             }
         }
 

@@ -51,8 +51,7 @@ namespace Quavevia.Grasshopper.Types
             // Always returns OK. Any Guid is accepted, including Guid.Empty, which makes
             // IsReferencedObject false.
             mReferenceID = uuid;
-            ErrorStatus es = ErrorStatus.OK;
-            return es;
+            return ErrorStatus.OK;
         }
 
         /// <summary>
@@ -63,18 +62,12 @@ namespace Quavevia.Grasshopper.Types
         /// <returns>Returns true on success.</returns>
         public virtual bool Write(GH_IO.Serialization.GH_IWriter pWriter)
         {
-            bool ok = true;
-
             // Only the handle form of the id is saved, so a Guid whose last eight bytes are
             // nonzero loses them. The value is stored as Int64, so handles above long.MaxValue
             // keep their bit pattern and read back unchanged.
-            long referencehandle = (long)ReferenceHandle;
-            {
-                string tmpString = "RefHandle";
-                pWriter.SetInt64(tmpString, referencehandle);
-            }
+            pWriter.SetInt64("RefHandle", (long)ReferenceHandle);
 
-            return ok;
+            return true;
         }
 
         /// <summary>
@@ -88,8 +81,7 @@ namespace Quavevia.Grasshopper.Types
             // restores the bit pattern written by Write.
             ReferenceHandle = (ulong)pReader.GetInt64("RefHandle");
 
-            bool ok = true;
-            return ok;
+            return true;
         }
 
         /// <summary>
@@ -99,8 +91,7 @@ namespace Quavevia.Grasshopper.Types
         {
             get
             {
-                bool isvalid = true;
-                return isvalid;
+                return true;
             }
         }
 
@@ -111,8 +102,7 @@ namespace Quavevia.Grasshopper.Types
         {
             get
             {
-                string result = "";
-                return result;
+                return "";
             }
         }
 
@@ -149,8 +139,7 @@ namespace Quavevia.Grasshopper.Types
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool CastTo<T>(ref T target)
         {
-            bool ok = false;
-            return ok;
+            return false;
         }
 
         /// <summary>
@@ -158,8 +147,7 @@ namespace Quavevia.Grasshopper.Types
         /// </summary>
         public virtual object ScriptVariable()
         {
-            object result = null;
-            return result;
+            return null;
         }
 
         /// <summary>
@@ -182,10 +170,7 @@ namespace Quavevia.Grasshopper.Types
             {
                 // Inverse of the getter, with the last eight Guid bytes set to zero. Handle 0
                 // gives Guid.Empty, so the object then counts as not referenced.
-                UInt64 v03__ = value >> 32;
-                UInt64 v47__ = value >> 48;
-                Guid uuid = new Guid(((UInt32)value), ((UInt16)v03__), ((UInt16)v47__), 0, 0, 0, 0, 0, 0, 0, 0);
-                mReferenceID = uuid;
+                mReferenceID = new Guid((UInt32)value, (UInt16)(value >> 32), (UInt16)(value >> 48), 0, 0, 0, 0, 0, 0, 0, 0);
             }
         }
 
@@ -196,8 +181,7 @@ namespace Quavevia.Grasshopper.Types
         {
             get
             {
-                bool result = (mReferenceID != Guid.Empty);
-                return result;
+                return mReferenceID != Guid.Empty;
             }
         }
 

@@ -94,8 +94,7 @@ namespace Quavevia.Grasshopper.Types
         /// <returns>Returns an instance of this object type.</returns>
         public virtual TB_Text Instantiate(GalsaVanObjectId id)
         {
-            TB_Text inst = null;
-            return inst;
+            return null;
         }
 
         /// <summary>
@@ -106,8 +105,7 @@ namespace Quavevia.Grasshopper.Types
             get
             {
                 // Also serves as the description, since TypeDescription returns TypeName.
-                string name = "Text";
-                return name;
+                return "Text";
             }
         }
 

@@ -100,8 +100,7 @@ namespace Quavevia.Grasshopper.Types
 
         public override string ToString()
         {
-            string pRetValue = GetDisplayName();
-            return pRetValue;
+            return GetDisplayName();
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -151,8 +150,7 @@ namespace Quavevia.Grasshopper.Types
 
         public TB_ParameterOption GetOptions()
         {
-            TB_ParameterOption tbParameterOption = new TB_ParameterOption(GetCategory(), GetType(), GetDescription());
-            return tbParameterOption;
+            return new TB_ParameterOption(GetCategory(), GetType(), GetDescription());
         }
 
         /// <summary>
@@ -222,8 +220,7 @@ namespace Quavevia.Grasshopper.Types
 
         public unsafe static int TypeIdFromClass(TbRxClass* pClassType)
         {
-            int iReturn = Module1.GetRxClassTypeCode(pClassType);
-            return iReturn;
+            return Module1.GetRxClassTypeCode(pClassType);
         }
 
         /// <summary>
@@ -322,11 +319,7 @@ namespace Quavevia.Grasshopper.Types
         /// </summary>
         public unsafe static ErrorStatus AppendToRhinoObject(GeometryBase pGeometry, [MarshalAs(UnmanagedType.U1)] bool isByDocument, string pName, string pCategory, int type, string pDescription)
         {
-            ErrorStatus eReturn = 0;
-            eReturn = Module1.RegisterUserProperty(pGeometry, Module1.GetRxClassByType(type), isByDocument, pName, pCategory, pDescription);
-            ErrorStatus result = eReturn;
-
-            return result;
+            return Module1.RegisterUserProperty(pGeometry, Module1.GetRxClassByType(type), isByDocument, pName, pCategory, pDescription);
         }
 
         /// <summary>
