@@ -1183,7 +1183,7 @@ internal partial class Module1
     internal unsafe static bool TryStoreIntFromDouble(int* t, double s)
     {
         // NaN is not at or below the upper bound and is rejected by the first test. Bounds are
-        // inclusive, so 2147483647.5 passes and truncates to 2147483647.
+        // inclusive: 2147483647 itself passes, 2147483647.5 is refused.
         if (!(s <= global::System.Int32.MaxValue))
         {
             return false;
