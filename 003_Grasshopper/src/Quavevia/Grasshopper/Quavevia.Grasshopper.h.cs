@@ -62,8 +62,7 @@ namespace Quavevia.Grasshopper
         /// </summary>
         public int AddEnumParameter( GH_InputParamManager pManager, string name, string nickname, string description, GH_ParamAccess access, int default_value)
         {
-            Param_Enum paramEnum = null;
-            paramEnum = new Param_Enum();
+            Param_Enum paramEnum = new Param_Enum();
             if (paramEnum.Attributes == null)
             {
                 paramEnum.Attributes = new GH_LinkedParamAttributes(paramEnum, Attributes);
@@ -231,7 +230,6 @@ namespace Quavevia.Grasshopper
         {
             GH_String ghData = null;
             string data = null;
-            data = null;
             ghData = null;
             data = new string(@string);
             ghData = new GH_String(data);
@@ -301,7 +299,6 @@ namespace Quavevia.Grasshopper
         {
             List<GH_Line> ghLines = null;
             GH_Line ghLine = null;
-            ghLine = null;
             if (pLines != null && pLines.Count > 0)
             {
                 if (pLines.Count == 1)
@@ -334,7 +331,6 @@ namespace Quavevia.Grasshopper
         {
             List<GH_Curve> ghCurves = null;
             GH_Curve ghCurve = null;
-            ghCurve = null;
             if (pCurves != null && pCurves.Count > 0)
             {
                 if (pCurves.Count == 1)
@@ -370,7 +366,6 @@ namespace Quavevia.Grasshopper
         {
             List<GH_Brep> ghBreps = null;
             GH_Brep ghBrep = null;
-            ghBrep = null;
             if (pBreps != null && pBreps.Count > 0)
             {
                 if (pBreps.Count == 1)
@@ -432,7 +427,6 @@ namespace Quavevia.Grasshopper
         {
             List<GH_Brep> ghSurfaces = null;
             GH_Brep ghSurface = null;
-            ghSurface = null;
             if (pSurfaces != null && pSurfaces.Count > 0)
             {
                 if (pSurfaces.Count == 1)
@@ -677,14 +671,12 @@ namespace Quavevia.Grasshopper
         protected bool GetData<T>(IGH_DataAccess DA, int pos, ref T pData, bool optional) where T : class, IGH_Goo
         {
             GH_PersistentParam<T> _param_ = null;
-            _param_ = null;
             var b = GetDataWithParam<T>(DA, pos, ref _param_, ref pData, optional);
             return  b;
         }
         protected bool GetData<T>(IGH_DataAccess DA, int pos, ref T pData) where T : class, IGH_Goo
         {
             GH_PersistentParam<T> _param_ = null;
-            _param_ = null;
             var b = GetDataWithParam<T>(DA, pos, ref _param_, ref pData);
             return  b;
         }

@@ -163,13 +163,11 @@ namespace Quavevia.Grasshopper
             String constraintsstrpart1 = $"At least: {Owner.AtLeast}";
             String constraintsstrpart2 = $"At most: {servetimeinfo}";
 
-            String constraintsstr = constraintsstrpart1
+            e.Description = constraintsstrpart1
                 + System.Environment.NewLine
                 + constraintsstrpart2
                 + System.Environment.NewLine
                 + promptstr;
-
-            e.Description = constraintsstr;
         }
     }
 }

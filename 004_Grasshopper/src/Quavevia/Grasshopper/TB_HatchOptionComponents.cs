@@ -31,7 +31,6 @@ namespace Quavevia.Grasshopper
             )
         {
             TB_HatchOption item = null;
-            item = null;
             // With no option read, no outputs are set for this solve.
             if (!this.GetDataOption(DA, 0, ref item))
             {

@@ -32,7 +32,6 @@ namespace Quavevia.Grasshopper
             )
         {
             TB_HatchOption item = null;
-            item = null;
             // Returns without setting outputs when no option is supplied.
             if (!this.GetDataOption(DA, 0, ref item))
             {

@@ -21,8 +21,7 @@ namespace VisualARQ.Grasshopper.Parameters
 			public LayerInputBox(GhVaPipelineAttributes pOwner)
 			{
 				m_pAtt = pOwner;
-				Rectangle bounds = GH_Convert.ToRectangle(pOwner.LayerRegionField);
-				Bounds = bounds;
+				Bounds = GH_Convert.ToRectangle(pOwner.LayerRegionField);
 				Font = GH_FontServer.Console;
 			}
 
@@ -46,8 +45,7 @@ namespace VisualARQ.Grasshopper.Parameters
 			public NameInputBox(GhVaPipelineAttributes pOwner)
 			{
 				m_pAtt = pOwner;
-				Rectangle bounds = GH_Convert.ToRectangle(pOwner.NameRegionField);
-				Bounds = bounds;
+				Bounds = GH_Convert.ToRectangle(pOwner.NameRegionField);
 				Font = GH_FontServer.Console;
 			}
 

@@ -22,8 +22,7 @@ namespace VisualARQ.Grasshopper.Types
     public GhVaUserAnnotationOption() : base()
     {
       this.mRotation = 0.0;
-      var _scale = new Rhino.Geometry.Vector3d(1.0, 1.0, 1.0);
-      this.mScale = _scale;
+      this.mScale = new Rhino.Geometry.Vector3d(1.0, 1.0, 1.0);
     }
 
     public double rotation() { return this.mRotation; }

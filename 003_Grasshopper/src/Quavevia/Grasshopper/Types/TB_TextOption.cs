@@ -44,8 +44,7 @@ namespace Quavevia.Grasshopper.Types
 		/// </summary>
 		public override string ToString()
 		{
-			string name = null;
-			name = mpFont.Name;
+			string name = mpFont.Name;
 			if (mpFont.Bold) name += " Bold";
 			if (mpFont.Italic) name += " Italic";
 			return string.Format("[TextOption: Font={0}, Height={1}]", name, mHeight);

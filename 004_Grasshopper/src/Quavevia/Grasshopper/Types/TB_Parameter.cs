@@ -107,8 +107,7 @@ namespace Quavevia.Grasshopper.Types
         public override bool CastFrom(object pObject)
         {
             bool bReturn = false;
-            GH_String ghString = null;
-            ghString = pObject as GH_String;
+            GH_String ghString = pObject as GH_String;
 
             // A text value names the parameter, which is then loaded from the active document.
             if (ghString != null)
@@ -235,79 +234,55 @@ namespace Quavevia.Grasshopper.Types
 
             if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetTextStringClass()))
             {
-                GH_String val = new GH_String("");
-
-                returnGoo = val;
+                returnGoo = new GH_String("");
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetInt32ValueClass()))
             {
-                GH_Integer item = new GH_Integer(0);
-                returnGoo = item;
+                returnGoo = new GH_Integer(0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetFloat64ValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetLengthValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetAreaValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetVolumeValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetAngleValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetScaleValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetRatioValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetPercentageValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetBoolValueClass()))
             {
-                GH_Boolean item = new GH_Boolean(false);
-                returnGoo = item;
+                returnGoo = new GH_Boolean(false);
             }
             else if (Module1.IsRxClassDerivedFrom(pClassType, Module1.GetCurrencyValueClass()))
             {
-                GH_Number val = new GH_Number(0.0);
-
-                returnGoo = val;
+                returnGoo = new GH_Number(0.0);
             }
             else
             {
-                GH_String val = new GH_String("");
-
-                returnGoo = val;
+                returnGoo = new GH_String("");
             }
 
             return returnGoo;
