@@ -96,9 +96,9 @@ internal partial class Module1
 
         // With no main menu strip, the method still falls through and sets helpMenuAdded, so the
         // entry is never added later.
-        if (((global::System.Windows.Forms.Form)Instances.DocumentEditor).MainMenuStrip != null)
+        if (Instances.DocumentEditor.MainMenuStrip != null)
         {
-            enumerator = ((global::System.Windows.Forms.Form)Instances.DocumentEditor).MainMenuStrip.Items.GetEnumerator();
+            enumerator = Instances.DocumentEditor.MainMenuStrip.Items.GetEnumerator();
             try
             {
                 // The loop does not stop at the first match: every top-level item named "mnuHelp"

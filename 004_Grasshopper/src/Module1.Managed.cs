@@ -17,7 +17,7 @@ internal partial class Module1
     static internal unsafe Tibo.ErrorStatus LoadGha(GhRxImpService* b, char* pGhaFileName)
     {
         bool wasLoaded = true;
-        Grasshopper.Kernel.GH_ComponentServer compSrv = (Grasshopper.Kernel.GH_ComponentServer)Grasshopper.Instances.ComponentServer;
+        Grasshopper.Kernel.GH_ComponentServer compSrv = Instances.ComponentServer;
 
         if ((pGhaFileName == null) || (*pGhaFileName == '\0')) { return Tibo.ErrorStatus.eInvalidInput; }
 
@@ -68,7 +68,7 @@ internal partial class Module1
         // another language.
         if (e.CommandEnglishName == "GrasshopperBake")
         {
-            activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
+            activeDocument = Instances.ActiveCanvas.Document;
             definition = FindDefinition(gpService, activeDocument, false);
 
             if (definition != null)
@@ -91,7 +91,7 @@ internal partial class Module1
 
         if (e.CommandEnglishName == "GrasshopperBake")
         {
-            activeDocument = (GH_Document)Instances.ActiveCanvas.Document;
+            activeDocument = Instances.ActiveCanvas.Document;
 
             definition = FindDefinition(gpService, activeDocument, false);
 
@@ -308,7 +308,7 @@ internal partial class Module1
             for (propertyIndex = 0; propertyIndex < propertyCountMax; propertyIndex = propertyIndex + 1)
             {
                 // loop block {
-                key = string.Format("__GH_PropName_{0}__", (object)propertyIndex);
+                key = string.Format("__GH_PropName_{0}__", propertyIndex);
                 nameProperty = pGeometry.GetUserString(key);
                 // A slot already holding the same name is reused, so registering a name again
                 // overwrites its category, description, type and scope instead of adding a
@@ -342,11 +342,11 @@ internal partial class Module1
         }
         // The five keys share one slot index, so the name, category, description, type and scope
         // of a property always stay together.
-        nameProperty = string.Format("__GH_PropName_{0}__", (object)propertyCount);
-        categoryProperty = string.Format("__GH_PropCateg_{0}__", (object)propertyCount);
-        descriptionProperty = string.Format("__GH_PropDesc_{0}__", (object)propertyCount);
-        typeProperty = string.Format("__GH_PropType_{0}__", (object)propertyCount);
-        scopeProperty = string.Format("__GH_PropScope_{0}__", (object)propertyCount);
+        nameProperty = string.Format("__GH_PropName_{0}__", propertyCount);
+        categoryProperty = string.Format("__GH_PropCateg_{0}__", propertyCount);
+        descriptionProperty = string.Format("__GH_PropDesc_{0}__", propertyCount);
+        typeProperty = string.Format("__GH_PropType_{0}__", propertyCount);
+        scopeProperty = string.Format("__GH_PropScope_{0}__", propertyCount);
         pGeometry.SetUserString(nameProperty, pName);
         pGeometry.SetUserString(categoryProperty, pCategory);
         pGeometry.SetUserString(descriptionProperty, pDescription);

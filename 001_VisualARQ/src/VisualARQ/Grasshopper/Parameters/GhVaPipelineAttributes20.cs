@@ -164,7 +164,7 @@ namespace VisualARQ.Grasshopper.Parameters
 			int NumIcons = 17;
 			// The width is at least 146 and fits the nickname and both filter strings, each filter
 			// plus the 50-wide tag. Ten is then added for the capsule edge.
-			int num = Math.Max(50, GH_FontServer.StringWidth(((GH_InstanceDescription)Owner).NickName, GH_FontServer.Standard));
+			int num = Math.Max(50, GH_FontServer.StringWidth(Owner.NickName, GH_FontServer.Standard));
 			num = Math.Max(num, GH_FontServer.StringWidth(Owner.LayerFilter, GH_FontServer.StandardItalic) + 50);
 			num = Math.Max(num, GH_FontServer.StringWidth(Owner.NameFilter, GH_FontServer.StandardItalic) + 50);
 			num = Math.Max(num, 146);
@@ -194,7 +194,7 @@ namespace VisualARQ.Grasshopper.Parameters
 			RectangleF bounds5 = Bounds;
 			m_nameRegion = new RectangleF(x, m_layerRegion.Bottom, bounds5.Width, 20f);
 			RectangleF bounds6 = Bounds;
-			m_typeRegion = new RectangleF(x, m_nameRegion.Bottom, bounds6.Width, (float)num5 - 60f);
+			m_typeRegion = new RectangleF(x, m_nameRegion.Bottom, bounds6.Width, num5 - 60f);
 		}
 
 
@@ -235,7 +235,7 @@ namespace VisualARQ.Grasshopper.Parameters
 					}
 					Color text = GH_CapsuleRenderEngine.GetImpliedStyle(gH_Capsule.Palette, Selected, base.Owner.Locked, base.Owner.Hidden).Text;
 					SolidBrush solidBrush = new SolidBrush(GH_GraphicsUtil.FadeColour(0.5, 0.8, pCanvas.Viewport.Zoom, text));
-					pGraphics.DrawString(((GH_InstanceDescription)base.Owner).NickName, m_Font, solidBrush, m_titleRegion, GH_TextRenderingConstants.CenterCenter);
+					pGraphics.DrawString(Owner.NickName, m_Font, solidBrush, m_titleRegion, GH_TextRenderingConstants.CenterCenter);
 					GH_GraphicsUtil.EtchFadingHorizontal(pGraphics, Convert.ToInt32(m_titleRegion.X), Convert.ToInt32(m_titleRegion.Right), Convert.ToInt32(m_titleRegion.Bottom), 200, 35);
 					pGraphics.DrawString("Layer:", m_Font, solidBrush, LayerRegionTag, GH_TextRenderingConstants.FarCenter);
 					pGraphics.DrawString("Name:", m_Font, solidBrush, NameRegionTag, GH_TextRenderingConstants.FarCenter);
@@ -332,7 +332,7 @@ namespace VisualARQ.Grasshopper.Parameters
 			double num3 = (double)result.Width * (double)(float)num2;
 			result.X = (float)(result.X + num3);
 			float height = result.Height;
-			float num4 = (float)num;
+			float num4 = num;
 			double num5 = (double)height * (double)num4;
 			result.Y = (float)(result.Y + num5);
 			return result;

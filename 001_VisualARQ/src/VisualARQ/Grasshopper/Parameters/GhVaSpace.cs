@@ -62,7 +62,7 @@ namespace VisualARQ.Grasshopper.Components
       bool hasPoint = DA.GetData(2, ref point);
       if (!GetDataOption(DA, 3, ref option))
         return;
-      GalsaVanObjectId id = Module1.vadbCreateSpace(Rhino.RhinoDoc.ActiveDoc, surface, curves, hasPoint ? point : (Point3d?)null, option.styleId(), option.height());
+      GalsaVanObjectId id = Module1.vadbCreateSpace(Rhino.RhinoDoc.ActiveDoc, surface, curves, hasPoint ? point : null, option.styleId(), option.height());
       if (id.IsNull)
       {
         AddRuntimeMessage(GH_RuntimeMessageLevel.Error, "A space needs a surface, or closed curves round its point, and a height");

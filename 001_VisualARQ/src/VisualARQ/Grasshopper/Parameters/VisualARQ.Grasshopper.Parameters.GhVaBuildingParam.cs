@@ -50,7 +50,7 @@ namespace VisualARQ.Grasshopper.Parameters
 						ghVaBuilding = list[num];
 						// Loads only referenced objects that are not loaded yet. Null entries and
 						// already loaded entries are skipped.
-						if (ghVaBuilding != null && ghVaBuilding.IsReferencedObject && !ghVaBuilding.IsObjectLoaded && !((GhVaSpatial)ghVaBuilding).LoadObject(RhinoDoc.ActiveDoc))
+						if (ghVaBuilding != null && ghVaBuilding.IsReferencedObject && !ghVaBuilding.IsObjectLoaded && !ghVaBuilding.LoadObject(RhinoDoc.ActiveDoc))
 						{
 							AddRuntimeMessage(GH_RuntimeMessageLevel.Warning, $"{TypeName} '{ghVaBuilding.referenceName()}' failed to load");
 							// A failed item becomes null, so later steps see an empty slot and the

@@ -45,7 +45,7 @@ namespace VisualARQ.Grasshopper.Parameters
 					{
 						ghVaLevel = list[num];
 						// Only unloaded referenced levels are tried. Null entries pass through.
-						if (ghVaLevel != null && ghVaLevel.IsReferencedObject && !ghVaLevel.IsObjectLoaded && !((GhVaSpatial)ghVaLevel).LoadObject(RhinoDoc.ActiveDoc))
+						if (ghVaLevel != null && ghVaLevel.IsReferencedObject && !ghVaLevel.IsObjectLoaded && !ghVaLevel.LoadObject(RhinoDoc.ActiveDoc))
 						{
 							AddRuntimeMessage(GH_RuntimeMessageLevel.Warning, $"{TypeName} '{ghVaLevel.referenceName()}' failed to load");
 							// A level that fails to load is replaced by null after the warning.

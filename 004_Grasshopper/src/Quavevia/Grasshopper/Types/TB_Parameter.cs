@@ -112,7 +112,7 @@ namespace Quavevia.Grasshopper.Types
             // A text value names the parameter, which is then loaded from the active document.
             if (ghString != null)
             {
-                mName = ((GH_Goo<string>)ghString).Value;
+                mName = ghString.Value;
                 bReturn = LoadObject(RhinoDoc.ActiveDoc);
             }
             else
