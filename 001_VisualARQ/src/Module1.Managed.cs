@@ -156,66 +156,56 @@ internal partial class Module1
 	/// </summary>
 	internal static GeometryBase GetGeometryFromGoo(IGH_GeometricGoo pGeometry)
 	{
-		GH_Curve gH_Curve = null;
-		GH_Surface gH_Surface = null;
-		GH_Brep gH_Brep = null;
-		GH_Mesh gH_Mesh = null;
-		GH_Box gH_Box = null;
-		GH_Line gH_Line = null;
-		GH_Circle gH_Circle = null;
-		GH_Arc gH_Arc = null;
-		GH_Rectangle gH_Rectangle = null;
-		GH_Point gH_Point = null;
-		gH_Curve= pGeometry as GH_Curve;
+		GH_Curve gH_Curve = pGeometry as GH_Curve;
 		if (gH_Curve != null)
 		{
 			return gH_Curve.Value;
 		}
-		gH_Surface= pGeometry as GH_Surface;
+		GH_Surface gH_Surface = pGeometry as GH_Surface;
 		if (gH_Surface != null)
 		{
 			return gH_Surface.Value;
 		}
-		gH_Brep= pGeometry as GH_Brep;
+		GH_Brep gH_Brep = pGeometry as GH_Brep;
 		if (gH_Brep != null)
 		{
 			return gH_Brep.Value;
 		}
-		gH_Mesh= pGeometry as GH_Mesh;
+		GH_Mesh gH_Mesh = pGeometry as GH_Mesh;
 		if (gH_Mesh != null)
 		{
 			return gH_Mesh.Value;
 		}
 		// A box has no GeometryBase form of its own, so it becomes a Brep.
-		gH_Box= pGeometry as GH_Box;
+		GH_Box gH_Box = pGeometry as GH_Box;
 		if (gH_Box != null)
 		{
 			Box value = gH_Box.Value;
 			return value.ToBrep();
 		}
-		gH_Line= pGeometry as GH_Line;
+		GH_Line gH_Line = pGeometry as GH_Line;
 		if (gH_Line != null)
 		{
 			return new LineCurve(gH_Line.Value);
 		}
-		gH_Circle= pGeometry as GH_Circle;
+		GH_Circle gH_Circle = pGeometry as GH_Circle;
 		if (gH_Circle != null)
 		{
 			return new ArcCurve(gH_Circle.Value);
 		}
-		gH_Arc= pGeometry as GH_Arc;
+		GH_Arc gH_Arc = pGeometry as GH_Arc;
 		if (gH_Arc != null)
 		{
 			return new ArcCurve(gH_Arc.Value);
 		}
 		// A rectangle becomes a closed polyline curve through its corners.
-		gH_Rectangle= pGeometry as GH_Rectangle;
+		GH_Rectangle gH_Rectangle = pGeometry as GH_Rectangle;
 		if (gH_Rectangle != null)
 		{
 			Rectangle3d value2 = gH_Rectangle.Value;
 			return new PolylineCurve(value2.ToPolyline());
 		}
-		gH_Point= pGeometry as GH_Point;
+		GH_Point gH_Point = pGeometry as GH_Point;
 		if (gH_Point != null)
 		{
 			return new Rhino.Geometry.Point(gH_Point.Value);

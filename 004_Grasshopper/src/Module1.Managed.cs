@@ -111,13 +111,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static global::System.Reflection.Assembly ResolveQuaveviaAssembly(object sender, global::System.ResolveEventArgs args)
     {
-        global::System.Reflection.Assembly resolved = default(global::System.Reflection.Assembly);
-        global::System.Reflection.AssemblyName requestedName = default(global::System.Reflection.AssemblyName);
         // AssemblyName parses the full display name. Only its simple Name is compared below, so
         // "TbGh18, Version=…" matches as well.
-        requestedName = new global::System.Reflection.AssemblyName(args.Name);
-        string simpleName = default;
-        simpleName = requestedName.Name;
+        global::System.Reflection.AssemblyName requestedName = new global::System.Reflection.AssemblyName(args.Name);
+        string simpleName = requestedName.Name;
+        global::System.Reflection.Assembly resolved;
         if (string.Compare("TbGh18", simpleName, global::System.StringComparison.OrdinalIgnoreCase) == 0)
         {
             resolved = global::System.Reflection.Assembly.GetExecutingAssembly();
@@ -277,18 +275,12 @@ internal partial class Module1
     {
         bool if_condition_0, if_condition_1;
         int propertyCount, propertyIndex, propertyCountMax;
-        string propertiesCount = null;
         string scopeProperty, typeProperty, descriptionProperty, categoryProperty, nameProperty;
         string key;
-        nameProperty = null;
-        categoryProperty = null;
-        descriptionProperty = null;
-        typeProperty = null;
-        scopeProperty = null;
         propertyCount = 0;
         // The property table lives on the geometry as user strings. The count sits under one key,
         // and each entry uses five keys suffixed with its slot index.
-        propertiesCount = pGeometry.GetUserString("__GH_NumProperties__");
+        string propertiesCount = pGeometry.GetUserString("__GH_NumProperties__");
         if_condition_0 = string.IsNullOrEmpty(propertiesCount) == true;
         if (if_condition_0)
         {
@@ -301,7 +293,6 @@ internal partial class Module1
         else
         {
             // else block
-            propertyIndex = 0;
             // The stored count must be decimal text. int.Parse throws if it is not, and nothing
             // here catches that.
             propertyCountMax = int.Parse(propertiesCount);

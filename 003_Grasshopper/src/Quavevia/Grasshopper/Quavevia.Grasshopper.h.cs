@@ -197,13 +197,10 @@ namespace Quavevia.Grasshopper
         /// </summary>
         public string GetPropertyName(IGH_Goo pProperty)
         {
-            GH_String ghString = null;
-            TB_Parameter parameter = null;
-            string name = null;
-            ghString = pProperty as GH_String;
+            GH_String ghString = pProperty as GH_String;
             if (ghString != null)
             {
-                name = Module1.GetPropertyNameForIndex(ghString.Value);
+                string name = Module1.GetPropertyNameForIndex(ghString.Value);
                 if (name != null)
                 {
                     return  name;
@@ -215,7 +212,7 @@ namespace Quavevia.Grasshopper
             }
             else
             {
-                parameter = pProperty as TB_Parameter;
+                TB_Parameter parameter = pProperty as TB_Parameter;
                 if (parameter != null)
                 {
                     return  parameter.Name;
@@ -228,11 +225,8 @@ namespace Quavevia.Grasshopper
         }
         unsafe public void SetDataString(IGH_DataAccess DA, int pos, char* @string)
         {
-            GH_String ghData = null;
-            string data = null;
-            ghData = null;
-            data = new string(@string);
-            ghData = new GH_String(data);
+            string data = new string(@string);
+            GH_String ghData = new GH_String(data);
             DA.SetData(pos, ghData);
         }
         public void SetDataString(IGH_DataAccess DA, int pos, string @string)
@@ -297,8 +291,6 @@ namespace Quavevia.Grasshopper
         /// </summary>
         public void SetDataLineList(IGH_DataAccess DA, int pos, List<Line> pLines)
         {
-            List<GH_Line> ghLines = null;
-            GH_Line ghLine = null;
             if (pLines != null && pLines.Count > 0)
             {
                 if (pLines.Count == 1)
@@ -308,11 +300,10 @@ namespace Quavevia.Grasshopper
                 }
                 else
                 {
-                    ghLines = new List<GH_Line>();
+                    List<GH_Line> ghLines = new List<GH_Line>();
                     for (int i = 0; i < pLines.Count; i++)
                     {
-                        ghLine = null;
-                        ghLine = new GH_Line(pLines[i]);
+                        GH_Line ghLine = new GH_Line(pLines[i]);
                         ghLines.Add(ghLine);
                     }
                     DA.SetDataList(pos, ghLines);
@@ -329,8 +320,6 @@ namespace Quavevia.Grasshopper
         }
         public void SetDataCurveList(IGH_DataAccess DA, int pos, List<Curve> pCurves)
         {
-            List<GH_Curve> ghCurves = null;
-            GH_Curve ghCurve = null;
             if (pCurves != null && pCurves.Count > 0)
             {
                 if (pCurves.Count == 1)
@@ -339,11 +328,10 @@ namespace Quavevia.Grasshopper
                 }
                 else
                 {
-                    ghCurves = new List<GH_Curve>();
+                    List<GH_Curve> ghCurves = new List<GH_Curve>();
                     for (int i = 0; i < pCurves.Count; i++)
                     {
-                        ghCurve = null;
-                        ghCurve = new GH_Curve(pCurves[i]);
+                        GH_Curve ghCurve = new GH_Curve(pCurves[i]);
                         ghCurves.Add(ghCurve);
                     }
                     DA.SetDataList(pos, ghCurves);
@@ -364,8 +352,6 @@ namespace Quavevia.Grasshopper
         }
         public void SetDataBrepList(IGH_DataAccess DA, int pos, List<Brep> pBreps)
         {
-            List<GH_Brep> ghBreps = null;
-            GH_Brep ghBrep = null;
             if (pBreps != null && pBreps.Count > 0)
             {
                 if (pBreps.Count == 1)
@@ -374,11 +360,10 @@ namespace Quavevia.Grasshopper
                 }
                 else
                 {
-                    ghBreps = new List<GH_Brep>();
+                    List<GH_Brep> ghBreps = new List<GH_Brep>();
                     for (int i = 0; i < pBreps.Count; i++)
                     {
-                        ghBrep = null;
-                        ghBrep = new GH_Brep(pBreps[i]);
+                        GH_Brep ghBrep = new GH_Brep(pBreps[i]);
                         ghBreps.Add(ghBrep);
                     }
                     DA.SetDataList(pos, ghBreps);
@@ -391,8 +376,6 @@ namespace Quavevia.Grasshopper
         }
         public void SetDataMeshList(IGH_DataAccess DA, int pos, List<Mesh> pMeshes)
         {
-            List<GH_Mesh> ghMeshes = null;
-            GH_Mesh ghMesh = null;
             if (pMeshes != null && pMeshes.Count > 0)
             {
                 if (pMeshes.Count == 1)
@@ -401,10 +384,10 @@ namespace Quavevia.Grasshopper
                 }
                 else
                 {
-                    ghMeshes = new List<GH_Mesh>();
+                    List<GH_Mesh> ghMeshes = new List<GH_Mesh>();
                     for (int i = 0; i < pMeshes.Count; i++)
                     {
-                        ghMesh = new GH_Mesh(pMeshes[i]);
+                        GH_Mesh ghMesh = new GH_Mesh(pMeshes[i]);
                         ghMeshes.Add(ghMesh);
                     }
                     DA.SetDataList(pos, ghMeshes);
@@ -425,8 +408,6 @@ namespace Quavevia.Grasshopper
         }
         public void SetDataSurfaceList(IGH_DataAccess DA, int pos, List<Brep> pSurfaces)
         {
-            List<GH_Brep> ghSurfaces = null;
-            GH_Brep ghSurface = null;
             if (pSurfaces != null && pSurfaces.Count > 0)
             {
                 if (pSurfaces.Count == 1)
@@ -435,11 +416,10 @@ namespace Quavevia.Grasshopper
                 }
                 else
                 {
-                    ghSurfaces = new List<GH_Brep>();
+                    List<GH_Brep> ghSurfaces = new List<GH_Brep>();
                     for (int i = 0; i < pSurfaces.Count; i++)
                     {
-                        ghSurface = null;
-                        ghSurface = new GH_Brep(pSurfaces[i]);
+                        GH_Brep ghSurface = new GH_Brep(pSurfaces[i]);
                         ghSurfaces.Add(ghSurface);
                     }
                     DA.SetDataList(pos, ghSurfaces);
@@ -551,10 +531,9 @@ namespace Quavevia.Grasshopper
         }
         public void SetDataGenericList(IGH_DataAccess DA, int pos, ref List<IGH_Goo> pList)
         {
-            List<IGH_Goo> list = null;
             if (pList != null && pList.Count == 1)
             {
-                list = pList;
+                List<IGH_Goo> list = pList;
                 DA.SetData(pos, list[0]);
             }
             else
@@ -800,11 +779,10 @@ namespace Quavevia.Grasshopper
         /// </summary>
         private void RemoveAdvancedInputParams()
         {
-            IGH_Param param = null;
             for (int i = 0; i < mAdvancedInputParams.Count; i++)
             {
                 int q = Params.Input.Count - 1;
-                param = Params.Input[q];
+                IGH_Param param = Params.Input[q];
                 Params.UnregisterInputParameter(param, false);
             }
             Params.OnParametersChanged();

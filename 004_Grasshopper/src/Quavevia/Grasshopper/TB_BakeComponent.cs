@@ -32,21 +32,17 @@ namespace Quavevia.Grasshopper {
         }
 
         public override void BakeGeometry(RhinoDoc doc, ObjectAttributes attr, List<Guid> obj_ids) {
-            IGH_BakeAwareObject iIGH_BakeAwareObject = null;
-            IGH_PreviewObject iIGH_PreviewObject = null;
-            iIGH_BakeAwareObject = null;
-
             // Outputs bake in their declared order, and all of them write their new object ids
             // into the same caller-owned list.
             foreach (var p in Params.Output) {
-                iIGH_PreviewObject = p as IGH_PreviewObject;
+                IGH_PreviewObject iIGH_PreviewObject = p as IGH_PreviewObject;
 
                 // Outputs the user hid from the preview are left out of the bake as well.
                 if (iIGH_PreviewObject != null && iIGH_PreviewObject.Hidden) {
                     continue;
                 }
 
-                iIGH_BakeAwareObject = p as IGH_BakeAwareObject;
+                IGH_BakeAwareObject iIGH_BakeAwareObject = p as IGH_BakeAwareObject;
 
                 // Outputs that cannot bake are skipped and raise no error.
                 if (iIGH_BakeAwareObject == null) {

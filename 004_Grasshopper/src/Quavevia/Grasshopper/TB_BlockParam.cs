@@ -33,28 +33,23 @@ namespace Quavevia.Grasshopper {
         public virtual bool IsBakeCapable => m_data != null && !m_data.IsEmpty;
 
         public virtual void BakeGeometry(RhinoDoc pDoc, ObjectAttributes pObjectAttribs, List<Guid> pObjectIds) {
-            IEnumerator enumerator = null;
-            IGH_BakeAwareData iIGH_BakeAwareData = null;
-
             // A null attribute set is swapped for the document defaults.
             if(pObjectAttribs == null) {
                 pObjectAttribs = pDoc.CreateDefaultAttributes();
             }
 
-            enumerator = m_data.GetEnumerator();
+            IEnumerator enumerator = m_data.GetEnumerator();
             try {
                 while (enumerator.MoveNext()) {
                     // A non-null item that is not bake-aware makes this cast throw, while null
                     // items are skipped.
-                    iIGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
+                    IGH_BakeAwareData iIGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
 
                     if (iIGH_BakeAwareData == null) {
                         continue;
                     }
 
                     Guid obj_id;
-
-                    obj_id = default;
 
                     // A failed item adds no id.
                     if (iIGH_BakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out obj_id)) {

@@ -26,8 +26,6 @@ namespace Quavevia.Grasshopper {
         protected override void SolveInstance(global::Grasshopper.Kernel.IGH_DataAccess DA) {
             TB_BlockReference blockRef = null;
 
-            blockRef = null;
-
             // With no readable reference at input 0, no output is set.
             if (!GetDataBlockRef(DA, 0, ref blockRef)) {
                 return;

@@ -52,29 +52,24 @@ namespace Quavevia.Grasshopper {
         public virtual bool IsBakeCapable => m_data != null && !m_data.IsEmpty;
 
         public virtual void BakeGeometry(RhinoDoc pDoc, ObjectAttributes pObjectAttribs, List<Guid> pObjectIds) {
-            IEnumerator enumerator = null;
-            IGH_BakeAwareData iIGH_BakeAwareData = null;
-
             // With no attributes given, the document defaults are used, so a bake never runs
             // without attributes.
             if(pObjectAttribs == null) {
                 pObjectAttribs = pDoc.CreateDefaultAttributes();
             }
 
-            enumerator = m_data.GetEnumerator();
+            IEnumerator enumerator = m_data.GetEnumerator();
             try {
                 while (enumerator.MoveNext()) {
                     // The hard cast throws if an item does not implement the bake interface; a
                     // null item is skipped.
-                    iIGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
+                    IGH_BakeAwareData iIGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
 
                     if (iIGH_BakeAwareData == null) {
                         continue;
                     }
 
                     Guid obj_id;
-
-                    obj_id = default;
 
                     // Only ids of objects that really baked are added; a failed item leaves the
                     // list as it was.

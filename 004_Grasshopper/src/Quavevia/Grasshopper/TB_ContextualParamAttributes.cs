@@ -63,11 +63,9 @@ namespace Quavevia.Grasshopper
             // inside Bounds.
             if (!Bounds.Contains(point)) return false;
 
-            GraphicsPath hook = null;
-
             // Clicks in the corners outside the hook shape are not counted as hits on the
             // parameter.
-            hook = ToHookShape(Bounds, 3);
+            GraphicsPath hook = ToHookShape(Bounds, 3);
 
             if (hook.IsVisible(point))
             {
@@ -79,7 +77,6 @@ namespace Quavevia.Grasshopper
 
         public static GraphicsPath ToHookShape(RectangleF rec, float radius)
         {
-            GraphicsPath path = null;
             // These factors are radius times (sqrt2 - 1), (1 - 1/sqrt2) and 1/sqrt2. For radius 3
             // they give about 1.24, 0.88 and 2.12, which place the ends of the rounded and angled
             // corners.
@@ -103,7 +100,7 @@ namespace Quavevia.Grasshopper
             // The arcs go clockwise: top-left corner, top edge into the tip, the tip itself, the
             // tip back to the bottom, then the bottom-left corner. CloseFigure then closes the
             // left edge.
-            path = new GraphicsPath();
+            GraphicsPath path = new GraphicsPath();
             SizeF arc = new SizeF(0.0f, -1f);
             PointF point = new PointF(num5, top);
             PointF point2 = new PointF(left, num2_);
@@ -145,7 +142,7 @@ namespace Quavevia.Grasshopper
             e.Icon = Owner.Icon_24x24;
             e.Text = Owner.Description;
 
-            String servetimeinfo = null;
+            string servetimeinfo;
             // int.MaxValue stands for no upper limit, so it is shown as "unlimited" and not as the
             // raw number.
             if (Owner.AtMost < int.MaxValue)

@@ -29,15 +29,13 @@ namespace Quavevia.Grasshopper
         {
             TB_Hatch item = null;
             System.Boolean SUCCESS = true;  // all the get data success
-            List<Rhino.Geometry.Curve> allHatchBounds = null;
-            List<Rhino.Geometry.Curve> toggledHatchBounds = null;
             // Output stops when the hatch input cannot be read, so item is never null in the code
             // below.
             SUCCESS = SUCCESS && this.GetDataHatch(DA, 0, ref item);
             if (!SUCCESS) return;
             //break the hatch into its component wires, boundary and hole
-            allHatchBounds = null;
-            toggledHatchBounds = null;
+            List<Rhino.Geometry.Curve> allHatchBounds = null;
+            List<Rhino.Geometry.Curve> toggledHatchBounds = null;
             // Fills both lists: every boundary curve, and separately the toggled subset. Outputs 0
             // and 1 follow that order.
             item.BoundaryCurves(ref allHatchBounds, ref toggledHatchBounds);

@@ -97,12 +97,8 @@ namespace VisualARQ.Grasshopper.Components
     /// </summary>
     public unsafe void SetDataComponentList(IGH_DataAccess DA, int pos, VaDbComponent* pOwner)
     {
-      List<GhVaComponent> componentList = null;
-      Tibo.ErrorStatus status = 0;
-
-      componentList = new List<GhVaComponent>();
-
-      status = GhVaComponent.GetComponents(pOwner, componentList);
+      List<GhVaComponent> componentList = new List<GhVaComponent>();
+      Tibo.ErrorStatus status = GhVaComponent.GetComponents(pOwner, componentList);
       if (status == Tibo.ErrorStatus.OK)
       {
         if (componentList.Count == 1)
@@ -125,9 +121,7 @@ namespace VisualARQ.Grasshopper.Components
     /// </summary>
     public void SetDataProduct(IGH_DataAccess DA, int pos, GalsaVanObjectId productId)
     {
-      GhVaProduct product = null;
-
-      product = CreateVARQProduct(productId);
+      GhVaProduct product = CreateVARQProduct(productId);
 
       DA.SetData(pos, product);
     }

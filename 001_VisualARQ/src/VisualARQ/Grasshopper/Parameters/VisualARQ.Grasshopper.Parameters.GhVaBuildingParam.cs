@@ -38,16 +38,14 @@ namespace VisualARQ.Grasshopper.Parameters
 			{
 				return;
 			}
-			GhVaBuilding ghVaBuilding = null;
-			List<GhVaBuilding> list = null;
 			using (IEnumerator<List<GhVaBuilding>> enumerator = m_data.Branches.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					list = enumerator.Current;
+					List<GhVaBuilding> list = enumerator.Current;
 					for (int num = 0; num < list.Count; num++)
 					{
-						ghVaBuilding = list[num];
+						GhVaBuilding ghVaBuilding = list[num];
 						// Loads only referenced objects that are not loaded yet. Null entries and
 						// already loaded entries are skipped.
 						if (ghVaBuilding != null && ghVaBuilding.IsReferencedObject && !ghVaBuilding.IsObjectLoaded && !ghVaBuilding.LoadObject(RhinoDoc.ActiveDoc))
@@ -89,7 +87,7 @@ namespace VisualARQ.Grasshopper.Parameters
 					IGH_BakeAwareData iGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
 					if (iGH_BakeAwareData != null)
 					{
-						Guid guid = default(Guid);
+						Guid guid;
 						// Only successful bakes add their id. Failed items are skipped without a
 						// message.
 						if (iGH_BakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out guid))

@@ -34,16 +34,14 @@ namespace VisualARQ.Grasshopper.Parameters
 			{
 				return;
 			}
-			GhVaLevel ghVaLevel = null;
-			List<GhVaLevel> list = null;
 			using (IEnumerator<List<GhVaLevel>> enumerator = m_data.Branches.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					list = enumerator.Current;
+					List<GhVaLevel> list = enumerator.Current;
 					for (int num = 0; num < list.Count; num++)
 					{
-						ghVaLevel = list[num];
+						GhVaLevel ghVaLevel = list[num];
 						// Only unloaded referenced levels are tried. Null entries pass through.
 						if (ghVaLevel != null && ghVaLevel.IsReferencedObject && !ghVaLevel.IsObjectLoaded && !ghVaLevel.LoadObject(RhinoDoc.ActiveDoc))
 						{

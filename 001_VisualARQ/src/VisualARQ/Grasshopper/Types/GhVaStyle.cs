@@ -91,8 +91,7 @@ namespace VisualARQ.Grasshopper.Types
     /// </summary>
     public override bool CastFrom(Object pObject)
     {
-      GH_String gh_string = null;
-      
+      GH_String gh_string;
       if ((gh_string = pObject as GH_String) != null)
       {
         mpReferenceName = gh_string.Value;

@@ -62,7 +62,7 @@ namespace Quavevia.Grasshopper.Types
         /// </summary>
         public override void DrawViewportWires(GH_PreviewWireArgs args)
         {
-            Rhino.Geometry.Line[] wires = null;
+            Rhino.Geometry.Line[] wires;
             // When Wires returns null, nothing is drawn. This override does not draw the base
             // clipping box.
             if ((wires = this.Wires) != null)
@@ -77,7 +77,7 @@ namespace Quavevia.Grasshopper.Types
         /// </summary>
         public List<Curve> BoundaryCurvesAll()
         {
-            List<Curve> allcurves = null;
+            List<Curve> allcurves;
             {
                 List<Curve> curves = null;
                 List<Curve> holes = null;

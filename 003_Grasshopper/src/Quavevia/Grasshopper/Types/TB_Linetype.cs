@@ -49,7 +49,7 @@ namespace Quavevia.Grasshopper.Types
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool CastFrom(object pObject)
         {
-            GH_String ghstr = null;
+            GH_String ghstr;
             // A text input is taken as the linetype name and loaded from the active document. The
             // name is kept even if LoadObject fails, and any other input goes to the base cast.
             if ((ghstr = (pObject as GH_String)) != null)

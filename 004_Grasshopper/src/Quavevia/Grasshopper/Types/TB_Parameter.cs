@@ -106,9 +106,9 @@ namespace Quavevia.Grasshopper.Types
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool CastFrom(object pObject)
         {
-            bool bReturn = false;
             GH_String ghString = pObject as GH_String;
 
+            bool bReturn;
             // A text value names the parameter, which is then loaded from the active document.
             if (ghString != null)
             {
