@@ -273,71 +273,54 @@ internal partial class Module1
             string pType
         )
     {
-        bool if_condition_0, if_condition_1;
-        int propertyCount, propertyIndex, propertyCountMax;
+        int propertySlot, propertyIndex, storedCount;
         string scopeProperty, typeProperty, descriptionProperty, categoryProperty, nameProperty;
         string key;
-        propertyCount = 0;
+        propertySlot = 0;
         // The property table lives on the geometry as user strings. The count sits under one key,
         // and each entry uses five keys suffixed with its slot index.
         string propertiesCount = pGeometry.GetUserString("__GH_NumProperties__");
-        if_condition_0 = string.IsNullOrEmpty(propertiesCount) == true;
-        if (if_condition_0)
+        if (string.IsNullOrEmpty(propertiesCount))
         {
-            // if block {
-            propertyCount = 0;
+            propertySlot = 0;
             // For the first property the count is stored as "1" and the entry goes into slot 0.
             pGeometry.SetUserString("__GH_NumProperties__", "1");
-            // } if block_end 
         }
         else
         {
-            // else block
             // The stored count must be decimal text. int.Parse throws if it is not, and nothing
             // here catches that.
-            propertyCountMax = int.Parse(propertiesCount);
-            for (propertyIndex = 0; propertyIndex < propertyCountMax; propertyIndex = propertyIndex + 1)
+            storedCount = int.Parse(propertiesCount);
+            for (propertyIndex = 0; propertyIndex < storedCount; propertyIndex = propertyIndex + 1)
             {
-                // loop block {
                 key = string.Format("__GH_PropName_{0}__", propertyIndex);
                 nameProperty = pGeometry.GetUserString(key);
                 // A slot already holding the same name is reused, so registering a name again
                 // overwrites its category, description, type and scope instead of adding a
                 // duplicate entry.
-                if_condition_0 = pName.CompareTo(nameProperty) == 0;
-                if (if_condition_0)
+                if (pName.CompareTo(nameProperty) == 0)
                 {
-                    // if block {
-                    propertyCount = propertyIndex;
+                    propertySlot = propertyIndex;
                     break;
-                    // } if block_end 
                 }
-                // } // loop block_end
             }
             // The loop reached the end without a match, so the new entry is appended at the old
             // count. For example, a stored count of "3" puts the entry in slot 3 and writes "4"
             // back as the count.
-            if_condition_1 = propertyIndex == propertyCountMax;
-            if (if_condition_1)
+            if (propertyIndex == storedCount)
             {
-                // if block {
-                propertyCount = propertyCountMax;
-                propertyCountMax = propertyCountMax + 1;
-                int newCount = propertyCountMax;
-                string countKey, countText;
-                countText = newCount.ToString();
-                countKey = "__GH_NumProperties__";
-                pGeometry.SetUserString(countKey, countText);
-                // } if block_end 
+                propertySlot = storedCount;
+                storedCount = storedCount + 1;
+                pGeometry.SetUserString("__GH_NumProperties__", storedCount.ToString());
             }
         }
         // The five keys share one slot index, so the name, category, description, type and scope
         // of a property always stay together.
-        nameProperty = string.Format("__GH_PropName_{0}__", propertyCount);
-        categoryProperty = string.Format("__GH_PropCateg_{0}__", propertyCount);
-        descriptionProperty = string.Format("__GH_PropDesc_{0}__", propertyCount);
-        typeProperty = string.Format("__GH_PropType_{0}__", propertyCount);
-        scopeProperty = string.Format("__GH_PropScope_{0}__", propertyCount);
+        nameProperty = string.Format("__GH_PropName_{0}__", propertySlot);
+        categoryProperty = string.Format("__GH_PropCateg_{0}__", propertySlot);
+        descriptionProperty = string.Format("__GH_PropDesc_{0}__", propertySlot);
+        typeProperty = string.Format("__GH_PropType_{0}__", propertySlot);
+        scopeProperty = string.Format("__GH_PropScope_{0}__", propertySlot);
         pGeometry.SetUserString(nameProperty, pName);
         pGeometry.SetUserString(categoryProperty, pCategory);
         pGeometry.SetUserString(descriptionProperty, pDescription);
@@ -373,7 +356,7 @@ internal partial class Module1
         // on the native buffer afterwards.
         SetUserPropertyMetadata(pGeometry, isByDocument, pName, pCategory, pDescription, new string(GetRxClassName(pClass)));
         return Belvavia.ErrorStatus.eOk;
-    } // function_end 
+    }
     internal static unsafe TbRxClass* GetRxClassByType
         (
             int type
@@ -441,7 +424,7 @@ internal partial class Module1
             break;
         }
         return b;
-    } // function_end 
+    }
     internal static unsafe int GetRxClassTypeCode
         (
             TbRxClass* pClassType
@@ -526,7 +509,7 @@ internal partial class Module1
             b = -1;
         }
         return b;
-    } // function_end 
+    }
 
     /// <summary>
     /// Sets a list output from an array of lines; a null array sets nothing.
