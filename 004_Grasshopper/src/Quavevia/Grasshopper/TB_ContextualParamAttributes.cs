@@ -80,46 +80,46 @@ namespace Quavevia.Grasshopper
             // These factors are radius times (sqrt2 - 1), (1 - 1/sqrt2) and 1/sqrt2. For radius 3
             // they give about 1.24, 0.88 and 2.12, which place the ends of the rounded and angled
             // corners.
-            float num = (float)((double)radius * 0.4142099916934967);
-            float num2 = (float)((double)radius * 0.2928900122642517);
-            float num3 = (float)((double)radius * 0.7071099877357483);
+            float tangent = (float)((double)radius * 0.4142099916934967);
+            float inset = (float)((double)radius * 0.2928900122642517);
+            float diagonal = (float)((double)radius * 0.7071099877357483);
             float left = rec.Left;
-            float num5 = left + radius;
+            float leftArcX = left + radius;
             // The tip on the right is centred at half the height. For a height of 26, both tip
             // edges end about 13 pixels from rec.Right.
-            float num7 = rec.Right - (float)((double)(rec.Height / 2f) + (double)num);
-            float num8 = rec.Right - (float)((double)(rec.Height / 2f) - (double)num2);
-            float num10 = rec.Right - num3;
+            float tipEdgeX = rec.Right - (float)((double)(rec.Height / 2f) + (double)tangent);
+            float tipArcX = rec.Right - (float)((double)(rec.Height / 2f) - (double)inset);
+            float tipX = rec.Right - diagonal;
             float top = rec.Top;
-            float num4 = top + num2;
-            float num2_ = top + radius;
-            float num3_ = (top + (float)((double)(rec.Height / 2f) - (double)num3));
-            float num4_ = (top + (float)((double)(rec.Height / 2f) + (double)num3));
-            float num_ = (rec.Bottom - radius);
-            float num_4 = (rec.Bottom - num2);
+            float topArcEndY = top + inset;
+            float topLeftArcY = top + radius;
+            float tipTopY = (top + (float)((double)(rec.Height / 2f) - (double)diagonal));
+            float tipBottomY = (top + (float)((double)(rec.Height / 2f) + (double)diagonal));
+            float bottomLeftArcY = (rec.Bottom - radius);
+            float bottomArcEndY = (rec.Bottom - inset);
             // The arcs go clockwise: top-left corner, top edge into the tip, the tip itself, the
             // tip back to the bottom, then the bottom-left corner. CloseFigure then closes the
             // left edge.
             GraphicsPath path = new GraphicsPath();
             SizeF arc = new SizeF(0.0f, -1f);
-            PointF point = new PointF(num5, top);
-            PointF point2 = new PointF(left, num2_);
+            PointF point = new PointF(leftArcX, top);
+            PointF point2 = new PointF(left, topLeftArcY);
             GH_GraphicsUtil.AppendArc(point2, point, arc, path);
             SizeF arc2 = new SizeF(1f, 0.0f);
-            PointF point3 = new PointF(num8, num4);
-            PointF point4 = new PointF(num7, top);
+            PointF point3 = new PointF(tipArcX, topArcEndY);
+            PointF point4 = new PointF(tipEdgeX, top);
             GH_GraphicsUtil.AppendArc(point4, point3, arc2, path);
             SizeF arc3 = new SizeF(1f, 1f);
-            PointF point5 = new PointF(num10, num4_);
-            PointF point6 = new PointF(num10, num3_);
+            PointF point5 = new PointF(tipX, tipBottomY);
+            PointF point6 = new PointF(tipX, tipTopY);
             GH_GraphicsUtil.AppendArc(point6, point5, arc3, path);
             SizeF arc4 = new SizeF(-1f, 1f);
-            PointF point7 = new PointF(num7, rec.Bottom);
-            PointF point8 = new PointF(num8, num_4);
+            PointF point7 = new PointF(tipEdgeX, rec.Bottom);
+            PointF point8 = new PointF(tipArcX, bottomArcEndY);
             GH_GraphicsUtil.AppendArc(point8, point7, arc4, path);
             SizeF arc5 = new SizeF(-1f, 0.0f);
-            PointF point9 = new PointF(left, num_);
-            PointF point10 = new PointF(num5, rec.Bottom);
+            PointF point9 = new PointF(left, bottomLeftArcY);
+            PointF point10 = new PointF(leftArcX, rec.Bottom);
             GH_GraphicsUtil.AppendArc(point10, point9, arc5, path);
             path.CloseFigure();
             return path;

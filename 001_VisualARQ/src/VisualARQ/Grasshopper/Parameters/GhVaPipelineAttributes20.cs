@@ -164,37 +164,29 @@ namespace VisualARQ.Grasshopper.Parameters
 			int NumIcons = 17;
 			// The width is at least 146 and fits the nickname and both filter strings, each filter
 			// plus the 50-wide tag. Ten is then added for the capsule edge.
-			int num = Math.Max(50, GH_FontServer.StringWidth(Owner.NickName, GH_FontServer.Standard));
-			num = Math.Max(num, GH_FontServer.StringWidth(Owner.LayerFilter, GH_FontServer.StandardItalic) + 50);
-			num = Math.Max(num, GH_FontServer.StringWidth(Owner.NameFilter, GH_FontServer.StandardItalic) + 50);
-			num = Math.Max(num, 146);
-			int num2 = num - 50;
-			num += 10;
+			int width = Math.Max(50, GH_FontServer.StringWidth(Owner.NickName, GH_FontServer.Standard));
+			width = Math.Max(width, GH_FontServer.StringWidth(Owner.LayerFilter, GH_FontServer.StandardItalic) + 50);
+			width = Math.Max(width, GH_FontServer.StringWidth(Owner.NameFilter, GH_FontServer.StandardItalic) + 50);
+			width = Math.Max(width, 146);
+			int iconAreaWidth = width - 50;
+			width += 10;
 			// The number of 24-pixel icons per row comes from the width left after the tag. At the
 			// minimum of 146, 96/24 gives 4 per row, so 17 icons need 5 rows.
-			int num3 = num2 / 24;
-			m_IconsPerRow = num3;
-			int num4 = NumIcons / num3;
-			m_IconRows = num4;
-			if (NumIcons % num3 > 0)
+			m_IconsPerRow = iconAreaWidth / 24;
+			m_IconRows = NumIcons / m_IconsPerRow;
+			if (NumIcons % m_IconsPerRow > 0)
 			{
-				m_IconRows = num4 + 1;
+				m_IconRows = m_IconRows + 1;
 			}
 			// The height holds three 20-high text rows, a margin and the icon rows. With 5 rows
 			// that is 5*24+56 = 176.
-			int num5 = m_IconRows * 24 + 56;
-			Bounds = new RectangleF(Pivot, new Size(num, num5));
-			RectangleF bounds = Bounds;
-			float x = bounds.X;
-			RectangleF bounds2 = Bounds;
-			RectangleF bounds3 = Bounds;
-			m_titleRegion = new RectangleF(x, bounds2.Y, bounds3.Width, 20f);
-			RectangleF bounds4 = Bounds;
-			m_layerRegion = new RectangleF(x, m_titleRegion.Bottom, bounds4.Width, 20f);
-			RectangleF bounds5 = Bounds;
-			m_nameRegion = new RectangleF(x, m_layerRegion.Bottom, bounds5.Width, 20f);
-			RectangleF bounds6 = Bounds;
-			m_typeRegion = new RectangleF(x, m_nameRegion.Bottom, bounds6.Width, num5 - 60f);
+			int height = m_IconRows * 24 + 56;
+			Bounds = new RectangleF(Pivot, new Size(width, height));
+			float x = Bounds.X;
+			m_titleRegion = new RectangleF(x, Bounds.Y, Bounds.Width, 20f);
+			m_layerRegion = new RectangleF(x, m_titleRegion.Bottom, Bounds.Width, 20f);
+			m_nameRegion = new RectangleF(x, m_layerRegion.Bottom, Bounds.Width, 20f);
+			m_typeRegion = new RectangleF(x, m_nameRegion.Bottom, Bounds.Width, height - 60f);
 		}
 
 
@@ -203,11 +195,8 @@ namespace VisualARQ.Grasshopper.Parameters
 			if (channel == GH_CanvasChannel.Objects)
 			{
 				GH_Capsule gH_Capsule = GH_Capsule.CreateCapsule(Bounds, GH_Palette.Normal);
-				RectangleF rectangleF = Bounds;
-				RectangleF bounds = Bounds;
-				RectangleF bounds2 = Bounds;
 				// The output grip sits at the vertical middle, floored to a whole pixel.
-				gH_Capsule.AddOutputGrip(new PointF(bounds2.Right, (float)Math.Floor((rectangleF.Top + bounds.Bottom) * 0.5)));
+				gH_Capsule.AddOutputGrip(new PointF(Bounds.Right, (float)Math.Floor((Bounds.Top + Bounds.Bottom) * 0.5)));
 				gH_Capsule.SetJaggedEdges(true, false);
 				gH_Capsule.Render(pGraphics, Selected, base.Owner.Locked, base.Owner.Hidden);
 				if (pCanvas.Viewport.Zoom >= 0.5f)
@@ -228,10 +217,10 @@ namespace VisualARQ.Grasshopper.Parameters
 						// Divides by the DPI scale relative to 72 points and 4/3, so the text size
 						// does not grow twice on high-DPI displays. At 96 DPI the divisor is 1.
 						float emSize = (float)(sizeInPoints / (pGraphics.DpiY / 72.0 / 1.3333333730697632));
-						double sizeInPoints2 = GH_FontServer.StandardItalic.SizeInPoints;
-						float emSize2 = (float)(sizeInPoints2 / (pGraphics.DpiY / 72.0 / 1.3333333730697632));
+						double italicSizeInPoints = GH_FontServer.StandardItalic.SizeInPoints;
+						float italicEmSize = (float)(italicSizeInPoints / (pGraphics.DpiY / 72.0 / 1.3333333730697632));
 						m_Font = new Font(GH_FontServer.Standard.FontFamily, emSize);
-						m_ItalicFont = new Font(GH_FontServer.StandardItalic.FontFamily, emSize2, FontStyle.Italic);
+						m_ItalicFont = new Font(GH_FontServer.StandardItalic.FontFamily, italicEmSize, FontStyle.Italic);
 					}
 					Color text = GH_CapsuleRenderEngine.GetImpliedStyle(gH_Capsule.Palette, Selected, base.Owner.Locked, base.Owner.Hidden).Text;
 					SolidBrush solidBrush = new SolidBrush(GH_GraphicsUtil.FadeColour(0.5, 0.8, pCanvas.Viewport.Zoom, text));
@@ -244,8 +233,7 @@ namespace VisualARQ.Grasshopper.Parameters
 					pGraphics.DrawString(base.Owner.NameFilter, m_ItalicFont, solidBrush, NameRegionField, GH_TextRenderingConstants.NearCenter);
 					for (int i = 0; i < 17; i++)
 					{
-						RectangleF bounds3 = get_TypeRegionField(i);
-						GH_GraphicsUtil.RenderCenteredIcon(pGraphics, bounds3, this[i]);
+						GH_GraphicsUtil.RenderCenteredIcon(pGraphics, get_TypeRegionField(i), this[i]);
 					}
 				}
 			}
@@ -323,18 +311,14 @@ namespace VisualARQ.Grasshopper.Parameters
 			// Row and column come from the index. The field starts 53 right of the type region, 3
 			// past the tag, and 3 up. For example, index 5 with 4 per row gives row 1, column 1,
 			// offset (77, 21).
-			int num = index / iconsPerRow;
-			int num2 = index % iconsPerRow;
+			int row = index / iconsPerRow;
+			int column = index % iconsPerRow;
 			result.X += 53f;
 			result.Y -= 3f;
 			result.Width = 24f;
 			result.Height = 24f;
-			double num3 = (double)result.Width * (double)(float)num2;
-			result.X = (float)(result.X + num3);
-			float height = result.Height;
-			float num4 = num;
-			double num5 = (double)height * (double)num4;
-			result.Y = (float)(result.Y + num5);
+			result.X = (float)(result.X + (double)result.Width * column);
+			result.Y = (float)(result.Y + (double)result.Height * row);
 			return result;
 		}
 
@@ -347,8 +331,8 @@ namespace VisualARQ.Grasshopper.Parameters
 			{
 				// The coloured icon is used when the type's bit is set in the filter, and the grey
 				// one otherwise.
-				int num = 1 << index;
-				if ((base.Owner.TypeFilter & num) == num)
+				int bit = 1 << index;
+				if ((base.Owner.TypeFilter & bit) == bit)
 				{
 					return m_pBitmap_20x20[index];
 				}
