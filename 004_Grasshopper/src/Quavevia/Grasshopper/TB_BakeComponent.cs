@@ -35,21 +35,21 @@ namespace Quavevia.Grasshopper {
             // Outputs bake in their declared order, and all of them write their new object ids
             // into the same caller-owned list.
             foreach (var p in Params.Output) {
-                IGH_PreviewObject iIGH_PreviewObject = p as IGH_PreviewObject;
+                IGH_PreviewObject previewObject = p as IGH_PreviewObject;
 
                 // Outputs the user hid from the preview are left out of the bake as well.
-                if (iIGH_PreviewObject != null && iIGH_PreviewObject.Hidden) {
+                if (previewObject != null && previewObject.Hidden) {
                     continue;
                 }
 
-                IGH_BakeAwareObject iIGH_BakeAwareObject = p as IGH_BakeAwareObject;
+                IGH_BakeAwareObject bakeAwareObject = p as IGH_BakeAwareObject;
 
                 // Outputs that cannot bake are skipped and raise no error.
-                if (iIGH_BakeAwareObject == null) {
+                if (bakeAwareObject == null) {
                     continue;
                 }
 
-                iIGH_BakeAwareObject.BakeGeometry(doc, attr, obj_ids);
+                bakeAwareObject.BakeGeometry(doc, attr, obj_ids);
             }
         }
     }

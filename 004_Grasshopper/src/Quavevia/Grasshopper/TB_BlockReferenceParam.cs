@@ -63,9 +63,9 @@ namespace Quavevia.Grasshopper {
                 while (enumerator.MoveNext()) {
                     // The hard cast throws if an item does not implement the bake interface; a
                     // null item is skipped.
-                    IGH_BakeAwareData iIGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
+                    IGH_BakeAwareData bakeAwareData = (IGH_BakeAwareData)enumerator.Current;
 
-                    if (iIGH_BakeAwareData == null) {
+                    if (bakeAwareData == null) {
                         continue;
                     }
 
@@ -73,7 +73,7 @@ namespace Quavevia.Grasshopper {
 
                     // Only ids of objects that really baked are added; a failed item leaves the
                     // list as it was.
-                    if (iIGH_BakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out obj_id)) {
+                    if (bakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out obj_id)) {
                         pObjectIds.Add(obj_id);
                     }
                 }

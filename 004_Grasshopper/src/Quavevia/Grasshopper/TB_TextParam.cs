@@ -64,16 +64,16 @@ namespace Quavevia.Grasshopper {
                 while (enumerator.MoveNext()) {
                     // A non-null item that is not bake-aware makes this cast throw, while null
                     // items are skipped.
-                    IGH_BakeAwareData iIGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
+                    IGH_BakeAwareData bakeAwareData = (IGH_BakeAwareData)enumerator.Current;
 
-                    if (iIGH_BakeAwareData == null) {
+                    if (bakeAwareData == null) {
                         continue;
                     }
 
                     Guid obj_id;
 
                     // Only ids of texts that really baked go into the caller's list.
-                    if (iIGH_BakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out obj_id)) {
+                    if (bakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out obj_id)) {
                         pObjectIds.Add(obj_id);
                     }
                 }

@@ -84,13 +84,13 @@ namespace VisualARQ.Grasshopper.Parameters
 				{
 					// Each item is cast to IGH_BakeAwareData. An item that does not implement it
 					// makes the cast throw.
-					IGH_BakeAwareData iGH_BakeAwareData = (IGH_BakeAwareData)enumerator.Current;
-					if (iGH_BakeAwareData != null)
+					IGH_BakeAwareData bakeAwareData = (IGH_BakeAwareData)enumerator.Current;
+					if (bakeAwareData != null)
 					{
 						Guid guid;
 						// Only successful bakes add their id. Failed items are skipped without a
 						// message.
-						if (iGH_BakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out guid))
+						if (bakeAwareData.BakeGeometry(pDoc, pObjectAttribs, out guid))
 						{
 							pObjectIds.Add(guid);
 						}
