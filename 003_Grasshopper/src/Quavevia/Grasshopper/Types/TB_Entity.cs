@@ -149,7 +149,7 @@ namespace Quavevia.Grasshopper.Types
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return (mReferenceID != Guid.Empty);
+                return mReferenceID != Guid.Empty;
             }
         }
 
