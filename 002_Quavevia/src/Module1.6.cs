@@ -722,7 +722,7 @@ internal partial class Module1
 
 	internal unsafe static TbRxClass* HatchParam_Volatile_TypeDescendants(HatchParamRef* b)
 	{
-		return Module1.myp();
+		return Module1.GetHatchClass();
 	}
 
 	internal unsafe static int HatchParam_Volatile_PathCount(HatchParamRef* b)

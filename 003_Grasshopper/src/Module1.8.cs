@@ -14,7 +14,7 @@ internal partial class Module1
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ErrorStatus tbutUpdString(char* p0, char** p1);
 
-    internal static unsafe ErrorStatus tbutUpdString(char* pInput, string pOutput)
+    internal static unsafe ErrorStatus tbutUpdString(char* pInput, ref string pOutput)
     {
         IntPtr ptr = new IntPtr((void*)pInput);
         pOutput = Marshal.PtrToStringUni(ptr);

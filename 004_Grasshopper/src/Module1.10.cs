@@ -213,7 +213,7 @@ internal partial class Module1
     return Tibo.ErrorStatus.eOk;
   }
 
-  internal static unsafe Tibo.ErrorStatus tbutUpdString(char* pInput, string pOutput)
+  internal static unsafe Tibo.ErrorStatus tbutUpdString(char* pInput, ref string pOutput)
   {
     pOutput = Marshal.PtrToStringUni(new IntPtr(pInput));
     return Tibo.ErrorStatus.eOk;
